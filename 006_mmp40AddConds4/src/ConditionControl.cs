@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Microsoft.VisualBasic.PowerPacks;
 using System.Security.Permissions;
 
 namespace mmp40AddConds4

@@ -175,10 +175,10 @@ namespace mmp40updateInifiles
                     {
                         case 0: 
                             //一覧表ini
-                            if (data.IndexOf(BeforeKeyword1) > 1)
+                            if (data.IndexOf(BeforeKeyword1) >= 0)
                             {
                                 //危険因子_有効危険因子個数を置換
-                                if (data.IndexOf(BeforeKeyword2) > 1)
+                                if (data.IndexOf(BeforeKeyword2) >= 0)
                                 {
                                     data = data.Replace(BeforeKeyword2, AfterKeyword2);
                                 }

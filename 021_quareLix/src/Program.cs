@@ -34,7 +34,7 @@ namespace quareLix
                     throw new Exception("USBキーにログインできませんでした");
                 }
 
-                quareLix.mmp4Splicence lic = new mmp4Splicence();
+                mmp4Splicence lic = new mmp4Splicence();
                 lic.confirmLicence();
                 // A failed licence check returns without any message from this method.
                 if (lic.p_confirFlag == false)

@@ -278,7 +278,7 @@ namespace 取り込みソフト
 				// and errors go to the -e file.
 				args = "bcp.exe multimarker.dbo." + temptableName + " in \"" + csvPath + "\" -r \\n -w -S ";
 				args += "localhost\\multimarker2010 -U " + cls常数.DBユーザー名 + " -P " + cls常数.DBパスワード;
-				args = args + " /c " + args + " -m1 -e \"" + mstr_bcp_error + "\" > \"" + mstr_bcp_log + "\"";
+				args = "/c " + args + " -m1 -e \"" + mstr_bcp_error + "\" > \"" + mstr_bcp_log + "\"";
 
 				clsWaitShell.workDirectory = bcp_dir;
 				clsWaitShell.program = "cmd.exe";

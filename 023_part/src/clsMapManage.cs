@@ -99,7 +99,7 @@ namespace 取り込みソフト
                 {
 
                     mi = (clsMapInfo)arrayマップ[i];
-                    if (mi.マップ名 == ptitle)
+                    if (mi.マップ名.ToLower() == ptitle.ToLower())
                     {
                         strList = mi.連番;
                         // Old detail rows are deleted and the full set reinserted in one

@@ -45,6 +45,7 @@ namespace 取り込みソフト
             }
             catch (System.Exception)
             {
+                extProcess = null;
             }
             finally
             {

@@ -64,8 +64,8 @@ namespace cylefen
                             hl.Delete();
                             r.BorderAround(Excel.XlLineStyle.xlContinuous, Excel.XlBorderWeight.xlThin, Excel.XlColorIndex.xlColorIndexAutomatic, Type.Missing);
                             r.Interior.ColorIndex = orgColor;
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(r);
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(hl);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(r)) System.Runtime.InteropServices.Marshal.ReleaseComObject(r);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(hl)) System.Runtime.InteropServices.Marshal.ReleaseComObject(hl);
                         }
 
                         range = workSheet.UsedRange;
@@ -91,11 +91,11 @@ namespace cylefen
                         {
                             if (null != workPaste)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(workPaste);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(workPaste)) System.Runtime.InteropServices.Marshal.ReleaseComObject(workPaste);
                             }
                             if (null != rangePaste)
                             {
-                                System.Runtime.InteropServices.Marshal.ReleaseComObject(rangePaste);
+                                if (System.Runtime.InteropServices.Marshal.IsComObject(rangePaste)) System.Runtime.InteropServices.Marshal.ReleaseComObject(rangePaste);
                             }
                         }
 
@@ -120,7 +120,7 @@ namespace cylefen
                                 }
                                 finally
                                 {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(ws);
+                                    if (System.Runtime.InteropServices.Marshal.IsComObject(ws)) System.Runtime.InteropServices.Marshal.ReleaseComObject(ws);
                                 }
                             }
                         }
@@ -142,8 +142,8 @@ namespace cylefen
                         }
                         finally
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(workSelect);
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(rangeSelect);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(workSelect)) System.Runtime.InteropServices.Marshal.ReleaseComObject(workSelect);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(rangeSelect)) System.Runtime.InteropServices.Marshal.ReleaseComObject(rangeSelect);
                         }
 
                         // Excel is made visible only after everything is ready, so the user never
@@ -155,15 +155,15 @@ namespace cylefen
                     {
                         if (null != workSheet)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(workSheet);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(workSheet)) System.Runtime.InteropServices.Marshal.ReleaseComObject(workSheet);
                         }
                         if (null != range)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(range);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(range)) System.Runtime.InteropServices.Marshal.ReleaseComObject(range);
                         }
                         if (null != myReadBook)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject(myReadBook);
+                            if (System.Runtime.InteropServices.Marshal.IsComObject(myReadBook)) System.Runtime.InteropServices.Marshal.ReleaseComObject(myReadBook);
                         }
                     }
                 }
@@ -171,7 +171,7 @@ namespace cylefen
                 {
                     if (null != mySaveBook)
                     {
-                        System.Runtime.InteropServices.Marshal.ReleaseComObject(mySaveBook);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(mySaveBook)) System.Runtime.InteropServices.Marshal.ReleaseComObject(mySaveBook);
                     }
                 }
             }

@@ -10,7 +10,7 @@ namespace optRules
         private cls危険因子判定閾値 使用する閾値クラス;
         private System.Collections.ArrayList 基準詳細;
         private string MBEGIN = "危険因子_収縮期血圧判定";
-        private string MEND = "判定値合計";
+        private string MEND = "危険因子_判定値合計";
         private System.Collections.Hashtable テーブル名対照表 = new System.Collections.Hashtable();
         private string ルール名_糖負荷_ＨｂＡ１ｃ = "糖負荷ＨｂＡ１ｃ";
         private string ルール名_クレアチニン = "クレアチニン";
@@ -198,8 +198,8 @@ namespace optRules
             判定_追加判定結果項目(tblName, ルール名_メタボリック判定, tblName.mm_メタボ判定結果, カラム名_メタボ_判定結果, 結果_メタボリック判定);
             判定_追加判定結果項目(tblName, ルール名_血圧分類, tblName.mm_血圧判定結果, カラム名_血圧分類コード, 結果_血圧分類判定);
             判定_追加判定結果項目(tblName, ルール名_収縮期血圧分類, tblName.mm_血圧判定結果, カラム名_収縮期高血圧分類コード, 結果_収縮期高血圧分類判定);
-            判定_追加判定結果項目(tblName, ルール名_脳心血管リスク判定, tblName.mm_脳心血管リスク層別化判定結果, カラム名_脳心血管_リスク層コード, 結果_脳心血管_リスク層判定);
-            判定_追加判定結果項目(tblName, ルール名_脳心血管リスク層, tblName.mm_脳心血管リスク層別化判定結果, カラム名_リスク判定コード, 結果_脳心血管リスク判定);
+            判定_追加判定結果項目(tblName, ルール名_脳心血管リスク層, tblName.mm_脳心血管リスク層別化判定結果, カラム名_脳心血管_リスク層コード, 結果_脳心血管_リスク層判定);
+            判定_追加判定結果項目(tblName, ルール名_脳心血管リスク判定, tblName.mm_脳心血管リスク層別化判定結果, カラム名_リスク判定コード, 結果_脳心血管リスク判定);
 
 
             //有効危険因子の判定を行います
@@ -392,7 +392,7 @@ namespace optRules
             al.Add(cls常数設定.JUDGE_尿酸_所見有り);
             al.Add(cls常数設定.JUDGE_尿酸_所見無し);
 
-            set_カウンタ有効("", al);
+            set_カウンタ有効("尿酸", al);
 
             this.判定条件取得(cls常数設定.JUDGE_尿酸_所見有り);
             所見有り = this.標準判定SQL("血清尿酸");
@@ -495,7 +495,7 @@ namespace optRules
             al.Add(cls常数設定.JUDGE_腹囲_男性);
             al.Add(cls常数設定.JUDGE_腹囲_女性);
 
-            set_カウンタ有効("", al);
+            set_カウンタ有効("腹囲", al);
 
             this.判定条件取得(cls常数設定.JUDGE_腹囲_男性);
             男性 = this.標準判定SQL("腹囲");
@@ -538,7 +538,7 @@ namespace optRules
             al.Add(cls常数設定.JUDGE_ＬＤＬコレステロール_危険因子３以下);
             al.Add(cls常数設定.JUDGE_ＬＤＬコレステロール_危険因子３以上);
 
-            set_カウンタ有効("", al);
+            set_カウンタ有効("ＬＤＬコレステロール", al);
 
             string sql = "";
             string 低リスク = "";
@@ -588,7 +588,7 @@ namespace optRules
             al.Add(cls常数設定.JUDGE_総コレステロール_危険因子３以下);
             al.Add(cls常数設定.JUDGE_総コレステロール_危険因子３以上);
 
-            set_カウンタ有効("", al);
+            set_カウンタ有効("総コレステロール", al);
 
 
             string sql = "";
@@ -788,7 +788,7 @@ namespace optRules
             al.Add(cls常数設定.JUDGE_血糖_空腹時);
             al.Add(cls常数設定.JUDGE_血糖_随時);
 
-            set_カウンタ有効("", al);
+            set_カウンタ有効("血糖", al);
 
             // 判定条件取得を行わないと閾値クラスの設定が残ったまま計算する
 

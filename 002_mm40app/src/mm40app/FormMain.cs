@@ -1,0 +1,79 @@
+using System;
+using System.Windows.Forms;
+using cylefen;
+
+namespace mm40app
+{
+    /// <summary>
+    /// 本体の画面：団体と健診年度を選び、階層化の集計と拡張機能を表示する
+    /// </summary>
+    public partial class FormMain : Form
+    {
+        /// <summary>選択中の団体</summary>
+        public mm団体 rzActive団体 = null;
+        /// <summary>選択中の健診年度（年度の初日 yyyy/04/01）</summary>
+        public DateTime mm健診年度;
+
+        public FormMain()
+        {
+            InitializeComponent();
+        }
+
+        #region 画面の表示
+
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            this.BackColor = 実行環境.色設定.rz20テーマ色(1);
+            panel団体.BackColor = 実行環境.色設定.rz20テーマ色(2);
+        }
+
+        /// <summary>
+        /// 部品の Load が済んでから団体と拡張機能を表示する
+        /// </summary>
+        private void FormMain_Shown(object sender, EventArgs e)
+        {
+            try
+            {
+                uc拡張機能一覧1.doShow(this);
+                combo団体.Items.Clear();
+                combo団体.Items.AddRange(mm団体.doLoad一覧().ToArray());
+                if (combo団体.Items.Count > 0)
+                {
+                    combo団体.SelectedIndex = 0;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        #endregion
+
+        #region 団体・健診年度の選択
+
+        private void combo団体_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            rzActive団体 = (mm団体)combo団体.SelectedItem;
+            // 年度の一覧を設定すると onChange で年度と集計が表示される
+            ucCombo健診年度1.doShow(rzActive団体);
+        }
+
+        private void ucCombo健診年度1_onChange(object sender, int yy)
+        {
+            mm健診年度 = new DateTime(yy, 4, 1);
+            uc階層化集計1.doShow(rzActive団体, yy);
+        }
+
+        #endregion
+
+        #region メニュー
+
+        private void menu終了_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        #endregion
+    }
+}

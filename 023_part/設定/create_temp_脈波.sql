@@ -1,0 +1,17 @@
+Create Table [mm40_temp_脈波] (
+  [行番号] int,
+  [個人番号] varchar(20),
+  [個人_被保険者証等記号] nvarchar(20),
+  [個人_被保険者証等番号] nvarchar(20),
+  [個人_名前漢字] nvarchar(40),
+  [個人_名前カナ] nvarchar(40),
+  [個人_性別] int,
+  [個人_生年月日] datetime,
+  [実施年月日] datetime,
+  [右ＰＷＶ] int,
+  [左ＰＷＶ] int,
+  [右ＡＢＩ] decimal(3,2),
+  [左ＡＢＩ] decimal(3,2),
+  [脈波_健診データ番号] int,
+  [脈波_作成日時] datetime
+)
