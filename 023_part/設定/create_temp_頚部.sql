@@ -1,6 +1,6 @@
 Create Table [mm40_temp_頚部] (
   [行番号] int,
-  [個人番号] varchar(20),
+  [個人番号] nvarchar(20),
   [個人_被保険者証等記号] nvarchar(20),
   [個人_被保険者証等番号] nvarchar(20),
   [個人_名前漢字] nvarchar(40),

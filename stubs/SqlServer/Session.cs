@@ -131,28 +131,35 @@ namespace SqlServerStandIn
 
         void Batch(string sql, Dictionary<string, object> pars)
         {
-            int mark = (int)outBuf.Length; pendingDone = -1;
+            pendingDone = -1;
             try { engine.Execute(sql, pars, this); }
-            catch (SqlError e) { Error(e.Message, e.Number); FinishDone(DoneError); return; }
-            if (pendingDone < 0) DoneToken(inRpc ? (byte)0xFF : (byte)0xFD, 0, 0, 0);
-            else FinishDone(0);
+            catch (SqlError e)
+            {
+                MarkMore();
+                Error(e.Message, e.Number); DoneToken(inRpc ? (byte)0xFF : (byte)0xFD, (ushort)(DoneError | (inRpc ? DoneMore : 0)), 0, 0);
+                return;
+            }
+            if (pendingDone < 0) DoneToken(inRpc ? (byte)0xFF : (byte)0xFD, inRpc ? DoneMore : (ushort)0, 0, 0);
         }
 
-        // The last DONE of a batch goes without DONE_MORE: it is written when the next one comes or at the end.
-        long pendingDone = -1; ushort pendingStatus, pendingCmd; long pendingCount;
-        void FinishDone(ushort extra)
+        // The last DONE of a batch goes without DONE_MORE: each one gets it when another token follows.
+        long pendingDone = -1;
+        void MarkMore()
         {
-            if (pendingDone >= 0) { outBuf.Position = pendingDone; w.Write((byte)(inRpc ? 0xFF : 0xFD)); w.Write((ushort)(pendingStatus | extra)); outBuf.Seek(0, SeekOrigin.End); }
-            else DoneToken(inRpc ? (byte)0xFF : (byte)0xFD, extra, 0, 0);
+            if (pendingDone < 0) return;
+            outBuf.Position = pendingDone + 1; var r = new BinaryReader(outBuf); ushort st = r.ReadUInt16();
+            outBuf.Position = pendingDone + 1; w.Write((ushort)(st | DoneMore)); outBuf.Seek(0, SeekOrigin.End);
             pendingDone = -1;
         }
 
         public override void Done(bool counted, long count, bool select)
         {
-            if (pendingDone >= 0) { outBuf.Position = pendingDone + 1; w.Write((ushort)(pendingStatus | DoneMore)); outBuf.Seek(0, SeekOrigin.End); }
-            pendingDone = outBuf.Length; pendingStatus = counted ? DoneCount : (ushort)0; pendingCmd = select ? (ushort)0xC1 : (ushort)0;
-            DoneToken(inRpc ? (byte)0xFF : (byte)0xFD, pendingStatus, pendingCmd, count);
+            MarkMore();
+            pendingDone = outBuf.Length;
+            DoneToken(inRpc ? (byte)0xFF : (byte)0xFD, (ushort)((counted ? DoneCount : 0) | (inRpc ? DoneMore : 0)), select ? (ushort)0xC1 : (ushort)0, count);
         }
+
+        public override void Result(Column[] cols, List<object[]> rows) { MarkMore(); WriteResult(cols, rows); }
 
         void DoneToken(byte token, ushort status, ushort cmd, long count) { w.Write(token); w.Write(status); w.Write(cmd); w.Write(count); }
 
@@ -198,6 +205,7 @@ namespace SqlServerStandIn
 
         public override void Tran(byte kind, long descriptor)
         {
+            MarkMore();
             w.Write((byte)0xE3); w.Write((ushort)11); w.Write(kind);
             if (kind == 8) { w.Write((byte)8); w.Write(descriptor); w.Write((byte)0); }
             else { w.Write((byte)0); w.Write((byte)8); w.Write(descriptor); }
@@ -391,7 +399,7 @@ namespace SqlServerStandIn
         }
 
         // ---- results ----
-        public override void Result(Column[] cols, List<object[]> rows)
+        void WriteResult(Column[] cols, List<object[]> rows)
         {
             w.Write((byte)0x81); w.Write((ushort)cols.Length);
             foreach (var c in cols)

@@ -31,7 +31,11 @@ static class Bcp
         }
         string[] name = args[0].Split('.');
         string table = name[name.Length - 1];
-        string conn = "server=" + Get(opt, "-S", ".") + ";uid=" + Get(opt, "-U", "") + ";pwd=" + Get(opt, "-P", "") +
+        // <host>\<instance>. Mono splits a command line as a shell does and drops a backslash outside
+        // quotes, so a name that lost it is taken as an instance on this machine.
+        string server = Get(opt, "-S", ".");
+        if (server.IndexOf('\\') < 0) server = ".\\" + server;
+        string conn = "server=" + server + ";uid=" + Get(opt, "-U", "") + ";pwd=" + Get(opt, "-P", "") +
                       (name.Length > 1 ? ";database=" + name[0] : "");
         int maxErrors = int.Parse(Get(opt, "-m", "10"));
         string errFile = Get(opt, "-e", null);

@@ -116,6 +116,8 @@ namespace mm40app
             // 
             // uc階層化集計1
             // 
+            this.uc階層化集計1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
             this.uc階層化集計1.Location = new System.Drawing.Point(16, 84);
             this.uc階層化集計1.Margin = new System.Windows.Forms.Padding(4);
             this.uc階層化集計1.Name = "uc階層化集計1";
