@@ -550,11 +550,11 @@ CREATE TABLE [dbo].[mm40_d001_危険因子判定閾値DTL] (
 GO
 
 -- 判定ルールの初期値
-INSERT INTO [dbo].[mm40_d001_自動計算] ([ＬＤＬを計算する], [作成日時]) VALUES (0, GETDATE())
-INSERT INTO [dbo].[mm40_d001_メタボ判定ルール] ([血糖判定でＨｂＡ１ｃを使う], [内臓脂肪判定でＢＭＩを使う], [作成日時]) VALUES (1, 0, GETDATE())
-INSERT INTO [dbo].[mm40_d001_階層化判定ルール] ([治療中は情報提供], [前期高齢者は動機付け], [空腹時血糖を優先], [作成日時]) VALUES (1, 1, 1, GETDATE())
-INSERT INTO [dbo].[mm40_d001_腎機能判定ルール] ([作成日時]) VALUES (GETDATE())
-INSERT INTO [dbo].[mm40_d001_危険因子判定ルール] ([判定ルール名], [使用設定], [作成日時]) VALUES (N'判定ルール初期値', 1, GETDATE())
+INSERT INTO [dbo].[mm40_d001_自動計算] ([ＬＤＬを計算する], [作成日時]) VALUES (0, GETDATE());
+INSERT INTO [dbo].[mm40_d001_メタボ判定ルール] ([血糖判定でＨｂＡ１ｃを使う], [内臓脂肪判定でＢＭＩを使う], [作成日時]) VALUES (1, 0, GETDATE());
+INSERT INTO [dbo].[mm40_d001_階層化判定ルール] ([治療中は情報提供], [前期高齢者は動機付け], [空腹時血糖を優先], [作成日時]) VALUES (1, 1, 1, GETDATE());
+INSERT INTO [dbo].[mm40_d001_腎機能判定ルール] ([作成日時]) VALUES (GETDATE());
+INSERT INTO [dbo].[mm40_d001_危険因子判定ルール] ([判定ルール名], [使用設定], [作成日時]) VALUES (N'判定ルール初期値', 1, GETDATE());
 GO
 
 INSERT INTO [dbo].[mm40_d001_危険因子判定閾値] ([危険因子判定閾値ＩＤ], [タイトルＩＤ], [ルール名], [有効], [親ルール], [作成日時]) VALUES
@@ -609,7 +609,7 @@ INSERT INTO [dbo].[mm40_d001_危険因子判定閾値] ([危険因子判定閾�
 (49, 1, N'血圧分類', 0, 0, GETDATE()),
 (50, 1, N'収縮期血圧分類', 0, 0, GETDATE()),
 (51, 1, N'脳心血管リスク判定', 0, 0, GETDATE()),
-(52, 1, N'脳心血管リスク層', 0, 0, GETDATE())
+(52, 1, N'脳心血管リスク層', 0, 0, GETDATE());
 GO
 
 INSERT INTO [dbo].[mm40_d001_危険因子判定閾値DTL] ([危険因子判定閾値ＩＤ], [タイトルＩＤ], [レベルコード], [演算設定], [基準値]) VALUES
@@ -664,18 +664,18 @@ INSERT INTO [dbo].[mm40_d001_危険因子判定閾値DTL] ([危険因子判定�
 (49, 1, 7, N'>=', 6), (49, 1, 6, N'>=', 5), (49, 1, 4, N'>=', 4),
 (50, 1, 4, N'>=', 2),
 (51, 1, 7, N'>=', 3), (51, 1, 4, N'>=', 2),
-(52, 1, 7, N'>=', 3), (52, 1, 4, N'>=', 2)
+(52, 1, 7, N'>=', 3), (52, 1, 4, N'>=', 2);
 GO
 
 -- 団体の登録（個人識別キーは最初の取り込みで決まる）と帳票の設定
 INSERT INTO [dbo].[mm40_団体] ([団体番号], [団体名], [団体_テーブル名], [団体_個人識別キー], [団体_保険者番号])
-VALUES (/*団体番号*/1, N'サンプル健保', N'mm40_d001_共通_v', NULL, NULL)
-INSERT INTO [dbo].[mm40_帳票共通設定] ([団体番号], [年齢設定]) VALUES (/*団体番号*/1, 1)
+VALUES (/*団体番号*/1, N'サンプル健保', N'mm40_d001_共通_v', NULL, NULL);
+INSERT INTO [dbo].[mm40_帳票共通設定] ([団体番号], [年齢設定]) VALUES (/*団体番号*/1, 1);
 INSERT INTO [dbo].[mm40_経年結果一覧設定HDR] ([団体番号], [治療中表示設定], [個人番号記号], [氏名表示設定], [表題], [フッター])
-VALUES (/*団体番号*/1, 1, 1, 3, NULL, NULL)
+VALUES (/*団体番号*/1, 1, 1, 3, NULL, NULL);
 INSERT INTO [dbo].[mm40_経年結果一覧設定追加表示項目_腎] ([団体番号], [項目種別], [データ種別], [テキスト], [データ項目], [カテゴリ], [データindex]) VALUES
 (/*団体番号*/1, 1, 3, NULL, N'個人番号', 0, 0), (/*団体番号*/1, 2, 3, NULL, N'個人_住所', 0, 8),
 (/*団体番号*/1, 3, 1, NULL, NULL, NULL, NULL), (/*団体番号*/1, 4, 1, NULL, NULL, NULL, NULL), (/*団体番号*/1, 5, 1, NULL, NULL, NULL, NULL),
 (/*団体番号*/1, 6, 1, NULL, NULL, NULL, NULL), (/*団体番号*/1, 7, 1, NULL, NULL, NULL, NULL), (/*団体番号*/1, 8, 1, NULL, NULL, NULL, NULL),
-(/*団体番号*/1, 9, 1, NULL, NULL, NULL, NULL), (/*団体番号*/1, 10, 2, N'改行する', NULL, NULL, NULL)
+(/*団体番号*/1, 9, 1, NULL, NULL, NULL, NULL), (/*団体番号*/1, 10, 2, N'改行する', NULL, NULL, NULL);
 GO

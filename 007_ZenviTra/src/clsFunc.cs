@@ -32,6 +32,13 @@ namespace ZenviTra
             else
                 return int.Parse(pvalue.ToString());
         }
+        public static Decimal sqlDeci(object pvalue)
+        {
+            if (pvalue == System.DBNull.Value)
+                return 0;
+            else
+                return Decimal.Parse(pvalue.ToString());
+        }
         public static string sqlCstr(object pvalue)
         {
             if (pvalue == System.DBNull.Value)
@@ -180,6 +187,20 @@ namespace ZenviTra
             return rst;
         }
 
+        // ■　Egf整理
+        public static float egfrグラフ表示用整理(string pvalue)
+        {
+            float ret = 0;
+            if (IsNumeric(pvalue) == false) return ret;
+
+            float ddd = float.Parse(pvalue);
+            if (ddd < 0)
+                ret = -1;
+            else
+                ret = ddd;
+            return ret;
+        }
+
         public static string 尿糖尿蛋白変換(string pvalue)
         {
             string rst = "";
@@ -239,7 +260,12 @@ namespace ZenviTra
         }
         public static string 変換45k(string pvalue, int pnumber)
         {
-            return pvalue;
+            return 変換45(pvalue, pnumber);
+        }
+        //四捨五入
+        public static float 変換45F(float pvalue, int pnumber)
+        {
+            return float.Parse(Math.Round(pvalue, pnumber, MidpointRounding.AwayFromZero).ToString());
         }
 
 

@@ -585,7 +585,7 @@ namespace ZenviTra
             alT.Add(clsFunc.sqlCstr(ds["服薬３_脂質"]));
             this.治療中判定共通処理(this.LabelLDLコレ, alT);
 
-            this.基準値共通処理(this.lbl_LDL, "");
+            this.基準値共通処理(this.lbl_LDL, "ＬＤＬコレステロール");
 
             this.Fld_CU_Got.Text = clsFunc.sqlCstr(ds["ＡＳＴ"]);
             this.Fld_CU_Gpt.Text = clsFunc.sqlCstr(ds["ＡＬＴ"]);
@@ -594,9 +594,9 @@ namespace ZenviTra
             alT.Add(clsFunc.sqlCstr(ds["治療中_肝臓病"]));
             alT.Add(clsFunc.sqlCstr(ds["服薬中_肝臓病"]));
             this.治療中判定共通処理(this.Label肝臓, alT);
-            this.基準値共通処理(this.lbl_GOT, "");
-            this.基準値共通処理(this.lbl_GPT, "");
-            this.基準値共通処理(this.lbl_GTP, "");
+            this.基準値共通処理(this.lbl_GOT, "ＡＳＴ");
+            this.基準値共通処理(this.lbl_GPT, "ＡＬＴ");
+            this.基準値共通処理(this.lbl_GTP, "γ－ＧＴ");
 
             if (clsFunc.sqlCstr(ds["メタボ_内臓脂肪"]) == "1")
                 this.Label内臓肥満.BackColor = System.Drawing.Color.FromArgb(255, 192, 128);
@@ -614,8 +614,8 @@ namespace ZenviTra
             this.Fld_問診_体重最高.Text = this.chg45("重体重・ｋｇ");
             this.Fld_重年齢.Text = clsFunc.sqlCstr(ds["重体重・年齢"]);
 
-            this.基準値共通処理(this.lbl_BMI, "");
-            this.基準値共通処理(this.lbl_BMI2, "");
+            this.基準値共通処理(this.lbl_BMI, "ＢＭＩ");
+            this.基準値共通処理(this.lbl_BMI2, "ＢＭＩ２");
             this.基準値共通処理(this.lbl_腹囲, "腹囲_" + xSex + "性");
 
             String 体脂肪率基準値 = "";
@@ -667,14 +667,14 @@ namespace ZenviTra
             alT.Add(clsFunc.sqlCstr(ds["服薬３_脂質"]));
             this.治療中判定共通処理(this.Label中性脂肪, alT);
 
-            this.基準値共通処理(this.lbl_中性脂肪, "");
+            this.基準値共通処理(this.lbl_中性脂肪, "中性脂肪");
 
             this.Fld_CU_HdlCholes.Text = clsFunc.sqlCstr(ds["ＨＤＬコレステロール"]);
             alT.Clear();
             alT.Add(clsFunc.sqlCstr(ds["服薬中_低ＨＤＬコレステロール血症"]));
             alT.Add(clsFunc.sqlCstr(ds["服薬３_脂質"]));
             this.治療中判定共通処理(this.LabelHDLコレ, alT);
-            this.基準値共通処理(this.lbl_HDL, "");
+            this.基準値共通処理(this.lbl_HDL, "ＨＤＬコレステロール");
 
             this.Fld_CU_BldSugar.Text = clsFunc.sqlCstr(ds["空腹時血糖"]);
             this.Fld_CU_BldSugarOver.Text = clsFunc.sqlCstr(ds["随時血糖"]);
@@ -686,10 +686,10 @@ namespace ZenviTra
 
             this.Fld_CU_HbA1c.Value = clsFunc.sqlCstr(ds["ＨｂＡ１ｃ"]);
                         
-            this.基準値共通処理(this.lbl_血糖_空腹時, "");
-            this.基準値共通処理(this.lbl_血糖_随時, "");
-            this.基準値共通処理(this.lbl_HbA1c, "");
-            this.基準値共通処理(this.lbl_UrinSugar_k, "");
+            this.基準値共通処理(this.lbl_血糖_空腹時, "血糖_空腹時");
+            this.基準値共通処理(this.lbl_血糖_随時, "血糖_随時");
+            this.基準値共通処理(this.lbl_HbA1c, "ＨｂＡ１ｃ");
+            this.基準値共通処理(this.lbl_UrinSugar_k, "尿糖");
             this.lbl_UrinSugar_k.Text = "(" + this.lbl_UrinSugar_k.Text.ToString().Trim() + ")";
 
             this.Fld_CU_UrinSugar.Text = clsFunc.尿糖尿蛋白変換(clsFunc.sqlCstr(ds["尿糖"]));
@@ -715,7 +715,7 @@ namespace ZenviTra
             alT.Add(clsFunc.sqlCstr(ds["服薬中_痛風関節炎"]));
             alT.Add(clsFunc.sqlCstr(ds["服薬中_痛風"]));
             this.治療中判定共通処理(this.Label高尿酸, alT);
-            this.基準値共通処理(this.lbl_尿酸, "");
+            this.基準値共通処理(this.lbl_尿酸, "尿酸");
             alT.Clear();
             alT.Add(clsFunc.sqlCstr(ds["家族歴_高尿酸血症"]));
             alT.Add(clsFunc.sqlCstr(ds["家族歴_痛風関節炎"]));

@@ -11,12 +11,12 @@ namespace ZenviTra
             lbl_クレアチニン.Text = "";
             if (xSex == "男")
             {
-                基準値共通処理(lbl_クレアチニン, "男_クレアチニン"); 
+                基準値共通処理(lbl_クレアチニン, "クレアチニン_男性"); 
                 
             }
             if (xSex == "女")
             {
-                基準値共通処理(lbl_クレアチニン, "女_クレアチニン"); 
+                基準値共通処理(lbl_クレアチニン, "クレアチニン_女性"); 
             }
             string st4R = "";
             st4R = clsFunc.sqlCstr(ds["眼底検査_キースワグナー分類"]);
@@ -47,12 +47,12 @@ namespace ZenviTra
             Fld_CU_Crenia.Text = clsFunc.変換45k(chg45("血清クレアチニン"), 1);
             st4R = clsFunc.sqlCstr(ds["腎機能_ｅＧＦＲ"]);
             Fld_eGFR.Text = clsFunc.egfr変換(st4R);
-            基準値共通処理(lbl_egfr_k, "基準値_eGFR");
+            基準値共通処理(lbl_egfr_k, "ｅＧＦＲ");
             lbl_egfr_k.Text = "基準(" + lbl_egfr_k.Text.Trim() + "～)";
-            基準値共通処理(lbl_UrinProt_k, "基準_尿蛋白");
+            基準値共通処理(lbl_UrinProt_k, "尿蛋白");
             lbl_UrinProt_k.Text = "基準(" + lbl_UrinProt_k.Text.Trim() + ")";
             Fld_CU_UrinProt.Text = clsFunc.尿糖尿蛋白変換(clsFunc.sqlCstr(ds["尿蛋白"]));
-            基準値共通処理(lbl_アルブミン基準, "基準クレアチニン補正");
+            基準値共通処理(lbl_アルブミン基準, "微量アルブミン尿");
             lbl_アルブミン基準.Text = "(～" + lbl_アルブミン基準.Text.Trim() + "未満)";
             Fld_微量アルビミン尿.Text = clsFunc.変換45k(chg45("尿中アルブミン"), 1);
             Fld_眼底検査_所見.Text= clsFunc.sqlCstr(ds["眼底検査_その他の所見"]);

@@ -19,6 +19,7 @@ namespace ZenviTra
         public static readonly int g_年度末年齢 = 1;
         // 健診日年齢
         public static readonly int g_検診日年齢 = 2;
+        public static readonly int g_健診日年齢 = 2;
 
         // ■　比較演算定数
         // 対象団体

@@ -125,6 +125,82 @@ namespace ZenviTra
             }
         }
 
+        // ■ パラメータ付きの版（014 より）
+        /// <summary>
+        /// トランザクションを使って、パラメータ付きの複数データを更新します。
+        /// </summary>
+        public static void ExecuteSqlTransaction(System.Collections.ArrayList cmdTextList, params System.Data.SqlClient.SqlParameter[] parameters)
+        {
+            using (System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(ConnectionString))
+            {
+                cn.Open();
+                System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand();
+                cmd.Connection = cn;
+                using (System.Data.SqlClient.SqlTransaction tran = cn.BeginTransaction())
+                {
+                    cmd.Transaction = tran;
+                    try
+                    {
+                        for (int i = 0; i < cmdTextList.Count; i++)
+                        {
+                            string bname = cmdTextList[i].ToString();
+                            if (bname.Trim().Length > 1)
+                            {
+                                cmd.CommandText = bname;
+                                // The same parameter objects are re-added for every command, and each command must
+                                // accept every parameter name in the list. Clearing first stops them from being
+                                // added twice.
+                                cmd.Parameters.Clear();
+                                if (parameters != null)
+                                {
+                                    foreach (System.Data.SqlClient.SqlParameter parameter in parameters)
+                                    {
+                                        cmd.Parameters.Add(parameter);
+                                    }
+                                }
+                                cmd.ExecuteNonQuery();
+                            }
+                        }
+                        tran.Commit();
+                        cn.Close();
+                    }
+                    catch (System.Data.SqlClient.SqlException ex)
+                    {
+                        tran.Rollback();
+                        cn.Close();
+                        throw new System.Exception(ex.Message);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// パラメータ付きでレコードセットを取得します。
+        /// </summary>
+        public static System.Data.SqlClient.SqlDataReader ExecuteReader(string cmdText, params System.Data.SqlClient.SqlParameter[] parameters)
+        {
+            System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(ConnectionString);
+            System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(cmdText, conn);
+            if (parameters != null)
+            {
+                foreach (System.Data.SqlClient.SqlParameter parameter in parameters)
+                {
+                    cmd.Parameters.Add(parameter);
+                }
+            }
+            try
+            {
+                conn.Open();
+                System.Data.SqlClient.SqlDataReader drd = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
+                return drd;
+            }
+            catch (System.Data.SqlClient.SqlException ex)
+            {
+                conn.Close();
+                throw new System.Exception(ex.Message);
+            }
+        }
+
         /// <summary>
         /// クエリを実行する
         /// </summary>

@@ -28,7 +28,7 @@ namespace mmp40Stl
     public enum リンク化条件定義
     {
         なし = 0,  //リンク化しない
-        GreaterThanZero = 1,  //値が０より大きいときにのみリンク化する
+        _０より大きい値 = 1,  //値が０より大きいときにのみリンク化する
     }
 
     /// <summary>
@@ -37,17 +37,17 @@ namespace mmp40Stl
     public enum 編集内容定義
     {
         なし = 0,
-        IntegerPattern1 = 1,
-        PercentPattern1 = 2,
-        PercentPattern2 = 3,
-        PercentPattern3 = 4,
+        整数パターン１ = 1,
+        パーセントパターン１ = 2,
+        パーセントパターン２ = 3,
+        パーセントパターン３ = 4,
 
-        JapaneseEraYearPattern1 = 5,
-        JapaneseEraYearPattern2 = 6,
+        和暦形式の年度パターン１ = 5,
+        和暦形式の年度パターン２ = 6,
 
         /// <summary>
         /// ﾋﾟｸｾﾙパターン１ 例）300px→300
         /// </summary>
-        PixelValuePattern1 = 7,
+        ピクセル値パターン１ = 7,
     }
 }

@@ -124,7 +124,7 @@ namespace mmp40Stl5101
 			regKey = regKey.OpenSubKey(regInstallPath);
 			string imgFile =  ((string)regKey.GetValue(regInstall))+(@"\"+sonomama+@"\"+imgFileName);
 			regKey.Close();
-			値設定("",imgFile);
+			値設定("__高血圧フローチャート.gif__",imgFile);
 
 			値設定("__年度__",引継ぎ情報.フィルタ_年度);
 			値設定("__作成日__",System.DateTime.Now.ToString("yyyy/MM/dd")+" 日作成");
@@ -141,7 +141,7 @@ namespace mmp40Stl5101
 					{
 						value = reader["被保険者数"].ToString();
 						if ( value == "" ){value = "0";}
-						値設定("",value);
+						値設定("__被保険者数__",value);
 					}
 				}
 				finally

@@ -60,7 +60,7 @@ namespace SqlServerStandIn
                     Flush();
                 }
             }
-            catch (IOException) { }
+            catch (IOException e) when (e.InnerException is SocketException || e.Message.Contains("end of")) { }
             catch (Exception e) { Console.Error.WriteLine("session: " + e); }
             finally { engine?.Dispose(); client.Close(); }
         }
@@ -103,6 +103,7 @@ namespace SqlServerStandIn
 
         void Dispatch(byte type, byte[] data)
         {
+            pendingDone = -1;
             switch (type)
             {
                 case 18: PreLogin(); break;

@@ -17,6 +17,21 @@ static class Bcp
 {
     static int Main(string[] args)
     {
+        try
+        {
+            return Copy(args);
+        }
+        catch (SqlException ex)
+        {
+            // A server-side failure (no table, no connection) is reported on standard output.
+            Console.WriteLine("SQLState = " + ex.State + ", NativeError = " + ex.Number);
+            Console.WriteLine("Error = " + ex.Message);
+            return 1;
+        }
+    }
+
+    static int Copy(string[] args)
+    {
         if (args.Length < 3 || !args[1].Equals("in", StringComparison.OrdinalIgnoreCase))
         {
             Console.WriteLine("usage: bcp <database>.<owner>.<table> in <data file> [options]");

@@ -21,7 +21,6 @@ namespace cyleFenList
         {
             DataTable dt = mmPlugin.doSelect(mmActive団体, yy, sql条件);
             dataGridView1.DataSource = dt;
-            dataGridView1.Columns["SYS_健診_健診データ番号"].Visible = false;
             this.Text = "個人一覧 - " + mmActive団体.名称 + " " + yy + "年度";
             label件数.Text = dt.Rows.Count + " 人";
         }
@@ -31,7 +30,7 @@ namespace cyleFenList
             if (e.RowIndex < 0) return;
             try
             {
-                Int32 nID = mm40Database.sqlCInt(dataGridView1.Rows[e.RowIndex].Cells["SYS_健診_健診データ番号"].Value);
+                Int32 nID = mm40Database.sqlCInt(dataGridView1.Rows[e.RowIndex].Cells["健診データ番号"].Value);
                 実行環境.ExecApp.doExec詳細(mmActive団体, nID);
             }
             catch (Exception ex)
@@ -64,7 +63,7 @@ namespace cyleFenList
             // 
             this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AllowUserToDeleteRows = false;
-            this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;

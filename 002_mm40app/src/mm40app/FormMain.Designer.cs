@@ -30,6 +30,7 @@ namespace mm40app
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.menuメニュー = new System.Windows.Forms.ToolStripMenuItem();
             this.menu終了 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu帳票出力 = new System.Windows.Forms.ToolStripMenuItem();
             this.panel団体 = new System.Windows.Forms.Panel();
             this.label団体 = new System.Windows.Forms.Label();
             this.combo団体 = new System.Windows.Forms.ComboBox();
@@ -53,6 +54,7 @@ namespace mm40app
             // menuメニュー
             // 
             this.menuメニュー.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menu帳票出力,
             this.menu終了});
             this.menuメニュー.Name = "menuメニュー";
             this.menuメニュー.Size = new System.Drawing.Size(68, 20);
@@ -64,6 +66,13 @@ namespace mm40app
             this.menu終了.Size = new System.Drawing.Size(120, 22);
             this.menu終了.Text = "終了(&X)";
             this.menu終了.Click += new System.EventHandler(this.menu終了_Click);
+            // 
+            // menu帳票出力
+            // 
+            this.menu帳票出力.Name = "menu帳票出力";
+            this.menu帳票出力.Size = new System.Drawing.Size(120, 22);
+            this.menu帳票出力.Text = "帳票出力(&R)";
+            this.menu帳票出力.Click += new System.EventHandler(this.menu帳票出力_Click);
             // 
             // panel団体
             // 
@@ -121,7 +130,7 @@ namespace mm40app
             this.uc階層化集計1.Location = new System.Drawing.Point(16, 84);
             this.uc階層化集計1.Margin = new System.Windows.Forms.Padding(4);
             this.uc階層化集計1.Name = "uc階層化集計1";
-            this.uc階層化集計1.Size = new System.Drawing.Size(256, 286);
+            this.uc階層化集計1.Size = new System.Drawing.Size(288, 400);
             this.uc階層化集計1.TabIndex = 2;
             // 
             // uc拡張機能一覧1
@@ -129,16 +138,16 @@ namespace mm40app
             this.uc拡張機能一覧1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.uc拡張機能一覧1.Location = new System.Drawing.Point(296, 84);
+            this.uc拡張機能一覧1.Location = new System.Drawing.Point(304, 84);
             this.uc拡張機能一覧1.Name = "uc拡張機能一覧1";
-            this.uc拡張機能一覧1.Size = new System.Drawing.Size(480, 286);
+            this.uc拡張機能一覧1.Size = new System.Drawing.Size(480, 400);
             this.uc拡張機能一覧1.TabIndex = 3;
             // 
             // FormMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(784, 384);
+            this.ClientSize = new System.Drawing.Size(784, 496);
             this.Controls.Add(this.uc拡張機能一覧1);
             this.Controls.Add(this.uc階層化集計1);
             this.Controls.Add(this.panel団体);
@@ -165,6 +174,7 @@ namespace mm40app
         // メニュー：帳票・集計・判定ルールなどの画面はここに項目を加える
         private System.Windows.Forms.ToolStripMenuItem menuメニュー;
         private System.Windows.Forms.ToolStripMenuItem menu終了;
+        private System.Windows.Forms.ToolStripMenuItem menu帳票出力;
         private System.Windows.Forms.Panel panel団体;
         private System.Windows.Forms.Label label団体;
         private System.Windows.Forms.ComboBox combo団体;

@@ -69,6 +69,15 @@ namespace mm40app
 
         #region メニュー
 
+        private void menu帳票出力_Click(object sender, EventArgs e)
+        {
+            if (rzActive団体 == null) return;
+            using (frm帳票出力 frm = new frm帳票出力(rzActive団体, mm健診年度.Year))
+            {
+                frm.ShowDialog(this);
+            }
+        }
+
         private void menu終了_Click(object sender, EventArgs e)
         {
             this.Close();

@@ -4,6 +4,10 @@ namespace ZenviTra
     {
         //ユーザ
         public static string SESSION_KEY = "myapp";
+        //テーブル名称
+        public static string MM_HDR = "mm40_糖尿病予防HDR";
+        public static string MM_追加表示項目 = "mm40_糖尿病予防設定追加表示項目";
+        public static string MM_追加健診項目 = "mm40_糖尿病予防追加健診項目";
         /// <summary>
         /// Field names include brackets so they can be dropped straight into SQL text.
         /// </summary>

@@ -324,7 +324,7 @@ namespace mmp40Stl
 			// This compares against the localized text that JScript's ToString gives for NaN and
 			// positive infinity. Both become "-", so a division by zero shows as "-" and 編集 does
 			// not try to parse it.
-			if(retStr == "NaN (非数値)" || retStr == "+∞"){
+			if(retStr == double.NaN.ToString() || retStr == double.PositiveInfinity.ToString()){
 				retStr = "-";
 			}
 			return retStr;

@@ -990,7 +990,7 @@ namespace mmp40Stl5201 {
             string イメージファイル名 = ((string)R.GetValue(stl5201N.regInstall) + @"\" + stl5201N.sonomama + @"\" + stl5201N.imgFileName);
             R.Close();
 
-            値設定("", イメージファイル名);
+            値設定("__LDL-Cフローチャート.gif__", イメージファイル名);
 
             // 年度 [値取得]
             値設定("__年度__", 引継ぎ情報.フィルタ_年度);
@@ -1004,7 +1004,7 @@ namespace mmp40Stl5201 {
                 while (dr.Read()) {
                     string val = dr["被保険者数"].ToString();
                     if (val == "") { val = "0"; }
-                    値設定("", val);
+                    値設定("__被保険者数__", val);
                 }
             }
             finally {

@@ -10,7 +10,7 @@ namespace optRules
         private cls危険因子判定閾値 使用する閾値クラス;
         private System.Collections.ArrayList 基準詳細;
         private string MBEGIN = "危険因子_収縮期血圧判定";
-        private string MEND = "危険因子_判定値合計";
+        private string MEND = "判定値合計";
         private System.Collections.Hashtable テーブル名対照表 = new System.Collections.Hashtable();
         private string ルール名_糖負荷_ＨｂＡ１ｃ = "糖負荷ＨｂＡ１ｃ";
         private string ルール名_クレアチニン = "クレアチニン";

@@ -1,0 +1,8 @@
+#!/usr/bin/env bash
+# Stops the SQL Server stand-in that start.sh started (stubs/SqlServer).
+repo=$(cd "$(dirname "$0")/../.." && pwd)
+pidfile="$repo/run/sqlserver/SqlServer.pid"
+[ -f "$pidfile" ] || exit 0
+pid=$(cat "$pidfile")
+kill "$pid" 2>/dev/null && while kill -0 "$pid" 2>/dev/null; do sleep 0.1; done
+rm -f "$pidfile"
