@@ -16,7 +16,7 @@ namespace SqlServerStandIn
 {
     sealed class Catalog
     {
-        public Dictionary<string, string> Objects = new(), Columns = new();
+        public Dictionary<string, string> Objects = new(), Columns = new(), ColumnTypes = new();
         public Dictionary<string, Dictionary<string, (string Name, string Type, bool Identity)>> Tables = new();
         public long Version = -1;
     }
@@ -67,7 +67,7 @@ namespace SqlServerStandIn
         {
             long v = System.Convert.ToInt64(Scalar("PRAGMA schema_version")) * 100000 + System.Convert.ToInt64(Scalar("PRAGMA temp.schema_version"));
             if (v == cat.Version) return;
-            cat.Objects.Clear(); cat.Columns.Clear(); cat.Tables.Clear();
+            cat.Objects.Clear(); cat.Columns.Clear(); cat.ColumnTypes.Clear(); cat.Tables.Clear();
             var objs = new List<(string, string)>();
             using (var c = db.CreateCommand())
             {
@@ -88,7 +88,7 @@ namespace SqlServerStandIn
                 {
                     string cn = r.GetString(0), ck = Translator.Key(cn);
                     cols[ck] = (cn, r.GetString(1), r.GetInt64(2) > 0 && sql.Contains("AUTOINCREMENT"));
-                    cat.Columns.TryAdd(ck, cn);
+                    cat.Columns.TryAdd(ck, cn); cat.ColumnTypes.TryAdd(ck, r.GetString(1));
                 }
                 cat.Tables[k] = cols;
             }
@@ -584,9 +584,10 @@ namespace SqlServerStandIn
         {
             db.CreateCollation("CI", (a, b) => Ja.Compare(a.TrimEnd(' '), b.TrimEnd(' '), CI));
             db.CreateFunction("__add", (object a, object b) => Add(N(a), N(b)), true);
-            db.CreateFunction("__dt", (object a) => N(a) is object v ? (TryDate(v, out var d) ? Fmt(d) : v) : null, true);
+            db.CreateFunction("__dt", (object a) => N(a) is object v ? (v is string e && e.Trim() == "" ? Fmt(Base1900) : TryDate(v, out var d) ? Fmt(d) : v) : null, true);
             db.CreateFunction("__convert", (object t, object v) => ConvertTo(S(t), N(v), null), true);
             db.CreateFunction("__convert", (object t, object v, object st) => ConvertTo(S(t), N(v), N(st)), true);
+            db.CreateFunction("__convert", (object t, object v, object st, object scale) => ConvertTo(S(t), N(v) is double d ? d.ToString("F" + scale, Inv) : N(v), N(st)), true);
             db.CreateFunction("__left", (object s, object n) => N(s) == null || N(n) == null ? null : new string(S(s).Take(System.Convert.ToInt32(n)).ToArray()), true);
             db.CreateFunction("__right", (object s, object n) => N(s) == null || N(n) == null ? null : S(s).Substring(Math.Max(0, S(s).Length - System.Convert.ToInt32(n))), true);
             db.CreateFunction("__typename", (object t) => Regex.Replace(S(t) ?? "", @"\(.*|_max$", "").ToLowerInvariant().Replace("decimalreal", "decimal"), true);

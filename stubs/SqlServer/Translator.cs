@@ -609,10 +609,11 @@ namespace SqlServerStandIn
                 case "CAST":
                     {
                         int a = args.FindIndex(x => x.Is("AS"));
-                        return $"__convert('{TypeText(args.Skip(a + 1))}', {Emit(args.Take(a).ToList())})";
+                        var e = args.Take(a).ToList();
+                        return $"__convert('{TypeText(args.Skip(a + 1))}', {Emit(e)}{Scale(e, "NULL")})";
                     }
                 case "CONVERT":
-                    return $"__convert('{TypeText(parts[0])}', {Emit(parts[1])}" + (parts.Count > 2 ? ", " + Emit(parts[2]) : "") + ")";
+                    return $"__convert('{TypeText(parts[0])}', {Emit(parts[1])}" + (parts.Count > 2 ? ", " + Emit(parts[2]) : "") + Scale(parts[1], parts.Count > 2 ? null : "NULL") + ")";
                 case "DATEADD": case "DATEDIFF": case "DATEPART": case "DATENAME":
                     return $"{name.ToLowerInvariant()}('{parts[0][0].S.ToLowerInvariant()}', {string.Join(", ", parts.Skip(1).Select(Emit))})";
                 case "COUNT": case "SUM": case "MIN": case "MAX": case "AVG":
@@ -620,6 +621,14 @@ namespace SqlServerStandIn
             }
             if (Renames.TryGetValue(u, out var r)) name = r;
             return name + "(" + string.Join(", ", parts.Select(p => p.Count == 0 ? "" : Emit(p))) + ")";
+        }
+
+        // A decimal column turned into text keeps its declared scale (23.0, not 23).
+        string Scale(List<Tok> e, string style)
+        {
+            if (e.Count != 1 || !(e[0].K == 'i' || e[0].K == 'q' || e[0].K == 'w') || !cat.ColumnTypes.TryGetValue(Key(Strip(e[0])), out var type)) return "";
+            var m = Regex.Match(type, @"^DECIMALREAL\(\d+,(\d+)\)", RegexOptions.IgnoreCase);
+            return m.Success ? (style != null ? ", " + style : "") + ", " + m.Groups[1].Value : "";
         }
 
         static string TypeText(IEnumerable<Tok> t) =>
