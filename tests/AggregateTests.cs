@@ -24,7 +24,8 @@ namespace Tests
         static AggregateTests()
         {
             // The tables read the install folder from Mono's registry (run/registry, written by the build)
-            // and their templates beside the entry program: enter through a program of run/app.
+            // and their templates beside the entry program: enter through a program of run/app (cmd.exe,
+            // which returns at once without arguments).
             if (Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH") == null)
                 Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(TestDb.RepoDir, "run", "registry"));
             if (Assembly.GetEntryAssembly() == null)
@@ -195,6 +196,38 @@ namespace Tests
                     string where = s.一覧表生成条件取得(m.Groups[1].Value);
                     Assert.Equal(m.Groups[1].Value + "=" + m.Groups[2].Value,
                         m.Groups[1].Value + "=" + TestDb.ExecuteScalar("select count(*) from mm40_d001_共通_v" + where));
+                }
+            }
+        }
+
+        // The main program's window: the HTML is saved in the output folder, and a count's link opens the
+        // person list with exactly the persons counted.
+        [Fact]
+        public void 本体の集計表画面でHTMLを保存しリンクから個人一覧を開く()
+        {
+            TestDb.EnsureOrg1();
+            using (var f = new mm40app.frm集計表(cylefen.mm団体.doLoad一覧().Single(d => d.番号 == 1), 年度))
+            {
+                f.Show();
+                ((Button)f.Controls["cmd表示"]).PerformClick();
+                string path = f.Controls["label出力先"].Text;
+                try
+                {
+                    Assert.Equal(cylefen.実行環境.フォルダ.出力先フォルダ, Path.GetDirectoryName(path));
+                    var v = 表示値(File.ReadAllText(path));
+                    Assert.Equal(受診者().Count.ToString(), v["健診受診者数"]);
+                    var list = (ListBox)f.Controls["listリンク"];
+                    var link = list.Items.Cast<KeyValuePair<string, string>>().Single(i => i.Key == "__受診勧奨者数__");
+                    Assert.Equal("Ⅰ度高血圧以上（受診勧奨レベル）　" + v["受診勧奨者数"] + " 人", link.Value);
+                    list.SelectedItem = link;
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { EventArgs.Empty });
+                    Form 一覧 = Application.OpenForms.Cast<Form>().Last(x => x.Name == "frm個人一覧");
+                    Assert.Equal(v["受診勧奨者数"] + " 人", 一覧.Controls["label件数"].Text);
+                    一覧.Close();
+                }
+                finally
+                {
+                    File.Delete(path);
                 }
             }
         }

@@ -154,9 +154,9 @@ namespace mm40PlgHgSheets {
                     case when title = '医療保険者' then '%保険者名%' else title end [実施機関名] 
                     from %table%
                     where id = %id%";
-            // With ID -1 or another value that has no row in the view, the query returns nothing
-            // and dt.Rows[0] throws.
-            sql = sql.Replace("%id%", mm指導機関ID.ToString());
+            // With ID -1 (no institution) or another negative value (all), the insurer itself
+            // (id 0 of the view) is named.
+            sql = sql.Replace("%id%", Math.Max(mm指導機関ID, 0).ToString());
             sql = sql.Replace("%table%", "mm40_optHg_指導機関_保険者含む_v");
             // Single quotes are doubled because the name is pasted inside a SQL string literal.
             // For example, O'Brien becomes O''Brien.

@@ -80,7 +80,7 @@ namespace mm40PlgHgSheets
         // プラグインの説明
         public string 説明
         {
-            get { return myAppTitle(); }
+            get { return myAppDesc(); }
         }
 
         #endregion

@@ -2,11 +2,6 @@ using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.Data.SqlClient;
 
-using CommonUtil;
-using Dao;
-using Dao.Model;
-using MedCheckUtils;
-
 namespace ZenviTra
 {
 	/// <summary>

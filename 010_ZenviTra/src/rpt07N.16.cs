@@ -556,7 +556,7 @@ namespace ZenviTra
         private void 治療中シェイプ共通処理(Shape shp, string pfield)
         {
             string 疑;
-            疑 = clsFunc.sqlCstr(ds[pfield]);
+            疑 = pfield == "" ? "" : clsFunc.sqlCstr(ds[pfield]);
             if (疑 == "1")
             {
                 shp.BackColor = System.Drawing.Color.Black;
@@ -625,7 +625,7 @@ namespace ZenviTra
         /// </summary>
         /// <param name="pvalue"></param>
         /// <returns></returns>
-        private float get_egfr_Coordinates(int pvalue)
+        private float get_egfr_Coordinates(float pvalue)
         {
             float result = 0.0f;
 
@@ -741,7 +741,7 @@ namespace ZenviTra
         /// <param name="pbottomGfr"></param>
         /// <param name="pvalue"></param>
         /// <returns></returns>
-        private float get_xCoordinates(float ptop, float pbottom, float ptopGfr, float pbottomGfr, int pvalue)
+        private float get_xCoordinates(float ptop, float pbottom, float ptopGfr, float pbottomGfr, float pvalue)
         {
             float result = 0.0f;
             float differenceCoordinate = 0.0f;
@@ -828,10 +828,10 @@ namespace ZenviTra
         private void doSetSecondlayer()
         {
             System.Collections.ArrayList list = new System.Collections.ArrayList();
-            int egfr判定結果;
+            float egfr判定結果;
             float position;
 
-            egfr判定結果 = clsFunc.sqlInt(ds["腎機能_ｅＧＦＲ"]);
+            egfr判定結果 = clsFunc.sqlF(ds["腎機能_ｅＧＦＲ"]);
 
             //EGFR初期化
             shp_egfr.Visible = false;

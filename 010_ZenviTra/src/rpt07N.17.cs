@@ -425,7 +425,7 @@ namespace ZenviTra
 		/// <returns></returns>
 		private SqlConnection getConnection()
 		{
-			SqlConnection con = new SqlConnection(this.ConnectionString);
+			SqlConnection con = new SqlConnection(SqlHelper.ConnectionString);
 			con.Open();
 			return con;
 		}

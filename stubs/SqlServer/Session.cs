@@ -136,6 +136,7 @@ namespace SqlServerStandIn
             try { engine.Execute(sql, pars, this); }
             catch (SqlError e)
             {
+                Console.Error.WriteLine($"error {e.Number}: {e.Message}\n    {sql.Trim()}");
                 MarkMore();
                 Error(e.Message, e.Number); DoneToken(inRpc ? (byte)0xFF : (byte)0xFD, (ushort)(DoneError | (inRpc ? DoneMore : 0)), 0, 0);
                 return;

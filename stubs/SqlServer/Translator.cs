@@ -168,6 +168,10 @@ namespace SqlServerStandIn
                 string name = SkipName(t, ref i);
                 return new Stmt { Kind = f.U == "COMMIT" ? "commit" : f.U == "SAVE" ? "save" : "rollback", Name = name };
             }
+            if (f.Is("CREATE") && i + 1 < t.Count && (t[i + 1].Is("FUNCTION") || t[i + 1].Is("PROCEDURE") || t[i + 1].Is("PROC") || t[i + 1].Is("TRIGGER")))
+            {   // the stand-in implements the functions itself: the body is not run
+                i = t.Count; return new Stmt { Kind = "skip" };
+            }
             var toks = Collect(t, ref i, null);
             string u = toks.Count > 0 && toks[0].K == 'w' ? toks[0].U : "";
             string kind = u == "SET" ? "set" : u == "EXEC" || u == "EXECUTE" ? "exec" : u == "DECLARE" || u == "PRINT" || u == "USE" || u == "RETURN" ? "skip"
@@ -195,7 +199,12 @@ namespace SqlServerStandIn
                     string u = x.U; var prev = s[^1];
                     if (u == "END") { if (cases == 0) break; }
                     else if (u == "ELSE") { if (cases == 0) break; }
-                    else if (Starts.Contains(u)) { if (!prev.Is("ON") && !(first == "CREATE" && u == "INDEX")) break; }
+                    else if (Starts.Contains(u))
+                    {
+                        bool cont = prev.Is("ON") || (first == "ALTER" && u == "DROP")
+                            || (u == "IF" && (prev.Is("TABLE") || prev.Is("VIEW") || prev.Is("INDEX")));
+                        if (!cont) break;
+                    }
                     else if (u == "SELECT")
                     {
                         bool cont = prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT") || prev.Is("AS")

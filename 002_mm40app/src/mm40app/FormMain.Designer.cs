@@ -31,6 +31,7 @@ namespace mm40app
             this.menuメニュー = new System.Windows.Forms.ToolStripMenuItem();
             this.menu終了 = new System.Windows.Forms.ToolStripMenuItem();
             this.menu帳票出力 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu集計表 = new System.Windows.Forms.ToolStripMenuItem();
             this.panel団体 = new System.Windows.Forms.Panel();
             this.label団体 = new System.Windows.Forms.Label();
             this.combo団体 = new System.Windows.Forms.ComboBox();
@@ -55,6 +56,7 @@ namespace mm40app
             // 
             this.menuメニュー.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menu帳票出力,
+            this.menu集計表,
             this.menu終了});
             this.menuメニュー.Name = "menuメニュー";
             this.menuメニュー.Size = new System.Drawing.Size(68, 20);
@@ -73,6 +75,13 @@ namespace mm40app
             this.menu帳票出力.Size = new System.Drawing.Size(120, 22);
             this.menu帳票出力.Text = "帳票出力(&R)";
             this.menu帳票出力.Click += new System.EventHandler(this.menu帳票出力_Click);
+            // 
+            // menu集計表
+            // 
+            this.menu集計表.Name = "menu集計表";
+            this.menu集計表.Size = new System.Drawing.Size(120, 22);
+            this.menu集計表.Text = "集計表(&S)";
+            this.menu集計表.Click += new System.EventHandler(this.menu集計表_Click);
             // 
             // panel団体
             // 
@@ -175,6 +184,7 @@ namespace mm40app
         private System.Windows.Forms.ToolStripMenuItem menuメニュー;
         private System.Windows.Forms.ToolStripMenuItem menu終了;
         private System.Windows.Forms.ToolStripMenuItem menu帳票出力;
+        private System.Windows.Forms.ToolStripMenuItem menu集計表;
         private System.Windows.Forms.Panel panel団体;
         private System.Windows.Forms.Label label団体;
         private System.Windows.Forms.ComboBox combo団体;

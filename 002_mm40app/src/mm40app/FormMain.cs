@@ -78,6 +78,12 @@ namespace mm40app
             }
         }
 
+        private void menu集計表_Click(object sender, EventArgs e)
+        {
+            if (rzActive団体 == null) return;
+            new frm集計表(rzActive団体, mm健診年度.Year).Show(this);
+        }
+
         private void menu終了_Click(object sender, EventArgs e)
         {
             this.Close();

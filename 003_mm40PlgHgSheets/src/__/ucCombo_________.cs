@@ -40,7 +40,7 @@ namespace mm40PlgHgSheets.共通
             string sql = @"
             select distinct mm.年度
             from %table_保健指導% ho
-            left outer join %table_健診% mm ON ho.健診ID = mm.健診_健診データ番号
+            inner join %table_健診% mm ON ho.健診ID = mm.健診_健診データ番号
             order by mm.年度 desc";
             sql = sql.Replace("%table_健診%", dn.Tables.sql健診データ);
             sql = sql.Replace("%table_保健指導%", mm40保健指導テーブル.mmSqlTable保健指導(dn));

@@ -58,7 +58,7 @@ namespace selroTor
 
             // doShow raises onChange, which sets xActive年度 and runs the first query before the
             // label below is set.
-            this.ucCombo健診年度1.doShow(mmActive団体);
+            this.ucCombo健診年度1.doShow(mmActive団体, mmActivePlugin.x健診年度.Year);
             // ucCombo健診年度1 のイベントで xActive年度 と ラベルにセットされる
             label健診年度.Text = xActive年度.ToString();
 
