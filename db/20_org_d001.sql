@@ -334,7 +334,7 @@ GO
 
 CREATE TABLE [dbo].[mm40_d001_腎機能判定結果] (
     [腎機能_健診データ番号] int NOT NULL PRIMARY KEY,
-    [腎機能_ｅＧＦＲ] int NULL
+    [腎機能_ｅＧＦＲ] float NULL
 )
 GO
 

@@ -20,20 +20,30 @@ namespace Tests
     /// </summary>
     public class PluginTests : IDisposable
     {
-        readonly mm団体 団体;
-        readonly Form 親 = new Form();
+        /// <summary>Closes the message boxes the plug-ins show on errors, keeping their texts, so a failing job fails its test.</summary>
+        readonly Timer 警告 = new Timer { Interval = 100 };
+        readonly List<string> 警告文 = new List<string>();
 
         public PluginTests()
         {
             mm40Database.ConnectionString = TestDb.ConnectionString;
-            団体 = mm団体.doLoad一覧().Single(d => d.番号 == 1);
             実行環境.フォルダ.出力先フォルダ = Path.Combine(Path.GetTempPath(), "PluginTests");
             Directory.CreateDirectory(実行環境.フォルダ.出力先フォルダ);
-            親.Show();
+            警告.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    警告文.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + f.Text);
+                    f.Close();
+                }
+            };
+            警告.Start();
         }
 
         public void Dispose()
         {
+            警告.Dispose();
+            Assert.Empty(警告文);
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
         }
 
@@ -45,7 +55,23 @@ namespace Tests
         Form 開いた画面(string typeName)
         {
             Application.DoEvents();
-            return Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == typeName);
+            return Application.OpenForms.Cast<Form>().Last(f => f.GetType().FullName.EndsWith(typeName));
+        }
+
+        /// <summary>
+        /// Opens the plug-in as the main program runs it once its licence check has passed: the
+        /// main window on organisation 1 and the year, then doShow with what the host hands on.
+        /// </summary>
+        Form 開く(IPlugin plg, int 年度)
+        {
+            var host = new mm40app.FormMain();
+            host.Show();
+            Application.DoEvents();
+            ComboBox combo = 部品<ComboBox>(host, "combo健診年度");
+            combo.SelectedIndex = combo.Items.Cast<DataRowView>().ToList().FindIndex(r => (int)r["年度"] == 年度);
+            Assert.Equal(1, host.rzActive団体.番号);
+            plg.doShow(new PluginParameter { 団体 = host.rzActive団体, 健診年度 = host.mm健診年度, 親フォーム = host });
+            return 開いた画面(plg.GetType().Namespace + ".FormMain");
         }
 
         /// <summary>The workbook shown in the Excel stand-in's window (the application that window belongs to).</summary>
@@ -66,9 +92,7 @@ namespace Tests
 
         Form P1開く(int 年度)
         {
-            IPlugin plg = new mm40PlgHgSheets.mmPlugin();
-            plg.doShow(new PluginParameter { 団体 = 団体, 健診年度 = new DateTime(年度, 4, 1), 親フォーム = 親 });
-            return 開いた画面("FormMain");
+            return 開く(new mm40PlgHgSheets.mmPlugin(), 年度);
         }
 
         /// <summary>Chooses the institution by its text, presses 作成 and returns the five sheets by name.</summary>
@@ -126,18 +150,19 @@ namespace Tests
             Excel.Worksheet 初回 = sh["初回"];
             Assert.Equal("1020000001", セル(初回, 4, 7));
             Assert.Equal(new[] { "氏名", "被保険者証番号", "面接の実施日付", "保健指導コース名" }, new[] { 2, 4, 10, 9 }.Select(c => セル(初回, 6, c)));
-            Assert.Equal(new[] { "山田 太郎|４１００１|2024/07/10|積極的支援コース|3", "中村 大輔|４１００９|2024/09/20|積極的支援コース|2" },
-                明細(初回, 2, 4, 10, 9, 8));
+            Assert.Equal(new[] { "山田 太郎|４１００１|2024/07/10|積極的支援コース|3", "小林 大輔|４１００９|2024/09/20|積極的支援コース|2" },
+                明細(初回, "氏名", "被保険者証番号", "面接の実施日付", "保健指導コース名", "行動変容ステージ"));
             // 継続: A is support forms 1, 3, 4, 6 and B the others; 支援回数 counts each guidance's continuing support in date order.
-            Assert.Equal(new[] { "山田 太郎|1|2024/08/10|80", "山田 太郎|2|2024/08/25|30", "山田 太郎|4|2024/11/10|30" }, 明細(sh["継続Ａ"], 2, 7, 9, 11));
-            Assert.Equal(new[] { "山田 太郎|3|2024/09/15|10", "中村 大輔|1|2024/10/20|20" }, 明細(sh["継続Ｂ"], 2, 7, 9, 11));
-            Assert.Equal(new[] { "山田 太郎|2024/10/10|88.5|138" }, 明細(sh["中間"], 2, 7, 12, 14));
+            Assert.Equal(new[] { "山田 太郎|1|2024/08/10|80", "山田 太郎|2|2024/08/25|30", "山田 太郎|4|2024/11/10|30" }, 明細(sh["継続Ａ"], "氏名", "支援回数", "支援の実施日付", "支援のポイント"));
+            Assert.Equal(new[] { "小林 大輔|1|2024/10/20|20", "山田 太郎|3|2024/09/15|10" }, 明細(sh["継続Ｂ"], "氏名", "支援回数", "支援の実施日付", "支援のポイント"));
+            Assert.Equal(new[] { "山田 太郎|2024/10/10|88.5|138" }, 明細(sh["中間"], "氏名", "中間評価の実施日付", "中間評価時の腹囲", "中間評価時の収縮期血圧"));
             // 最終: the evaluation records with the totals of the guidance's support (types 2–4).
-            Assert.Equal(new[] { "山田 太郎|2024/11/10|4|150|2024/11/10", "山田 太郎|2025/01/10|1|150|2024/11/10" }, 明細(sh["最終"], 2, 7, 8, 36, 38));
+            Assert.Equal(new[] { "山田 太郎|2024/11/10|3|5|230|2|2024/11/10", "山田 太郎|2025/01/10|1|5|230|2|2024/11/10" },
+                明細(sh["最終"], "氏名", "評価の実施日付", "評価の支援形態又は確認方法", "実施上の実施回数", "実施上の支援によるポイント（合計)", "禁煙指導の実施回数", "支援の終了日"));
         }
 
         // The institution and the period narrow every sheet; the year combo lists only years with
-        // guidance records (the orphan row gives none) and another year gives that year's records.
+        // guidance records (the orphan row gives none) and the host's year gives that year's records.
         [Fact]
         public void P1_指導機関と期間と年度で絞り込む()
         {
@@ -148,19 +173,21 @@ namespace Tests
             // First interviews were all made by the insurer's own staff (no institution).
             var sh = P1作成(fm, "サンプル保健指導センター");
             Assert.Equal(new[] { "2", "1310000001", "サンプル保健指導センター" }, new[] { 1, 2, 3 }.Select(c => セル(sh["初回"], 4, c)));
-            Assert.All(sh.Values, ws => Assert.Empty(明細(ws, 2)));
+            Assert.All(sh.Values, ws => Assert.Empty(明細(ws, "氏名")));
             sh = P1作成(fm, "指導機関なし（医療保険者）");
-            Assert.Equal(2, 明細(sh["初回"], 2).Count);
+            Assert.Equal(2, 明細(sh["初回"], "氏名").Count);
 
             sh = P1作成(fm, "すべて", new DateTime(2024, 8, 1), new DateTime(2024, 8, 31));
-            Assert.Empty(明細(sh["初回"], 2));
-            Assert.Equal(new[] { "2024/08/10", "2024/08/25" }, 明細(sh["継続Ａ"], 9));
-            Assert.Empty(明細(sh["継続Ｂ"], 9));
+            Assert.Empty(明細(sh["初回"], "氏名"));
+            Assert.Equal(new[] { "2024/08/10", "2024/08/25" }, 明細(sh["継続Ａ"], "支援の実施日付"));
+            Assert.Empty(明細(sh["継続Ｂ"], "支援の実施日付"));
 
-            年度.SelectedIndex = 1;
+            // The host's year is chosen at the start.
+            fm = P1開く(2023);
+            Assert.Equal(2023, 部品<ComboBox>(fm, "combo健診年度").SelectedValue);
             sh = P1作成(fm);
-            Assert.Equal(new[] { "鈴木 一郎|2023/08/01" }, 明細(sh["初回"], 2, 10));
-            Assert.Equal(new[] { "鈴木 一郎|2024/02/01|1|0" }, 明細(sh["最終"], 2, 7, 10, 36));
+            Assert.Equal(new[] { "鈴木 一郎|2023/08/01" }, 明細(sh["初回"], "氏名", "面接の実施日付"));
+            Assert.Equal(new[] { "鈴木 一郎|2024/02/01|3|1|" }, 明細(sh["最終"], "氏名", "評価の実施日付", "評価の支援形態又は確認方法", "評価ができない場合の確認回数", "実施上の実施回数"));
         }
 
         #endregion
@@ -171,9 +198,7 @@ namespace Tests
 
         Form P2開く(int 年度)
         {
-            IPlugin plg = new selroTor.mmPlugin();
-            plg.doShow(new PluginParameter { 団体 = 団体, 健診年度 = new DateTime(年度, 4, 1), 親フォーム = 親 });
-            Form fm = 開いた画面("FormMain");
+            Form fm = 開く(new selroTor.mmPlugin(), 年度);
             grid = 部品<DataGridView>(fm, "dataGridView1");
             return fm;
         }
@@ -188,19 +213,24 @@ namespace Tests
         [Fact]
         public void P2_３年経年の評価表を判定値の色で表示する()
         {
-            Form fm = P2開く(2023);
-            Assert.Equal("2023", 部品<Label>(fm, "label健診年度").Text);
-            Assert.Equal(TestDb.ExecuteScalar("select count(distinct 個人番号) from mm40_d001_健診データ where 年度 between 2021 and 2023").ToString() + "件",
-                部品<Label>(fm, "label件数").Text);
-            Assert.Equal("収縮期血圧 (2023)", grid.Columns["収縮期血圧_y3"].HeaderText);
+            foreach (int 年度 in new[] { 2023, 2024 })
+            {
+                Form fm = P2開く(年度);
+                Assert.Equal(年度.ToString(), 部品<Label>(fm, "label健診年度").Text);
+                Assert.Equal(TestDb.ExecuteScalar("select count(distinct 個人番号) from mm40_d001_健診データ where 年度 between @y - 2 and @y",
+                    new System.Data.SqlClient.SqlParameter("@y", 年度)) + "件", 部品<Label>(fm, "label件数").Text);
+                Assert.Equal("収縮期血圧 (" + 年度 + ")", grid.Columns["収縮期血圧_y3"].HeaderText);
+            }
 
-            DataTable db = TestDb.GetDataTable("select 年度, 収縮期血圧, 危険因子_収縮期血圧判定 from mm40_d001_共通_v where 個人番号 = N'1007' order by 年度");
+            // 2024 is judged: grades of 4 and above colour their values.
+            DataTable db = TestDb.GetDataTable("select 年度, 収縮期血圧, 危険因子_収縮期血圧判定, 服薬１_血圧 from mm40_d001_共通_v where 個人番号 = N'1007' order by 年度");
             DataGridViewRow row = 行("1007");
             int 色つき = 0;
-            foreach (DataRow r in db.Rows.Cast<DataRow>().Where(r => (int)r["年度"] <= 2023))
+            foreach (DataRow r in db.Rows)
             {
-                DataGridViewCell cell = row.Cells["収縮期血圧_y" + ((int)r["年度"] - 2020)];
-                Assert.Equal(r["収縮期血圧"].ToString(), cell.Value.ToString());
+                DataGridViewCell cell = row.Cells["収縮期血圧_y" + ((int)r["年度"] - 2021)];
+                // On medication the value is marked 薬.
+                Assert.Equal((mm40Database.sqlCInt(r["服薬１_血圧"]) == 1 ? "薬 " : "") + r["収縮期血圧"], cell.Value.ToString());
                 int 判定 = mm40Database.sqlCInt(r["危険因子_収縮期血圧判定"]);
                 Assert.Equal(判定 >= 4 ? 実行環境.色設定.mm40判定値色(判定) : Color.Empty, cell.Style.BackColor);
                 if (判定 >= 4) 色つき++;
@@ -272,7 +302,7 @@ namespace Tests
             Assert.False(部品<SplitContainer>(fm, "splitContainer1").Panel2Collapsed);
             Control uc = 部品<Control>(fm, "uc個人経年表３年分1");
             Assert.Equal("渡辺 誠", 部品<Label>(uc, "label名前").Text);
-            DataGridView mini = 部品<DataGridView>(uc, "dataGridView1");
+            DataGridView mini = 部品<DataGridView>(uc, "dataGridView経年");
             Assert.Equal(new[] { "項目", "2022", "2023", "2024" }, mini.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText));
             DataGridViewRow 血圧 = mini.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == "収縮期血圧");
             DataTable db = TestDb.GetDataTable("select 年度, 収縮期血圧, 危険因子_収縮期血圧判定 from mm40_d001_共通_v where 個人番号 = N'1007' order by 年度");
@@ -301,8 +331,14 @@ namespace Tests
             var 列 = grid.Columns.Cast<DataGridViewColumn>().Where(c => !c.Name.StartsWith("SYS_")).ToList();
             Assert.Equal(列.Select(c => c.HeaderText), 列.Select((c, i) => セル(ws, 2, i + 1)));
             for (int r = 0; r < grid.Rows.Count; r++)
-                Assert.Equal(列.Select(c => Convert.ToString(grid.Rows[r].Cells[c.Index].Value)), 列.Select((c, i) => セル(ws, r + 3, i + 1)));
+                Assert.Equal(列.Select(c => 数値は数で(grid.Rows[r].Cells[c.Index].Value)), 列.Select((c, i) => 数値は数で(セル(ws, r + 3, i + 1))));
             Assert.Equal("", セル(ws, grid.Rows.Count + 3, 1));
+        }
+
+        static string 数値は数で(object v)
+        {
+            double d;
+            return double.TryParse(Convert.ToString(v), out d) ? d.ToString() : Convert.ToString(v);
         }
 
         // 詳細: the selected person's check-up record opens in the main program's detail screen.

@@ -125,6 +125,7 @@ namespace ZenviTra
             rst = rst.Replace("大正", "T");
             rst = rst.Replace("昭和", "S");
             rst = rst.Replace("平成", "H");
+            rst = rst.Replace("令和", "R");
             return rst;
         }
 

@@ -640,7 +640,7 @@ namespace ZenviTra
       pInsulin = ds["インスリン_負荷３０分"];
       pSugar = ds["インスリン_負荷前"];
 
-      if ((iii - iii2) == 0 || pInsulin == System.DBNull.Value || pSugar == System.DBNull.Value)
+      if ((iii - iii2) == 0 || pInsulin == System.DBNull.Value || pSugar == System.DBNull.Value || ds["血糖_負荷３０分"] == System.DBNull.Value || ds["血糖_負荷前"] == System.DBNull.Value)
       {
         iii = 0;
         iii2 = 0;

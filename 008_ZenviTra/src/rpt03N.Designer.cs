@@ -1453,9 +1453,9 @@ namespace ZenviTra
             this.lbl_Homa.Left = 3.8F;
             this.lbl_Homa.Name = "lbl_Homa";
             this.lbl_Homa.Style = "vertical-align: middle; font-weight: bold; font-size: 10pt; ";
-            this.lbl_Homa.Text = "ＨＯＭＡ－ＩＲ（インスリン抵抗性）";
+            this.lbl_Homa.Text = "HOMA-IR（インスリン抵抗性）";
             this.lbl_Homa.Top = 2.07F;
-            this.lbl_Homa.Width = 2.2F;
+            this.lbl_Homa.Width = 2.4F;
             // 
             // txt_Homa
             // 
@@ -1504,7 +1504,7 @@ namespace ZenviTra
             this.LabelHOMAIR値2.Left = 6.16F;
             this.LabelHOMAIR値2.Name = "LabelHOMAIR値2";
             this.LabelHOMAIR値2.Style = "text-align: center; vertical-align: middle; font-size: 8pt; ";
-            this.LabelHOMAIR値2.Text = "2.4を超える　抵抗性あり";
+            this.LabelHOMAIR値2.Text = "2.4超　抵抗性あり";
             this.LabelHOMAIR値2.Top = 2.55F;
             this.LabelHOMAIR値2.Width = 1.14F;
             // 
@@ -1693,7 +1693,7 @@ namespace ZenviTra
             this.Label52.Style = "font-weight: bold; font-size: 10pt; ";
             this.Label52.Text = "負荷後の血糖値とインスリン値";
             this.Label52.Top = 4.45F;
-            this.Label52.Width = 3.6F;
+            this.Label52.Width = 1.9F;
             // 
             // Line70
             // 
@@ -1868,10 +1868,10 @@ namespace ZenviTra
             this.Label61.Height = 0.2F;
             this.Label61.Left = 3.72F;
             this.Label61.Name = "Label61";
-            this.Label61.Style = "vertical-align: middle; font-size: 7pt; ";
+            this.Label61.Style = "vertical-align: middle; font-size: 6pt; ";
             this.Label61.Text = "インスリン";
             this.Label61.Top = 7.13F;
-            this.Label61.Width = 0.45F;
+            this.Label61.Width = 0.48F;
             // 
             // Label62
             // 
@@ -2166,12 +2166,12 @@ namespace ZenviTra
             // Label86
             // 
             this.Label86.Height = 0.16F;
-            this.Label86.Left = 4.2F;
+            this.Label86.Left = 5.6F;
             this.Label86.Name = "Label86";
             this.Label86.Style = "text-align: right; font-size: 7pt; ";
-            this.Label86.Text = "各時間の左：インスリン(μU/ml)　右：血糖(mg/dl)　赤：基準超";
-            this.Label86.Top = 4.65F;
-            this.Label86.Width = 3.2F;
+            this.Label86.Text = "左：インスリン　右：血糖　赤：基準超";
+            this.Label86.Top = 4.47F;
+            this.Label86.Width = 1.8F;
             // 
             // sh_肥満
             // 

@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace ZenviTra
 {
-    class cls個人経年 : SqlHelper
+    class cls個人経年08N : SqlHelper
     {
         // 表示件数
         private int 表示件数 = 10;
@@ -28,7 +28,7 @@ namespace ZenviTra
         private string 個人識別キー = "";
 
         // コンストラクタ
-        public cls個人経年()
+        public cls個人経年08N()
         {
             // 経年データの抽出必要列
             表示必要列 = "[健診_健診データ番号],[個人番号],[実施年月日],[個人_性別],";
@@ -51,6 +51,7 @@ namespace ZenviTra
             経年データ格納部品初期化();
 
             cls年齢設定 cAge = new cls年齢設定();
+            表示必要列 = 表示必要列.Replace(",[個人_年度末年齢]", "").Replace(",[個人_健診日年齢]", "");
             if(cAge.get年齢設定(団体番号) == cls年齢設定.g_年度末年齢){
                 表示必要列 += ",[個人_年度末年齢]";
             }

@@ -3,6 +3,7 @@ using System.Drawing;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Chart;
 using DataDynamics.ActiveReports.Chart.Graphics;
+using LineStyle = DataDynamics.ActiveReports.Chart.Graphics.LineStyle;
 
 namespace ZenviTra
 {

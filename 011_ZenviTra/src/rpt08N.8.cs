@@ -158,7 +158,7 @@ namespace ZenviTra
 
         private Hashtable 部品名2列名 = new Hashtable();
 
-        private cls個人経年 経年データ = new cls個人経年();
+        private cls個人経年08N 経年データ = new cls個人経年08N();
 
         private ArrayList 表示データ = new ArrayList();
 
@@ -597,7 +597,7 @@ namespace ZenviTra
 
             if (String.IsNullOrEmpty(key))
             {
-                return w健診日条件;
+                return "[健診_健診データ番号] = " + ds["健診_健診データ番号"];
             }
 
             // ""に入って来たらテーブルから個別キーを取って来てそれから生成する

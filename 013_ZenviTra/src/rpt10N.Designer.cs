@@ -1162,35 +1162,5 @@ namespace ZenviTra {
             this.line262.LineWeight = 1F;
             this.line262.Name = "line262";
         }
-
-        private DataDynamics.ActiveReports.Shape shape30;
-        private DataDynamics.ActiveReports.Shape shp_基準;
-        private DataDynamics.ActiveReports.Label lbl_尿蛋白;
-        private DataDynamics.ActiveReports.Line line194;
-        private DataDynamics.ActiveReports.Line line196;
-        private DataDynamics.ActiveReports.Line line197;
-        private DataDynamics.ActiveReports.Line line199;
-        private DataDynamics.ActiveReports.Line line190;
-        private DataDynamics.ActiveReports.Line line192;
-        private DataDynamics.ActiveReports.Line line186;
-        private DataDynamics.ActiveReports.Line line187;
-        private DataDynamics.ActiveReports.Line line195;
-        private DataDynamics.ActiveReports.Line line189;
-        private DataDynamics.ActiveReports.Line line188;
-        private DataDynamics.ActiveReports.Line line119;
-        private DataDynamics.ActiveReports.Line line198;
-        private DataDynamics.ActiveReports.Line line200;
-        private DataDynamics.ActiveReports.Line line193;
-        private DataDynamics.ActiveReports.Line line267;
-        private DataDynamics.ActiveReports.Line line191;
-        private DataDynamics.ActiveReports.Line line185;
-        private DataDynamics.ActiveReports.Line line263;
-        private DataDynamics.ActiveReports.Line line224;
-        private DataDynamics.ActiveReports.Line line241;
-        private DataDynamics.ActiveReports.Line line242;
-        private DataDynamics.ActiveReports.Line line243;
-        private DataDynamics.ActiveReports.Line line244;
-        private DataDynamics.ActiveReports.Line line261;
-        private DataDynamics.ActiveReports.Line line262;
     }
 }

@@ -130,24 +130,24 @@ namespace mm40app
             // 
             // opt全件
             // 
-            this.opt全件.AutoSize = true;
             this.opt全件.Checked = true;
             this.opt全件.Location = new System.Drawing.Point(12, 24);
             this.opt全件.Name = "opt全件";
+            this.opt全件.Size = new System.Drawing.Size(68, 24);
             this.opt全件.Text = "全件";
             // 
             // opt1行
             // 
-            this.opt1行.AutoSize = true;
             this.opt1行.Location = new System.Drawing.Point(84, 24);
             this.opt1行.Name = "opt1行";
+            this.opt1行.Size = new System.Drawing.Size(68, 24);
             this.opt1行.Text = "１行";
             // 
             // opt範囲
             // 
-            this.opt範囲.AutoSize = true;
             this.opt範囲.Location = new System.Drawing.Point(156, 24);
             this.opt範囲.Name = "opt範囲";
+            this.opt範囲.Size = new System.Drawing.Size(68, 24);
             this.opt範囲.Text = "範囲";
             // 
             // label開始行

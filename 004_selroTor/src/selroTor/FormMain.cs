@@ -383,11 +383,11 @@ namespace selroTor
         private void ucCombo健診年度1_onChange(object sender, int mm健診年度)
         {
             xActive年度 = mm健診年度;
-            // Default conditions are set only on the first year change. Later year changes keep
-            // whatever conditions are already in the dictionary, including ones built for a
-            // different year.
-            if (di経年条件.Count == 0)
+            // Until conditions are chosen, the defaults follow the year shown (the first change comes
+            // from binding the newest year, the next from selecting the host's year).
+            if (di経年条件.Values.All(c => c == "1=1"))
             {
+                di経年条件.Clear();
                 // 初期：直近
                 di経年条件.Add(mm健診年度 - 2, "1=1");
                 di経年条件.Add(mm健診年度 - 1, "1=1");

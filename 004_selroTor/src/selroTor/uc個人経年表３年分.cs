@@ -38,7 +38,7 @@ namespace selroTor
 
         private IContainer components = null;
         private Label label名前;
-        private DataGridView dataGridView1;
+        private DataGridView dataGridView経年;
 
         public uc個人経年表３年分()
         {
@@ -87,8 +87,8 @@ namespace selroTor
             }
 
             label名前.Text = (dt.Rows.Count > 0) ? mm40Database.sqlCString(dt.Rows[dt.Rows.Count - 1]["個人_名前漢字"]) : "";
-            dataGridView1.DataSource = dt経年;
-            foreach (DataGridViewColumn col in dataGridView1.Columns)
+            dataGridView経年.DataSource = dt経年;
+            foreach (DataGridViewColumn col in dataGridView経年.Columns)
             {
                 col.SortMode = DataGridViewColumnSortMode.NotSortable;
                 if (col.Index > 0) col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -103,7 +103,7 @@ namespace selroTor
                     int hantei = mm40Database.sqlCInt(r[lst項目[i, 2]]);
                     if (4 <= hantei)
                     {
-                        dataGridView1.Rows[i].Cells[r["年度"].ToString()].Style.BackColor = cylefen.実行環境.色設定.mm40判定値色(hantei);
+                        dataGridView経年.Rows[i].Cells[r["年度"].ToString()].Style.BackColor = cylefen.実行環境.色設定.mm40判定値色(hantei);
                     }
                 }
             }
@@ -121,8 +121,8 @@ namespace selroTor
         private void InitializeComponent()
         {
             this.label名前 = new System.Windows.Forms.Label();
-            this.dataGridView1 = new System.Windows.Forms.DataGridView();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.dataGridView経年 = new System.Windows.Forms.DataGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView経年)).BeginInit();
             this.SuspendLayout();
             // 
             // label名前
@@ -134,30 +134,30 @@ namespace selroTor
             this.label名前.TabIndex = 0;
             this.label名前.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // dataGridView1
+            // dataGridView経年
             // 
-            this.dataGridView1.AllowUserToAddRows = false;
-            this.dataGridView1.AllowUserToDeleteRows = false;
-            this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
-            this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dataGridView1.Location = new System.Drawing.Point(0, 24);
-            this.dataGridView1.Name = "dataGridView1";
-            this.dataGridView1.ReadOnly = true;
-            this.dataGridView1.RowHeadersVisible = false;
-            this.dataGridView1.RowTemplate.Height = 21;
-            this.dataGridView1.Size = new System.Drawing.Size(302, 436);
-            this.dataGridView1.TabIndex = 1;
+            this.dataGridView経年.AllowUserToAddRows = false;
+            this.dataGridView経年.AllowUserToDeleteRows = false;
+            this.dataGridView経年.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dataGridView経年.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridView経年.Location = new System.Drawing.Point(0, 24);
+            this.dataGridView経年.Name = "dataGridView経年";
+            this.dataGridView経年.ReadOnly = true;
+            this.dataGridView経年.RowHeadersVisible = false;
+            this.dataGridView経年.RowTemplate.Height = 21;
+            this.dataGridView経年.Size = new System.Drawing.Size(302, 436);
+            this.dataGridView経年.TabIndex = 1;
             // 
             // uc個人経年表３年分
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.dataGridView経年);
             this.Controls.Add(this.label名前);
             this.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Name = "uc個人経年表３年分";
             this.Size = new System.Drawing.Size(302, 460);
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView経年)).EndInit();
             this.ResumeLayout(false);
         }
     }
