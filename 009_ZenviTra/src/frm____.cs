@@ -9,7 +9,7 @@ namespace ZenviTra {
 	/// Dialog that sets one report column to blank, typed text or a data item; writes the choice
 	/// into the settings object on OK, cancel leaves it unchanged.
 	/// </summary>
-	public class frm列名選択 : System.Windows.Forms.Form {
+	public class frm列名選択51N : System.Windows.Forms.Form {
 
 		private IContainer components;
 		private int categoryIndex;
@@ -40,7 +40,7 @@ namespace ZenviTra {
 		}
 
 		private void InitializeComponent() {
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm列名選択)); 
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm列名選択51N)); 
 			this.label2 = new System.Windows.Forms.Label();
 			this.opt空白 = new System.Windows.Forms.RadioButton();
 			this.optテキスト = new System.Windows.Forms.RadioButton();
@@ -176,7 +176,7 @@ namespace ZenviTra {
 
 		}
 		
-		public frm列名選択(int no, object obj) {
+		public frm列名選択51N(int no, object obj) {
 			InitializeComponent();
 			カテゴリ管理 = new mmp40列名カテゴリ管理();
 			設定obj = obj;
@@ -192,7 +192,7 @@ namespace ZenviTra {
 			// Kinds 1 to 3 carry a cls追加健診項目, every other kind a cls追加表示項目; a wrong object type
 			// throws InvalidCastException here.
 			if (設定画面種別 >= 1 && 設定画面種別 <= 3) {
-				cls追加健診項目 f = (cls追加健診項目)設定obj;
+				cls追加健診項目51N f = (cls追加健診項目51N)設定obj;
 				if (opt空白.Checked) {
 					f.テキスト = "(選択します)";
 					f.データ種別 = 1;
@@ -209,7 +209,7 @@ namespace ZenviTra {
 					f.データindex = dataIndex;
 				}
 			} else {
-				cls追加表示項目 k = (cls追加表示項目)設定obj;
+				cls追加表示項目51N k = (cls追加表示項目51N)設定obj;
 				if (opt空白.Checked) {
 					k.テキスト = "(空白)";
 					k.データ種別 = 1;
@@ -242,7 +242,7 @@ namespace ZenviTra {
 			Set項目List();
 
 			if (設定画面種別 >= 1 && 設定画面種別 <= 3) {
-				cls追加健診項目 f = (cls追加健診項目)設定obj;
+				cls追加健診項目51N f = (cls追加健診項目51N)設定obj;
 				if (f.データ種別 == 1) {
 					opt空白.Checked = true;
 					textテキスト.Enabled = false;
@@ -269,7 +269,7 @@ namespace ZenviTra {
 				optテキスト.Enabled = false;
 				textテキスト.Enabled = false;
 			} else {
-				cls追加表示項目 k = (cls追加表示項目)設定obj;
+				cls追加表示項目51N k = (cls追加表示項目51N)設定obj;
 				if (k.データ種別 == 1) {
 					opt空白.Checked = true;
 					textテキスト.Enabled = false;

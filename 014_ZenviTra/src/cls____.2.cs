@@ -11,7 +11,7 @@ namespace ZenviTra
 	/// Collects up to five past checkups for one person, keyed by the formatted checkup date, and
 	/// the extra print and eye-exam values that go with each of those checkups.
 	/// </summary>
-	internal class cls個人経年: SqlHelper
+	internal class cls個人経年50N: SqlHelper
 	{
 		/// <summary>
 		/// Maps each checkup date string (yyyy年MM月dd日) to a Hashtable of column name to display
@@ -66,7 +66,7 @@ namespace ZenviTra
 		private static readonly string METABO_NAME = "メタボ_判定結果";
 		private static readonly string KAISO_NAME = "階層化_結果";
 
-		public cls個人経年()
+		public cls個人経年50N()
 		{
 			// Column list placed straight into the SELECT; each entry must exist in the view, and
 			// entries are comma separated with no trailing comma.

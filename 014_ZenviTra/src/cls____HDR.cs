@@ -24,6 +24,14 @@ namespace ZenviTra
     /// </summary>
     private int careValue = 1;
 
+    /// <summary>治療中表示設定がこの値のとき治療中の印を付ける</summary>
+    public readonly int p_治療中表示 = 1;
+    /// <summary>個人番号記号（1:No. 2:〒 3:℡）の文字</summary>
+    public readonly string[] p_個人番号記号 = { "No.", "No.", "〒", "℡" };
+    public int 個人番号記号 = 1;
+    public int 氏名表示設定 = 1;
+    public string 表題 = "";
+
     public cls一覧設定HDR(string gid)
     {
       団体番号 = gid;
@@ -43,6 +51,9 @@ namespace ZenviTra
           if (dr.Read() != false)
           {
             careValue = clsFunc.sqlInt(dr["治療中表示設定"]);
+            個人番号記号 = clsFunc.sqlInt(dr["個人番号記号"]);
+            氏名表示設定 = clsFunc.sqlInt(dr["氏名表示設定"]);
+            表題 = clsFunc.sqlCstr(dr["表題"]);
           }
         }
       }

@@ -358,9 +358,9 @@ namespace ZenviTra
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 16pt; font-weight: bold; ", "Heading1", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 14pt; font-weight: bold; ", "Heading2", "Normal"));
 			this.StyleSheet.Add(new DDCssLib.StyleSheetRule("font-size: 13pt; font-weight: bold; ", "Heading3", "Normal"));
-			this.FetchData += new DataDynamics.ActiveReports.ActiveReport3.FetchEventHandler(this.rpt04N_FetchData);
-			this.DataInitialize += new System.EventHandler(this.rpt04N_DataInitialize);
-			this.ReportStart += new System.EventHandler(this.rpt04N_ReportStart);
+			this.FetchData += new DataDynamics.ActiveReports.ActiveReport3.FetchEventHandler(this.rpt50N_FetchData);
+			this.DataInitialize += new System.EventHandler(this.rpt50N_DataInitialize);
+			this.ReportStart += new System.EventHandler(this.rpt50N_ReportStart);
 			((System.ComponentModel.ISupportInitialize)(this.label13)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.Label105)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.label3)).EndInit();

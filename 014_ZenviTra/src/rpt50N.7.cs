@@ -2,7 +2,6 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using DataDynamics.ActiveReports;
-using Report_MMP;
 
 namespace ZenviTra
 {

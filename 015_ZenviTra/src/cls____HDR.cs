@@ -8,7 +8,7 @@ namespace ZenviTra
     /// <summary>
     /// 糖尿病予防一覧表　共通設定クラス
     /// </summary>
-    class cls一覧設定HDR
+    class cls一覧設定HDR51N
     {
         private string headerTitle;         //表題
         private string footerTitle;         //フッター
@@ -97,7 +97,7 @@ namespace ZenviTra
         /// コンストラクタ
         /// </summary>
         /// <param name="gid">団体番号</param>
-        public cls一覧設定HDR(string gid)
+        public cls一覧設定HDR51N(string gid)
         {
             団体番号 = gid;
             // Loads from the database at construction, so creating the object needs a working

@@ -6,7 +6,7 @@ namespace ZenviTra
     /// <summary>
     /// One row of the extra display items table, keyed by organisation number and item type.
     /// </summary>
-    class cls追加表示項目
+    class cls追加表示項目51N
     {
         //定数宣言
         //目的別設定 個数定義
@@ -22,7 +22,7 @@ namespace ZenviTra
         string 団体番号;
 
         //コンストラクター
-        public cls追加表示項目(string gid, int item)
+        public cls追加表示項目51N(string gid, int item)
         {
 
             // A non-numeric gid throws FormatException here, before any SQL is built.

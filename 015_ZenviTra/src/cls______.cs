@@ -6,7 +6,7 @@ namespace ZenviTra
     /// One row of the extra checkup items table, keyed by organisation number and line number; the
     /// constructor loads it and UpdateData writes it back.
     /// </summary>
-    class cls追加健診項目
+    class cls追加健診項目51N
     {
         //メンバー宣言
         int lineNumber;              //行番号
@@ -21,7 +21,7 @@ namespace ZenviTra
         string 団体番号;
 
         //コンストラクター
-        public cls追加健診項目(string gid, int lineNo)
+        public cls追加健診項目51N(string gid, int lineNo)
         {
 
             // Parsing to int and back means a non-numeric id throws FormatException here, and only

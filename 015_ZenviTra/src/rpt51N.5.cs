@@ -2,9 +2,7 @@ using System;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using System.IO;
-using PowerPackage;
 
-using mmp40Func;
 
 namespace ZenviTra
 {

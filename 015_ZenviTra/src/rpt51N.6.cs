@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Collections;
 using System.Collections.Generic;
-using D2S.Cls_Base;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
 using ZenviTra;
@@ -489,7 +488,7 @@ namespace ZenviTra
 
 		private void 追加項目設定()
 		{
-			cls追加表示項目 cls追加表示項目;
+			cls追加表示項目51N cls追加表示項目;
 			string db_item;
 			string Return_item = "";
 			string address1 = string.Empty;
@@ -507,7 +506,7 @@ namespace ZenviTra
 			Field_CU_PersonalId.Text = "";
 
 			//設定クラスのインスタンス生成
-			設定情報 = new cls一覧設定HDR(gID);
+			設定情報 = new cls一覧設定HDR51N(gID);
 
 			switch (設定情報.個人番号記号)
 			{
@@ -527,15 +526,15 @@ namespace ZenviTra
 			try
 			{
 				//住所２行出力
-				cls追加表示項目 = new cls追加表示項目(gID, 10);
+				cls追加表示項目 = new cls追加表示項目51N(gID, 10);
 				if (string.IsNullOrEmpty(cls追加表示項目.テキスト) || cls追加表示項目.テキスト.Equals("改行する"))
 				{
 					add2_flg = true;
 				}
 
-				for (int i = 1; i <= cls追加表示項目.p_AddItemCount; i++)
+				for (int i = 1; i <= cls追加表示項目51N.p_AddItemCount; i++)
 				{
-					cls追加表示項目 = new cls追加表示項目(gID, i);
+					cls追加表示項目 = new cls追加表示項目51N(gID, i);
 					//追加項目のデータを取得
 					switch (cls追加表示項目.データ種別)
 					{

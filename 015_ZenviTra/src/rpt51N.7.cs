@@ -6,9 +6,6 @@ using DataDynamics.ActiveReports;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using DataDynamics.ActiveReports.Document;
-using CommonModule;
-using CommonReportModule;
-using CommonModule.JOSCarlib;
 
 namespace ZenviTra
 {
@@ -573,7 +570,7 @@ namespace ZenviTra
         /// </summary>
         public void doSet糖尿病追加健診項目()
         {
-            cls追加健診項目 clsItem = null;
+            cls追加健診項目51N clsItem = null;
             string strField = "";
             string strText = "";
 
@@ -589,7 +586,7 @@ namespace ZenviTra
                 // prints blank, 2 prints fixed text, and 3 prints the named result column.
                 for (int i = 1; i <= 4; i++)
                 {
-                    clsItem = new cls追加健診項目(gID, i);
+                    clsItem = new cls追加健診項目51N(gID, i);
                     switch (clsItem.データ種別)
                     {
                         case 1:
@@ -656,7 +653,7 @@ namespace ZenviTra
         public void 項目設定表示()
         {
             // The settings form is modal and is disposed once it closes.
-            frm項目設定表示 frm = new frm項目設定表示(gID);
+            frm項目設定表示51N frm = new frm項目設定表示51N(gID);
             frm.ShowDialog();
             frm.Dispose();
         }
@@ -729,7 +726,7 @@ namespace ZenviTra
         /// <returns>SqlConnection</returns>
         private SqlConnection getConnection()
         {
-            SqlConnection con = new SqlConnection(ConnectionString);
+            SqlConnection con = new SqlConnection(SqlHelper.ConnectionString);
             // The connection is returned open; the caller must release it through releaseDB.
             con.Open();
             return con;

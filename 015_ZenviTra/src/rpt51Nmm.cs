@@ -416,7 +416,7 @@ namespace ZenviTra
         /// </summary>
         private int m_int年齢表示設定;
 
-        private cls一覧設定HDR 設定情報;
+        private cls一覧設定HDR51N 設定情報;
         /// <summary>
         /// ページ
         /// </summary>

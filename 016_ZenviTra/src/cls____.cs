@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 
 namespace ZenviTra
 {
-    class cls個人経年:SqlHelper
+    class cls個人経年検査値記録:SqlHelper
     {
         private int 表示件数 = 8;
         private string 団体番号 = "0";
@@ -20,7 +20,7 @@ namespace ZenviTra
         private string 個人識別キー = "";
 
 
-        public cls個人経年()
+        public cls個人経年検査値記録()
         {
             健診項目 = "[健診_健診データ番号],[実施年月日],";
             健診項目 = 健診項目 + "[個人番号],[個人_名前漢字],[個人_名前カナ],[個人_性別],[個人_被保険者証等記号],[個人_被保険者証等番号],";

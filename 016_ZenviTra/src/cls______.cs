@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace ZenviTra
 {
-    class cls設定情報登録
+    class cls設定情報登録検査値記録
     {
         public void makeSettingTable(string dantaiNo)
         {
@@ -16,7 +16,7 @@ namespace ZenviTra
 
             cmdTextList.Clear();
             //テーブル存在チェック
-            if (SqlHelper.existTable(cls常数設定.MM_HDR))
+            if (SqlHelper.existTable("mm40_糖尿病検査値記録HDR"))
             {
                 //存在するので団体番号が団体テーブルにあるかチェック
                 stSQL = "delete from mm40_糖尿病検査値記録HDR ";
@@ -66,7 +66,7 @@ namespace ZenviTra
 
             cmdTextList.Clear();
             //テーブル存在チェック
-            if (SqlHelper.existTable(cls常数設定.MM_追加表示項目))
+            if (SqlHelper.existTable("mm40_糖尿病検査値記録追加表示項目"))
             {
                 //存在するので団体番号が団体テーブルにあるかチェック
                 stSQL = "delete from mm40_糖尿病検査値記録追加表示項目 ";

@@ -154,7 +154,7 @@ namespace SqlServerStandIn
             foreach (var q in list)
             {
                 string sql = fmtOnly ? $"SELECT * FROM ({q}) LIMIT 0" : q;
-                Guard(() => Query(sql, sink, dml));
+                Guard(() => Query(sql, sink, dml, t.BigInts));
                 if (ddl) cat.Version = -1;
             }
             if (table != null && (first == "CREATE" || first == "ALTER" || first == "SELECT")) DateTriggers(table);
@@ -207,21 +207,21 @@ namespace SqlServerStandIn
             }
         }
 
-        int Query(string sql, Sink sink, bool dml)
+        int Query(string sql, Sink sink, bool dml, HashSet<string> bigInts = null)
         {
             using var c = db.CreateCommand(); c.CommandText = sql; Bind(c);
             using var r = c.ExecuteReader();
             if (r.FieldCount == 0) { sink.Done(dml && !noCount, Math.Max(0, r.RecordsAffected), false); return 0; }
             var rows = new List<object[]>();
             while (r.Read()) { var row = new object[r.FieldCount]; for (int i = 0; i < row.Length; i++) row[i] = r.IsDBNull(i) ? null : r.GetValue(i); rows.Add(row); }
-            var cols = Columns(r, rows);
+            var cols = Columns(r, rows, bigInts);
             sink.Result(cols, rows);
             sink.Done(!noCount, rows.Count, true);
             return 0;
         }
 
         // ---------- result types ----------
-        Column[] Columns(SqliteDataReader r, List<object[]> rows)
+        Column[] Columns(SqliteDataReader r, List<object[]> rows, HashSet<string> bigInts)
         {
             System.Data.DataTable schema = null;
             try { schema = r.GetSchemaTable(); } catch { }
@@ -235,7 +235,9 @@ namespace SqlServerStandIn
                 if (schema != null && schema.Rows[i]["BaseTableName"] is string bt && schema.Rows[i]["BaseColumnName"] is string bc
                     && cat.Tables.TryGetValue(Translator.Key(bt), out var tc) && tc.TryGetValue(Translator.Key(bc), out var ci))
                 { decl = ci.Type.ToLowerInvariant(); col.Identity = ci.Identity; }
-                if (decl != null) FromDecl(col, decl); else Infer(col, rows, i);
+                if (decl != null) FromDecl(col, decl);
+                else if (bigInts != null && bigInts.Contains(Translator.Key(r.GetName(i)))) col.Type = TdsType.BigInt;
+                else Infer(col, rows, i);
                 foreach (var row in rows) row[i] = ToValue(col, row[i]);
                 if (col.Type == TdsType.NVarChar && rows.Any(row => row[i] is string s && s.Length > 4000)) col.Type = TdsType.NVarCharMax;
                 cols[i] = col;

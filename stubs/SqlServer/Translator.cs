@@ -33,6 +33,8 @@ namespace SqlServerStandIn
     sealed class Translator
     {
         readonly Catalog cat; readonly Func<int> tranCount;
+        public readonly HashSet<string> BigInts = new HashSet<string>();
+        static readonly HashSet<string> BigIntFunctions = new HashSet<string> { "ROW_NUMBER", "RANK", "DENSE_RANK", "NTILE", "COUNT_BIG" };
         Dictionary<string, string> aliases;
         public Translator(Catalog c, Func<int> trancount) { cat = c; tranCount = trancount; }
 
@@ -558,7 +560,14 @@ namespace SqlServerStandIn
                 if (sb.Length > 0) sb.Append(' ');
                 var x = u.T[0];
                 if (x.Is("CASE")) { sb.Append("CASE ").Append(Emit(u.T.Skip(1).Take(u.T.Count - 2).ToList())).Append(" END"); continue; }
-                if (u.T.Count >= 2 && u.T[1].K == 'g' && (x.K == 'w' || x.K == 'q')) { sb.Append(Call(x, u.T[1].Kids)); if (u.T.Count == 4) sb.Append(" OVER (").Append(Emit(u.T[3].Kids)).Append(')'); continue; }
+                if (u.T.Count >= 2 && u.T[1].K == 'g' && (x.K == 'w' || x.K == 'q'))
+                {
+                    sb.Append(Call(x, u.T[1].Kids));
+                    if (u.T.Count == 4) sb.Append(" OVER (").Append(Emit(u.T[3].Kids)).Append(')');
+                    // ROW_NUMBER() and the like are bigint in T-SQL: remember the name they get
+                    if (BigIntFunctions.Contains(x.U ?? "") && i + 2 < us.Count && us[i + 1].T[0].Is("AS")) BigInts.Add(Key(us[i + 2].T[0].S));
+                    continue;
+                }
                 if (x.Is("COLLATE")) { i++; sb.Length = sb.Length > 0 ? sb.Length - 1 : 0; continue; }
                 if (x.Is("WITH") && i + 1 < us.Count && us[i + 1].T[0].K == 'g' && us[i + 1].T[0].Kids.Any(k => k.Is("NOLOCK") || k.Is("ROWLOCK") || k.Is("UPDLOCK") || k.Is("HOLDLOCK"))) { i++; continue; }
                 if (x.Op("=") && i + 2 < us.Count && (us[i + 1].T[0].Is("ANY") || us[i + 1].T[0].Is("SOME"))) { sb.Append("IN"); i++; continue; }

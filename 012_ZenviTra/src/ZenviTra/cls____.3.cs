@@ -11,7 +11,7 @@ using ZenviTra;
 /// </summary>
 namespace ZenviTra
 {
-    class cls個人経年:SqlHelper
+    class cls個人経年09N:SqlHelper
     {
         #region フィールド変数
 
@@ -83,7 +83,7 @@ namespace ZenviTra
 
         #region コンストラクタ
 
-        public cls個人経年()
+        public cls個人経年09N()
         {
             this.表示必要列 = "[健診_健診データ番号],[実施年月日],[個人番号],";           
             表示必要列 += "[身長],[体重],[ＢＭＩ],[腹囲],[中性脂肪],[ＨＤＬコレステロール],";

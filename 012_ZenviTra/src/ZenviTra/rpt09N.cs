@@ -25,7 +25,7 @@ namespace ZenviTra {
 		System.Collections.Hashtable 追加印字色表示必須 = new System.Collections.Hashtable();
 
 		//経年データ
-		cls個人経年 経年データ = new cls個人経年();
+		cls個人経年09N 経年データ = new cls個人経年09N();
 
 		//年度教示データ
 		System.Collections.ArrayList 表示データ = new System.Collections.ArrayList();

@@ -22,6 +22,7 @@ namespace optRules
         private cls危険因子判定ルール名 選択判定ルール = null;
         private cls危険因子判定閾値 選択閾値クラス = null;
         private cls危険因子判定閾値詳細 編集中詳細 = null;
+        private bool 読込中 = false;
 
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox cmbRule;
@@ -70,18 +71,20 @@ namespace optRules
             選択閾値クラス = 選択判定ルール.get_current危険因子判定閾値();
             chk使用.Checked = (int)使用設定[i] == 1;
             編集中詳細 = null;
+            読込中 = true;
             dgvDTL.Rows.Clear();
             dgv項目.Rows.Clear();
             ArrayList names = 選択閾値クラス.get_ルール名();
             ArrayList flags = 選択閾値クラス.get_有効();
             for (int n = 0; n < names.Count; n++)
                 dgv項目.Rows.Add(names[n].ToString(), flags[n].ToString() == "1");
+            読込中 = false;
             if (dgv項目.Rows.Count > 0) 項目選択(0);
         }
 
         private void dgv項目_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
-            項目選択(e.RowIndex);
+            if (!読込中) 項目選択(e.RowIndex);
         }
 
         /// <summary>
