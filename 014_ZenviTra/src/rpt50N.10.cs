@@ -152,6 +152,10 @@ namespace ZenviTra
 					個人識別キー.AddRange(clsFunc.sqlCstr(reader[0]).Split(new char[] { '+' }, StringSplitOptions.RemoveEmptyEntries));
 				}
 			}
+			if (個人識別キー.Count == 0)
+			{
+				個人識別キー.Add("個人番号");
+			}
 			//見出し部元
 			string sqlView = "SELECT * FROM (SELECT ROW_NUMBER() OVER (" + (String.IsNullOrEmpty(m_検索結果並び順) ? "ORDER BY [健診_健診データ番号]" : m_検索結果並び順) + ") AS 連番, * FROM " + m_検索対象 + " " + m_検索条件 + ") AS X ";
 			int sql = int.Parse(m_印刷対象);

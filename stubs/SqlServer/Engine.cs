@@ -369,25 +369,39 @@ namespace SqlServerStandIn
             throw new SqlError($"Could not find stored procedure '{proc}'.", 2812);
         }
 
-        public long BulkInsert(string table, string[] names, List<object[]> rows)
+        // Without KEEP_NULLS a NULL takes the column's default, as SQL Server's bulk load does.
+        public long BulkInsert(string table, string[] names, List<object[]> rows, bool keepNulls)
         {
             LoadCatalog();
             string tname = Translator.Tokenize(table) is var tk && tk.Count > 0 ? (tk[0].K == 'q' ? tk[0].Kids.Last(p => p.S != "").S : tk[0].S) : table;
             string name = cat.Objects.TryGetValue(Translator.Key(tname), out var n) ? n : tname;
             var cols = names.Select(x => Translator.Q(cat.Columns.TryGetValue(Translator.Key(x), out var cn) ? cn : x)).ToList();
             bool own = tranCount == 0;
+            var cmds = new Dictionary<string, SqliteCommand>();
             Guard(() =>
             {
                 if (own) Run("BEGIN IMMEDIATE");
                 try
                 {
-                    using var c = db.CreateCommand();
-                    c.CommandText = $"INSERT INTO {Translator.Q(name)} ({string.Join(", ", cols)}) VALUES ({string.Join(", ", cols.Select((_, i) => "@p" + i))})";
-                    for (int i = 0; i < cols.Count; i++) c.Parameters.Add(new SqliteParameter("@p" + i, DBNull.Value));
-                    foreach (var row in rows) { for (int i = 0; i < cols.Count; i++) c.Parameters[i].Value = ToDb(row[i], false); c.ExecuteNonQuery(); }
+                    foreach (var row in rows)
+                    {
+                        var use = Enumerable.Range(0, cols.Count).Where(i => keepNulls || row[i] != null).ToList();
+                        string mask = string.Join(",", use);
+                        if (!cmds.TryGetValue(mask, out var c))
+                        {
+                            c = db.CreateCommand();
+                            c.CommandText = use.Count == 0 ? $"INSERT INTO {Translator.Q(name)} DEFAULT VALUES"
+                                : $"INSERT INTO {Translator.Q(name)} ({string.Join(", ", use.Select(i => cols[i]))}) VALUES ({string.Join(", ", use.Select(i => "@p" + i))})";
+                            foreach (int i in use) c.Parameters.Add(new SqliteParameter("@p" + i, DBNull.Value));
+                            cmds[mask] = c;
+                        }
+                        foreach (int i in use) c.Parameters["@p" + i].Value = ToDb(row[i], false);
+                        c.ExecuteNonQuery();
+                    }
                     if (own) Run("COMMIT");
                 }
                 catch { if (own) Run("ROLLBACK"); throw; }
+                finally { foreach (var c in cmds.Values) c.Dispose(); }
                 return 0;
             });
             return rows.Count;
@@ -544,7 +558,7 @@ namespace SqlServerStandIn
                 default:
                     {
                         string s = v is string str ? str : null;
-                        if (s == null || (Stored.IsMatch(s) && style != null))
+                        if (s == null || Stored.IsMatch(s))
                         {
                             if (v is string ds && Stored.IsMatch(ds) && TryDate(ds, out var d)) s = DateStyle(d, style == null ? 0 : System.Convert.ToInt32(style, Inv));
                             else s = Str(v);
@@ -561,7 +575,7 @@ namespace SqlServerStandIn
             120 or 20 => d.ToString("yyyy-MM-dd HH:mm:ss", Inv), 121 or 21 or 126 => d.ToString(style == 126 ? "yyyy-MM-ddTHH:mm:ss.fff" : "yyyy-MM-dd HH:mm:ss.fff", Inv),
             23 => d.ToString("yyyy-MM-dd", Inv), 101 => d.ToString("MM/dd/yyyy", Inv), 103 => d.ToString("dd/MM/yyyy", Inv), 102 => d.ToString("yyyy.MM.dd", Inv),
             108 or 8 => d.ToString("HH:mm:ss", Inv), 104 => d.ToString("dd.MM.yyyy", Inv),
-            _ => d.ToString("MMM dd yyyy  h:mmtt", Inv).Replace(" 0", "  "),
+            _ => $"{d.ToString("MMM", Inv)} {d.Day,2} {d.Year} {(d.Hour % 12 == 0 ? 12 : d.Hour % 12),2}:{d.Minute:00}{(d.Hour < 12 ? "AM" : "PM")}",
         };
 
         static long ObjectId(string name) { uint h = 2166136261; foreach (char c in Translator.Key(name)) h = (h ^ c) * 16777619; return (long)(h & 0x3FFFFFFF) + 1; }

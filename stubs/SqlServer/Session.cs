@@ -42,7 +42,7 @@ namespace SqlServerStandIn
         int packetSize = 4096;
         Engine engine;
         MemoryStream outBuf = new MemoryStream(); BinaryWriter w;
-        bool inRpc; string bulkTable;
+        bool inRpc, bulkKeepNulls; string bulkTable;
 
         public Session(TcpClient c) { client = c; ns = c.GetStream(); w = new BinaryWriter(outBuf, Encoding.Unicode); }
 
@@ -54,7 +54,7 @@ namespace SqlServerStandIn
                 {
                     var (type, status, data) = ReadMessage();
                     if (type == 0) break;
-                    if ((status & 0x18) != 0 && engine != null) engine.Reset();
+                    if ((status & 0x08) != 0 && engine != null) engine.Reset();
                     try { Dispatch(type, data); }
                     catch (SqlError e) { Error(e.Message, e.Number); DoneToken(0xFD, DoneError, 0, 0); }
                     Flush();
@@ -117,6 +117,7 @@ namespace SqlServerStandIn
                         {
                             int p = t.IndexOf('(');
                             bulkTable = t.Substring(11, (p < 0 ? t.Length : p) - 11).Trim();
+                            bulkKeepNulls = t.Contains("KEEP_NULLS", StringComparison.OrdinalIgnoreCase);
                             DoneToken(0xFD, 0, 0, 0);
                         }
                         else Batch(sql, null);
@@ -275,7 +276,7 @@ namespace SqlServerStandIn
                 rows.Add(row);
             }
             string table = bulkTable; bulkTable = null;
-            long count = engine.BulkInsert(table, names, rows);
+            long count = engine.BulkInsert(table, names, rows, bulkKeepNulls);
             DoneToken(0xFD, DoneCount, 0, count);
         }
 

@@ -261,6 +261,9 @@ namespace ZenviTra
                                 chg_item_val = clsFunc.sqlCstr(this.ds[item_val]);
                             }
                             break;
+                        default:
+                            chg_item_val = "";
+                            break;
                     }
 
                     switch (i)
@@ -592,11 +595,10 @@ namespace ZenviTra
                     reader.Close();
                 }
             }
-            // If no key is configured for the organisation, the result is an empty string rather
-            // than a condition.
+            // If no key is configured for the organisation, the person is found by 個人番号.
             if (string.IsNullOrEmpty(key))
             {
-                return returnValue;
+                key = "個人番号";
             }
             string whereSql = "";
             // The personal key is a '+'-separated column list, e.g. "A+B" with values x and 3

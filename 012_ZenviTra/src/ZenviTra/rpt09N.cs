@@ -490,9 +490,8 @@ namespace ZenviTra {
 				sdata = (string)pOneYear[pField];
 				sdata2 = (string)pOneYear["危険因子_眼底Ｓ判定"];
 				// The fundus colour uses the higher of the H and S grades, for example H=2 and S=3
-				// gives 3. Both values must parse as integers, so an empty or non-numeric grade
-				// throws here.
-				if(int.Parse(sdata) < int.Parse(sdata2)) {
+				// gives 3. An empty or non-numeric H grade gives way to the S grade.
+				if(!clsFunc.IsNumeric(sdata) || clsFunc.IsNumeric(sdata2) && int.Parse(sdata) < int.Parse(sdata2)) {
 					sdata = sdata2;
 				}
 			} else {
