@@ -22,8 +22,9 @@ namespace Tests
         static readonly string アプリ = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(ImportTests).Assembly.Location), "../../run/app"));
         static readonly Encoding sjis = Encoding.GetEncoding("Shift_JIS");
         const string 見出し = "受診者番号,氏名,性別,生年月日,健診日,身長,体重,ＨｂＡ１ｃ";
-        // The CSV titles that differ from the system items, paired by hand in step 3.
-        static readonly string[,] 手動対応表 = { { "受診者番号", "個人番号" }, { "氏名", "個人_名前漢字" }, { "性別", "個人_性別" }, { "生年月日", "個人_生年月日" }, { "健診日", "実施年月日" } };
+        // The pairs made by hand in step 3 (in a new import the same-named ones pair themselves).
+        static readonly string[,] 手動対応表 = { { "受診者番号", "個人番号" }, { "氏名", "個人_名前漢字" }, { "性別", "個人_性別" }, { "生年月日", "個人_生年月日" },
+                                                 { "健診日", "実施年月日" }, { "身長", "身長" }, { "体重", "体重" }, { "ＨｂＡ１ｃ", "ＨｂＡ１ｃ" } };
 
         [DllImport("__Internal")]
         static extern void mono_runtime_set_main_args(int argc, string[] argv);
@@ -124,18 +125,18 @@ namespace Tests
                 w.対応付けまで(csv);
                 Assert.Equal("身長", w.対応("身長"));
                 Assert.Equal("", w.対応("個人番号"));
-                w.手動対応();
+                w.手動対応(4);
                 Assert.Equal("受診者番号", w.対応("個人番号"));
                 w.画面("3_対応付け");
                 w.保存("T023対応");
                 Assert.Equal("対応付け情報を保存しました。", w.メッセージ.Last());
 
-                w.対応する("体重", "ＢＭＩ");
+                w.対応する("健診日", "実施年月日");
                 w.保存("t023対応");
                 Assert.Contains(w.メッセージ, m => m.Contains("は既に存在します。上書きしますか？"));
             }
             Assert.Equal(1, Scalar("Select count(*) From mm40_対応付け名 Where 対応付け名 Like 'T023%'"));
-            Assert.Equal("体重", Scalar("Select d.対応列 From mm40_対応付け詳細 d Inner Join mm40_対応付け名 n On d.連番 = n.連番 Where n.対応付け名 = 'T023対応' And d.システム列 = 'ＢＭＩ'"));
+            Assert.Equal("健診日", Scalar("Select d.対応列 From mm40_対応付け詳細 d Inner Join mm40_対応付け名 n On d.連番 = n.連番 Where n.対応付け名 = 'T023対応' And d.システム列 = '実施年月日'"));
 
             using (var w = new ウィザード("1"))
             {
@@ -143,7 +144,7 @@ namespace Tests
                 w.読み込み("T023対応");
                 Assert.Equal("受診者番号", w.対応("個人番号"));
                 Assert.Equal("健診日", w.対応("実施年月日"));
-                Assert.Equal("体重", w.対応("ＢＭＩ"));
+                Assert.Equal("身長", w.対応("身長"));
             }
         }
 
@@ -159,7 +160,7 @@ namespace Tests
                 w.次へ();
                 Assert.Equal("データ形式に誤りがありました。", w.メッセージ.Last());
                 Assert.True(w.部品<Control>("uc_dataCheck_i").Visible);
-                var gv = w.部品<DataGridView>("gvErrMsgDisp");
+                var gv = w.部品<DataGridView>("gvErrMsgDisp", "uc_dataCheck_i");
                 Assert.Equal(1, gv.RowCount);
                 Assert.Equal(new[] { "3", "5", "健診日", "2026/13/45", "このデータは日付として読み込めませんでした。" },
                              gv.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray());
@@ -173,11 +174,12 @@ namespace Tests
             Assert.Equal(0, Scalar("Select count(*) From mm40_d001_健診データ Where 個人番号 Like 'T023-%'"));
         }
 
-        // Step 5: the rows are loaded (bcp, then SqlBulkCopy) into 健診データ; a second run in overwrite
-        // mode updates them.
+        // Step 5 (organisation without keys yet): the rows are loaded (bcp, then SqlBulkCopy) into
+        // 健診データ and the keys are kept; a second run in overwrite mode updates the rows.
         [Fact]
         public void 手順5_登録して上書きする()
         {
+            Exec("Update mm40_団体 Set 団体_個人識別キー = NULL Where 団体番号 = 1");
             CSV(見出し, "T023-001,山田太郎,1,1960/01/02,2026/05/10,170.5,65.2,5.6",
                 "T023-002,鈴木花子,女,S45.3.4,20260511,155.0,50.1,5.4", "T023-003,佐藤一郎,1,1955/12/31,2027/03/31,180.0,80.0,");
             using (var w = new ウィザード("1"))
@@ -186,12 +188,10 @@ namespace Tests
                 w.手動対応();
                 w.次へ();
                 Assert.Equal("データの登録は完了しました。", w.メッセージ.Last());
-                w.画面("5_データ登録");
             }
             Assert.Equal("T023-001|山田太郎|1|1960/01/02|2026/05/10|2026|1|65.2|5.6;T023-002|鈴木花子|2|1970/03/04|2026/05/11|2026|1|50.1|5.4;T023-003|佐藤一郎|1|1955/12/31|2027/03/31|2026|1|80.0|",
                          健診データ());
-            string キー = Scalar("Select 団体_個人識別キー From mm40_団体 Where 団体番号 = 1") as string;
-            Assert.Contains("個人番号", キー.Split('+'));
+            Assert.Equal("個人番号", Scalar("Select 団体_個人識別キー From mm40_団体 Where 団体番号 = 1"));
 
             CSV(見出し, "T023-001,山田太郎,1,1960/01/02,2026/05/10,170.5,63.0,5.9", "T023-003,佐藤一郎,1,1955/12/31,2027/03/31,180.0,78.5,6.1");
             using (var w = new ウィザード("2"))
@@ -204,6 +204,23 @@ namespace Tests
             Assert.Equal("T023-001|山田太郎|1|1960/01/02|2026/05/10|2026|1|63.0|5.9;T023-002|鈴木花子|2|1970/03/04|2026/05/11|2026|1|50.1|5.4;T023-003|佐藤一郎|1|1955/12/31|2027/03/31|2026|1|78.5|6.1",
                          健診データ());
             Assert.Equal(2, Scalar("Select count(*) From mm40_d001_健診データ Where 個人番号 Like 'T023-%' And 健診_更新日時 Is Not Null"));
+        }
+
+        // Step 5 when cmd.exe/bcp cannot be started: the wizard stops with the count mismatch instead of waiting.
+        [Fact]
+        public void 手順5_bcpが起動できないと登録しない()
+        {
+            CSV(見出し, "T023-001,山田太郎,1,1960/01/02,2026/05/10,170.5,65.2,5.6");
+            using (var w = new ウィザード("1"))
+            {
+                w.対応付けまで(csv);
+                w.手動対応();
+                Environment.CurrentDirectory = Path.GetTempPath();
+                try { w.次へ(); }
+                finally { Environment.CurrentDirectory = アプリ; }
+                Assert.Equal("エラーが発生しました。（データ登録準備件数は元データ件数と一致しません。）", w.メッセージ.Last());
+            }
+            Assert.Equal(0, Scalar("Select count(*) From mm40_d001_健診データ Where 個人番号 Like 'T023-%'"));
         }
 
         // The program's own start: without the USB key it shows its start-up error and never opens frmMain.
@@ -271,10 +288,12 @@ namespace Tests
             readonly frmMain form;
             readonly System.Windows.Forms.Timer 応答 = new System.Windows.Forms.Timer { Interval = 50 };
             public readonly List<string> メッセージ = new List<string>();
+            readonly string 取り込みタイプ;
             string 保存名;
 
             public ウィザード(string 取り込みタイプ)
             {
+                this.取り込みタイプ = 取り込みタイプ;
                 clsMain.クラス値.Clear();
                 object 団体情報 = Activator.CreateInstance(typeof(frmMain).Assembly.GetType("取り込みソフト.cls団体情報"), "1", 取り込みタイプ);
                 clsMain.クラス設定(cls常数.クラス団体情報, 団体情報);
@@ -288,9 +307,10 @@ namespace Tests
                 Application.DoEvents();
             }
 
-            public T 部品<T>(string name) where T : Control
+            public T 部品<T>(string name, string 親 = null) where T : Control
             {
-                return (T)form.Controls.Find(name, true).Single();
+                Control c = 親 == null ? form : form.Controls.Find(親, true).Single();
+                return (T)c.Controls.Find(name, true).Single();
             }
 
             void 応答する(object sender, EventArgs e)
@@ -299,7 +319,9 @@ namespace Tests
                 {
                     if (f.GetType().Name == "MessageBoxForm" && f.DialogResult == DialogResult.None)
                     {
-                        メッセージ.Add((string)f.GetType().GetField("msgbox_text", 非公開).GetValue(f));
+                        string text = (string)f.GetType().GetField("msgbox_text", 非公開).GetValue(f);
+                        メッセージ.Add(text);
+                        if (text == "データの登録は完了しました。") 画面("5_データ登録_" + 取り込みタイプ);
                         var buttons = (MessageBoxButtons)f.GetType().GetField("msgbox_buttons", 非公開).GetValue(f);
                         f.DialogResult = buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
                     }
@@ -307,9 +329,14 @@ namespace Tests
                     {
                         string name = 保存名;
                         保存名 = null;
-                        f.Controls.Find("txtname", true).Single().Text = name;
-                        ((Button)f.Controls.Find("cmdSave", true).Single()).PerformClick();
-                        f.Close();
+                        // Clicked from the message loop, not from this tick: a tick is not raised again
+                        // before it returns, and the click shows message boxes to answer.
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            f.Controls.Find("txtname", true).Single().Text = name;
+                            ((Button)f.Controls.Find("cmdSave", true).Single()).PerformClick();
+                            f.Close();
+                        }));
                     }
                 }
             }
@@ -356,16 +383,18 @@ namespace Tests
             {
                 var gvcsv = 部品<DataGridView>("gvcsv");
                 var gv = 部品<DataGridView>("gv");
+                var 行 = gvcsv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == csv列);
+                if (!行.Visible) return;
                 gvcsv.ClearSelection();
-                gvcsv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == csv列).Selected = true;
+                行.Selected = true;
                 gv.ClearSelection();
                 gv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == システム列).Selected = true;
                 部品<Button>("cmdSet").PerformClick();
             }
 
-            public void 手動対応()
+            public void 手動対応(int 件数 = 8)
             {
-                for (int i = 0; i < 手動対応表.GetLength(0); i++) 対応する(手動対応表[i, 0], 手動対応表[i, 1]);
+                for (int i = 0; i < 件数; i++) 対応する(手動対応表[i, 0], 手動対応表[i, 1]);
             }
 
             public void 保存(string name)

@@ -138,50 +138,62 @@ namespace Tests
         [Fact]
         public void R5_項目設定で空欄１の印字を変えると次の実行に出る()
         {
-            const int 団体 = 912;
-            TestDb.CreateOrganisation(団体);
-            Form 設定 = (Form)Activator.CreateInstance(ライブラリ.GetType("ZenviTra.frm項目設定表示"), 団体.ToString());
-            設定.Show();
-            ListBox list = (ListBox)設定.Controls["list項目"];
-            // 空欄１タイトル: the text 体重; 空欄１データ: the data item 体重 of category 健診データ
-            foreach (var 指定 in new[] { new { 項目 = 5, データ = false }, new { 項目 = 6, データ = true } })
+            const int 団体 = 1;
+            DataTable 元 = TestDb.GetDataTable("SELECT * FROM mm40_経年結果一覧設定追加表示項目_腎 WHERE 団体番号 = 1 AND 項目種別 IN (6, 7)");
+            try
             {
-                list.SelectedIndex = 指定.項目;
-                Timer t = new Timer { Interval = 200 };
-                t.Tick += (s, e) =>
+                Assert.Equal("", 文字(実行("rpt09N", 団体).Document.Pages[0], "Fld_空欄１データ"));
+                Form 設定 = (Form)Activator.CreateInstance(ライブラリ.GetType("ZenviTra.frm項目設定表示"), 団体.ToString());
+                設定.Show();
+                ListBox list = (ListBox)設定.Controls["list項目"];
+                // 空欄１タイトル: the text 体重; 空欄１データ: the data item 体重 of category 健診データ
+                foreach (var 指定 in new[] { new { 項目 = 5, データ = false }, new { 項目 = 6, データ = true } })
                 {
-                    Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "frm列名選択");
-                    if (dlg == null) return;
-                    t.Stop();
-                    if (指定.データ)
+                    list.SelectedIndex = 指定.項目;
+                    Timer t = new Timer { Interval = 200 };
+                    t.Tick += (s, e) =>
                     {
-                        ((RadioButton)dlg.Controls["optデータ項目"]).Checked = true;
-                        ListBox cat = (ListBox)dlg.Controls["LBカテゴリ"], item = (ListBox)dlg.Controls["LB項目"];
-                        cat.SelectedIndex = cat.Items.IndexOf("健診データ");
-                        item.SelectedIndex = item.Items.IndexOf("体重");
-                    }
-                    else
-                    {
-                        ((RadioButton)dlg.Controls["optテキスト"]).Checked = true;
-                        dlg.Controls["textテキスト"].Text = "体重";
-                    }
-                    ((Button)dlg.Controls["cmdSetting"]).PerformClick();
-                };
-                t.Start();
-                ((Button)設定.Controls["cmd変更"]).PerformClick();
-            }
-            Assert.Equal("空欄１データ：[体重]", list.Items[6]);
-            ((Button)設定.Controls["cmd登録"]).PerformClick();
+                        Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "frm列名選択");
+                        if (dlg == null) return;
+                        t.Stop();
+                        if (指定.データ)
+                        {
+                            ((RadioButton)dlg.Controls["optデータ項目"]).Checked = true;
+                            ListBox cat = (ListBox)dlg.Controls["LBカテゴリ"], item = (ListBox)dlg.Controls["LB項目"];
+                            cat.SelectedIndex = cat.Items.IndexOf("健診データ");
+                            item.SelectedIndex = item.Items.IndexOf("体重");
+                        }
+                        else
+                        {
+                            ((RadioButton)dlg.Controls["optテキスト"]).Checked = true;
+                            dlg.Controls["textテキスト"].Text = "体重";
+                        }
+                        ((Button)dlg.Controls["cmdSetting"]).PerformClick();
+                    };
+                    t.Start();
+                    ((Button)設定.Controls["cmd変更"]).PerformClick();
+                }
+                Assert.Equal("空欄１データ：[体重]", list.Items[6]);
+                ((Button)設定.Controls["cmd登録"]).PerformClick();
 
-            ActiveReport3 rpt = 実行("rpt09N", 団体);
-            DataTable dt = 受診者2024();
-            for (int i = 0; i < dt.Rows.Count; i++)
-            {
-                Assert.Equal("体重", 文字(rpt.Document.Pages[i], "Fld_空欄１タイトル"));
-                Assert.Equal(dt.Rows[i]["体重"].ToString(), 文字(rpt.Document.Pages[i], "Fld_空欄１データ"));
+                DataTable dt = 受診者2024();
+                ActiveReport3 rpt = 実行("rpt09N", 団体);
+                Assert.Equal(dt.Rows.Count, rpt.Document.Pages.Count);
+                for (int i = 0; i < dt.Rows.Count; i++)
+                {
+                    Assert.Equal("体重", 文字(rpt.Document.Pages[i], "Fld_空欄１タイトル"));
+                    Assert.Equal(dt.Rows[i]["体重"].ToString(), 文字(rpt.Document.Pages[i], "Fld_空欄１データ"));
+                }
+                Assert.Equal("体重", TestDb.ExecuteScalar("SELECT データ項目 FROM mm40_経年結果一覧設定追加表示項目_腎 WHERE 団体番号 = @g AND 項目種別 = 7",
+                    new SqlParameter("@g", 団体)));
             }
-            Assert.Equal("体重", TestDb.ExecuteScalar("SELECT データ項目 FROM mm40_経年結果一覧設定追加表示項目_腎 WHERE 団体番号 = @g AND 項目種別 = 7",
-                new SqlParameter("@g", 団体)));
+            finally
+            {
+                foreach (DataRow r in 元.Rows)
+                    TestDb.ExecuteNonQuery("UPDATE mm40_経年結果一覧設定追加表示項目_腎 SET データ種別 = @k, テキスト = @t, データ項目 = @d, カテゴリ = @c, データindex = @i WHERE 団体番号 = 1 AND 項目種別 = @n",
+                        new SqlParameter("@k", r["データ種別"]), new SqlParameter("@t", r["テキスト"]), new SqlParameter("@d", r["データ項目"]),
+                        new SqlParameter("@c", r["カテゴリ"]), new SqlParameter("@i", r["データindex"]), new SqlParameter("@n", r["項目種別"]));
+            }
         }
     }
 }

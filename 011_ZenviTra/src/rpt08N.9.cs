@@ -76,7 +76,7 @@ namespace ZenviTra
 			// 
 			// label83
 			// 
-			this.label83.Height = 0.73F;
+			this.label83.Height = 0.479F;
 			this.label83.HyperLink = null;
 			this.label83.Left = 0.56F;
 			this.label83.Name = "label83";
@@ -87,13 +87,13 @@ namespace ZenviTra
 			// 
 			// label82
 			// 
-			this.label82.Height = 0.78F;
+			this.label82.Height = 1.031F;
 			this.label82.HyperLink = null;
 			this.label82.Left = 0.56F;
 			this.label82.Name = "label82";
-			this.label82.Style = "background-color: Orange; ";
+			this.label82.Style = "background-color: SandyBrown; ";
 			this.label82.Text = "";
-			this.label82.Top = 5.7F;
+			this.label82.Top = 5.449F;
 			this.label82.Width = 1.19F;
 			// 
 			// label81

@@ -469,7 +469,7 @@ namespace ZenviTra
             int ival = 0;
             float fval = 0;
 
-            ival = clsFunc.sqlInt(ds["腎機能_ｅＧＦＲ"]);
+            ival = (int)clsFunc.sqlF(ds["腎機能_ｅＧＦＲ"]);
 
             shp_egfr.Visible = false;
             lngfr.Visible = false;
@@ -874,6 +874,7 @@ namespace ZenviTra
             lbl_既往腎不全.Visible = false;
             lbl_既往腎臓病.Visible = false;
             lbl_既往急性腎不全.Visible = false;
+            lbl_禁煙.Text = "禁煙継続";
 
             shp_脳治療1.Visible = false;
             // Each treatment row starts in the "not treated" state. 治療中判定共通処理 switches it.

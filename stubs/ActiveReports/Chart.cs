@@ -1,6 +1,7 @@
 // Stand-in for the ActiveReports 3 chart control (a renderer that can't be had here): the chart objects the
 // reports' designer code builds and clsArGraph drives. A series' unnamed axes take the names "AxisX"/"AxisY",
-// by which the code finds them. The chart is drawn plainly: its frame, the Y grid and the series' points.
+// by which the code finds them. The chart is drawn plainly: its frame, the Y grid with its labels and the series'
+// points, values up the page (the report's stage scale beside the chart runs that way), categories across.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -35,6 +36,7 @@ namespace DataDynamics.ActiveReports
             RectangleF r = Bounds(dpi);
             Border.Draw(g, r);
             r.Inflate(-0.1f * dpi, -0.1f * dpi);
+            r.X += 0.2f * dpi; r.Width -= 0.2f * dpi;   // room for the Y labels
             foreach (Series s in Series)
             {
                 List<DataPoint> pts = s.Points.Where(p => !p.IsEmpty && p.YValues != null && p.YValues.Count > 0).ToList();
@@ -42,14 +44,9 @@ namespace DataDynamics.ActiveReports
                 double min = ax != null && ax.Max > ax.Min ? ax.Min : pts.Select(p => p.YValues[0]).DefaultIfEmpty(0).Min();
                 double max = ax != null && ax.Max > ax.Min ? ax.Max : pts.Select(p => p.YValues[0]).DefaultIfEmpty(1).Max();
                 if (max <= min) max = min + 1;
-                bool across = s.Type == ChartType.HorizontalBar;   // values run across, categories down
                 int n = Math.Max(1, s.Points.Count);
                 Func<int, double, PointF> at = (i, v) =>
-                {
-                    float c = (i + 0.5f) / n, k = (float)((v - min) / (max - min));
-                    return across ? new PointF(r.Left + k * r.Width, r.Top + c * r.Height)
-                                  : new PointF(r.Left + c * r.Width, r.Bottom - k * r.Height);
-                };
+                    new PointF(r.Left + (i + 0.5f) / n * r.Width, r.Bottom - (float)((v - min) / (max - min)) * r.Height);
                 using (var grid = new Pen(Color.Gray) { DashStyle = DashStyle.Dot })
                 using (var font = new Font(FontFamily.GenericSansSerif, 8f * dpi / 72f, GraphicsUnit.Pixel))
                 {
@@ -57,9 +54,10 @@ namespace DataDynamics.ActiveReports
                     double step = ax?.MajorTick != null && ax.MajorTick.Step > 0 ? ax.MajorTick.Step : (max - min) / 5;
                     for (double v = min; v <= max + 1e-9; v += step)
                     {
-                        PointF a = at(0, v), b = at(n - 1, v);
-                        if (across) { a.Y = r.Top; b.Y = r.Bottom; } else { a.X = r.Left; b.X = r.Right; }
-                        g.DrawLine(grid, a, b);
+                        float y = at(0, v).Y;
+                        g.DrawLine(grid, r.Left, y, r.Right, y);
+                        if (ax == null || ax.LabelsVisible)
+                            g.DrawString(v.ToString(CultureInfo.InvariantCulture), font, Brushes.Black, new RectangleF(r.Left - 0.3f * dpi, y - font.Height / 2f, 0.28f * dpi, font.Height), new StringFormat { Alignment = StringAlignment.Far });
                     }
                     PointF? last = null;
                     for (int i = 0; i < s.Points.Count; i++)

@@ -470,7 +470,7 @@ namespace SqlServerStandIn
         };
         static readonly Regex DateLit = new Regex(@"^\d{4}[-/.]\d{1,2}[-/.]\d{1,2}([ T]\d{1,2}:\d{1,2}(:\d{1,2}(\.\d{1,7})?)?)?$");
         static readonly HashSet<string> ListEnd = new HashSet<string> { "FROM", "INTO", "WHERE", "GROUP", "ORDER", "UNION", "EXCEPT", "INTERSECT", "HAVING" };
-        static readonly HashSet<string> TableBefore = new HashSet<string> { "INTO", "TABLE", "VIEW", "INSERT", "ON", "INDEX", "REFERENCES", "JOIN", "FROM", "UPDATE" };
+        static readonly HashSet<string> TableBefore = new HashSet<string> { "INTO", "TABLE", "VIEW", "INSERT", "INDEX", "REFERENCES", "JOIN", "FROM", "UPDATE" };
 
         // A unit: an operand (atom) or an operator/keyword.
         sealed class Unit { public List<Tok> T = new List<Tok>(); public bool Atom; }

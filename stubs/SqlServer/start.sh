@@ -10,7 +10,7 @@ out="$repo/run/sqlserver"
 listening() { (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; }
 listening && exit 0
 [ -x "$out/SqlServer" ] || dotnet build "$here/SqlServer.csproj" -nologo -v q
-nohup "$out/SqlServer" --port "$port" >"$out/SqlServer.log" 2>&1 &
+nohup "$out/SqlServer" --port "$port" >>"$out/SqlServer.log" 2>&1 &
 echo $! >"$out/SqlServer.pid"
 for _ in $(seq 1 300); do listening && exit 0; sleep 0.2; done
 echo "the SQL Server stand-in did not start: see $out/SqlServer.log" >&2
