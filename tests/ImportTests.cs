@@ -32,35 +32,40 @@ namespace Tests
         readonly string csv = Path.Combine(Path.GetTempPath(), "T023_" + Guid.NewGuid().ToString("N") + ".csv");
         readonly string 元キー;
         readonly List<string> 出力前;
+        readonly bool 出力先あり;
 
-        static ImportTests()
+        readonly string[] 元引数 = Environment.GetCommandLineArgs();
+        readonly string 元フォルダ = Environment.CurrentDirectory;
+
+        public ImportTests()
         {
-            // The wizard reads its settings beside its exe (Application.StartupPath\設定): start it as if
-            // from its install folder, and let bcp be found there (ClientSetup\Path in Mono's registry).
+            // The wizard reads its settings beside its exe (Application.StartupPath\設定): it runs as if
+            // started in its install folder, where bcp is found too (ClientSetup\Path in Mono's registry).
             mono_runtime_set_main_args(1, new[] { Path.Combine(アプリ, "mmWizard4.exe") });
             Environment.CurrentDirectory = アプリ;
             if (Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH") == null)
                 Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.GetFullPath(Path.Combine(アプリ, "../registry")));
-        }
-
-        public ImportTests()
-        {
             元キー = Scalar("Select 団体_個人識別キー From mm40_団体 Where 団体番号 = 1") as string;
             Exec("Delete From mm40_d001_健診データ Where 個人番号 Like 'T023-%'");
             出力前 = 出力ファイル();
+            出力先あり = Directory.Exists(出力先());
         }
 
         public void Dispose()
         {
+            Exec("Delete From mm40_d001_問診 Where 問診_健診データ番号 In (Select 健診_健診データ番号 From mm40_d001_健診データ Where 個人番号 Like 'T023-%')");
             Exec("Delete From mm40_d001_健診データ Where 個人番号 Like 'T023-%'");
-            Exec("Update mm40_団体 Set 団体_個人識別キー = " + (元キー == null ? "NULL" : "'" + 元キー + "'") + " Where 団体番号 = 1");
+            TestDb.ExecuteNonQuery("Update mm40_団体 Set 団体_個人識別キー = @k Where 団体番号 = 1", new System.Data.SqlClient.SqlParameter("@k", (object)元キー ?? DBNull.Value));
             if (Scalar("Select count(*) From sysobjects Where name = 'mm40_対応付け名'") is int n && n > 0)
             {
                 Exec("Delete From mm40_対応付け詳細 Where 連番 In (Select 連番 From mm40_対応付け名 Where 対応付け名 Like 'T023%')");
                 Exec("Delete From mm40_対応付け名 Where 対応付け名 Like 'T023%'");
             }
             foreach (string f in 出力ファイル().Except(出力前)) File.Delete(f);
+            if (!出力先あり && Directory.Exists(出力先())) Directory.Delete(出力先(), true);
             File.Delete(csv);
+            mono_runtime_set_main_args(元引数.Length, 元引数);
+            Environment.CurrentDirectory = 元フォルダ;
         }
 
         #region 手順
@@ -192,6 +197,7 @@ namespace Tests
             Assert.Equal("T023-001|山田太郎|1|1960/01/02|2026/05/10|2026|1|65.2|5.6;T023-002|鈴木花子|2|1970/03/04|2026/05/11|2026|1|50.1|5.4;T023-003|佐藤一郎|1|1955/12/31|2027/03/31|2026|1|80.0|",
                          健診データ());
             Assert.Equal("個人番号", Scalar("Select 団体_個人識別キー From mm40_団体 Where 団体番号 = 1"));
+            Assert.Contains(出力ファイル().Except(出力前), f => f.EndsWith("登録ログ.txt") && File.ReadAllText(f, sjis).Contains("ＣＯＭＭＩＴ処理終了"));
 
             CSV(見出し, "T023-001,山田太郎,1,1960/01/02,2026/05/10,170.5,63.0,5.9", "T023-003,佐藤一郎,1,1955/12/31,2027/03/31,180.0,78.5,6.1");
             using (var w = new ウィザード("2"))
@@ -206,18 +212,55 @@ namespace Tests
             Assert.Equal(2, Scalar("Select count(*) From mm40_d001_健診データ Where 個人番号 Like 'T023-%' And 健診_更新日時 Is Not Null"));
         }
 
-        // Step 5 when cmd.exe/bcp cannot be started: the wizard stops with the count mismatch instead of waiting.
+        // Another data type (問診): its rows join the examinee's 健診データ row; a row without one stops the import.
         [Fact]
-        public void 手順5_bcpが起動できないと登録しない()
+        public void 手順5_問診は健診データに結び付けて登録する()
         {
             CSV(見出し, "T023-001,山田太郎,1,1960/01/02,2026/05/10,170.5,65.2,5.6");
             using (var w = new ウィザード("1"))
             {
                 w.対応付けまで(csv);
                 w.手動対応();
-                Environment.CurrentDirectory = Path.GetTempPath();
+                w.次へ();
+            }
+            CSV("受診者番号,健診日,服薬１_血圧", "T023-001,2026/05/10,1", "T023-009,2026/05/10,0");
+            using (var w = new ウィザード("1"))
+            {
+                w.種類(2);
+                w.対応付けまで(csv);
+                w.手動対応();
+                w.次へ();
+                Assert.Equal("エラーが発生しました。（データ登録できませんでした、エラーファイルを確認してください。）", w.メッセージ.Last());
+                var gv = w.部品<DataGridView>("gvErrMsgDisp", "uc_dataInsert_i");
+                Assert.Equal("3", Convert.ToString(gv.Rows.Cast<DataGridViewRow>().Single().Cells[0].Value));
+            }
+            CSV("受診者番号,健診日,服薬１_血圧", "T023-001,2026/05/10,1");
+            using (var w = new ウィザード("1"))
+            {
+                w.種類(2);
+                w.対応付けまで(csv);
+                w.手動対応();
+                w.次へ();
+                Assert.Equal("データの登録は完了しました。", w.メッセージ.Last());
+            }
+            Assert.Equal(1, Scalar("Select q.服薬１_血圧 From mm40_d001_問診 q Inner Join mm40_d001_健診データ k On q.問診_健診データ番号 = k.健診_健診データ番号 Where k.個人番号 = 'T023-001'"));
+        }
+
+        // Step 5 when cmd.exe/bcp cannot be started (first import, no keys yet): the wizard stops with the
+        // count mismatch instead of waiting.
+        [Fact]
+        public void 手順5_bcpが起動できないと登録しない()
+        {
+            Exec("Update mm40_団体 Set 団体_個人識別キー = NULL Where 団体番号 = 1");
+            CSV(見出し, "T023-001,山田太郎,1,1960/01/02,2026/05/10,170.5,65.2,5.6");
+            using (var w = new ウィザード("1"))
+            {
+                w.対応付けまで(csv);
+                w.手動対応();
+                // Started from elsewhere, "cmd.exe" is found neither there nor on PATH.
+                Environment.CurrentDirectory = Directory.CreateDirectory(csv + ".dir").FullName;
                 try { w.次へ(); }
-                finally { Environment.CurrentDirectory = アプリ; }
+                finally { Environment.CurrentDirectory = アプリ; Directory.Delete(csv + ".dir"); }
                 Assert.Equal("エラーが発生しました。（データ登録準備件数は元データ件数と一致しません。）", w.メッセージ.Last());
             }
             Assert.Equal(0, Scalar("Select count(*) From mm40_d001_健診データ Where 個人番号 Like 'T023-%'"));
@@ -253,10 +296,15 @@ namespace Tests
             File.WriteAllText(csv, string.Join("\r\n", 行) + "\r\n", sjis);
         }
 
+        /// <summary>The wizard's output folder (My Documents\…出力); its files are under 団体名\取り込み記録.</summary>
+        static string 出力先()
+        {
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), cls常数.out_folder.TrimStart('\\'));
+        }
+
         static List<string> 出力ファイル()
         {
-            string home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            string dir = Path.Combine(home, cls常数.out_folder.TrimStart('\\'), (string)Scalar("Select 団体名 From mm40_団体 Where 団体番号 = 1"), cls常数.out_folder_home.TrimStart('\\'));
+            string dir = Path.Combine(出力先(), (string)Scalar("Select 団体名 From mm40_団体 Where 団体番号 = 1"), cls常数.out_folder_home.TrimStart('\\'));
             return Directory.Exists(dir) ? Directory.GetFiles(dir).ToList() : new List<string>();
         }
 
@@ -354,6 +402,11 @@ namespace Tests
                 Application.DoEvents();
             }
 
+            public void 種類(int n)
+            {
+                部品<RadioButton>("rboType" + n).Checked = true;
+            }
+
             public void キー(string title)
             {
                 部品<ListView>("lvCsvkey").Items.Cast<ListViewItem>().Single(i => i.Text == title).Checked = true;
@@ -383,8 +436,8 @@ namespace Tests
             {
                 var gvcsv = 部品<DataGridView>("gvcsv");
                 var gv = 部品<DataGridView>("gv");
-                var 行 = gvcsv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == csv列);
-                if (!行.Visible) return;
+                var 行 = gvcsv.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => (string)r.Cells[0].Value == csv列);
+                if (行 == null || !行.Visible) return;
                 gvcsv.ClearSelection();
                 行.Selected = true;
                 gv.ClearSelection();

@@ -97,6 +97,11 @@ GO");
             return p.Controls.Single(c => c.Name == name);
         }
 
+        static bool 印(DataDynamics.ActiveReports.Document.Page p, string name)
+        {
+            return p.Controls.Any(c => c.Name == name);
+        }
+
         static DataDynamics.ActiveReports.TextBox 値欄(DataDynamics.ActiveReports.Document.Page p, string name)
         {
             return (DataDynamics.ActiveReports.TextBox)欄(p, name);
@@ -154,16 +159,11 @@ GO");
             部品<System.Windows.Forms.TextBox>(f, "textテキスト").Text = text;
         }
 
-        static void データ項目(Form f, string 列名)
+        static void データ項目(Form f, string カテゴリ名, string 列名)
         {
             部品<RadioButton>(f, "optデータ項目").Checked = true;
-            ListBox カテゴリ = 部品<ListBox>(f, "LBカテゴリ"), 項目 = 部品<ListBox>(f, "LB項目");
-            for (int i = 0; i < カテゴリ.Items.Count; i++)
-            {
-                カテゴリ.SelectedIndex = i;
-                if (項目.Items.Contains(列名)) { 項目.SelectedItem = 列名; return; }
-            }
-            throw new Exception(列名 + " is not in 選択表示列.ini");
+            部品<ListBox>(f, "LBカテゴリ").SelectedItem = カテゴリ名;
+            部品<ListBox>(f, "LB項目").SelectedItem = 列名;
         }
 
         static void 項目設定(params (string, Action<Form>)[] 手順)
@@ -225,23 +225,23 @@ GO");
             Assert.Equal(Color.FromArgb(255, 255, 255).ToArgb(), 値欄(二, "txt_HbA1c").BackColor.ToArgb());
 
             // 治療中・服薬中の病名、血糖の服薬（1 = 治療中、2 = なし）、空腹時と随時、LDL（列名の全角小文字）
-            Assert.True(欄(一, "lbl_脳血管_治療中").Visible);
+            Assert.True(印(一, "lbl_脳血管_治療中"));
             Assert.Equal("脳梗塞、脳出血", 文字(一, "txt_脳血管_病名"));
-            Assert.False(欄(二, "lbl_脳血管_治療中").Visible);
-            Assert.True(欄(一, "shp_HbA1c_治療中").Visible);
-            Assert.True(欄(二, "shp_HbA1c_治療なし").Visible);
-            Assert.True(欄(一, "shp_血糖_空腹").Visible);
-            Assert.True(欄(二, "shp_血糖_随時").Visible);
+            Assert.False(印(二, "lbl_脳血管_治療中"));
+            Assert.True(印(一, "shp_HbA1c_治療中"));
+            Assert.True(印(二, "shp_HbA1c_治療なし"));
+            Assert.True(印(一, "shp_血糖_空腹"));
+            Assert.True(印(二, "shp_血糖_随時"));
             Assert.Equal("150", 文字(一, "txt_LDLコレステロール"));
 
             // プラーク径は部位の左右で振り分け、メタボと家族歴は印で
             Assert.Equal("2.1", 文字(一, "txt_右_プラーク部位"));
             Assert.Equal("1.5", 文字(一, "txt_左_プラーク部位"));
-            Assert.True(欄(一, "shp_メタボリック_あり").Visible);
+            Assert.True(印(一, "shp_メタボリック_あり"));
             Assert.Equal("基準該当", 文字(一, "txt_メタボ_判定_あり_判定結果"));
-            Assert.True(欄(二, "shp_メタボリック_なし").Visible);
-            Assert.True(欄(一, "shp_糖尿病の遺伝_有").Visible);
-            Assert.True(欄(二, "shp_糖尿病の遺伝_無").Visible);
+            Assert.True(印(二, "shp_メタボリック_なし"));
+            Assert.True(印(一, "shp_糖尿病の遺伝_有"));
+            Assert.True(印(二, "shp_糖尿病の遺伝_無"));
         }
 
         [Fact]
@@ -274,7 +274,7 @@ GO");
                 項目設定(欄変更(0, f => テキスト(f, "健診番号なし")));
                 Assert.Equal("健診番号なし", 文字(R8().Document.Pages[0], "Field_CU_PersonalId"));
 
-                項目設定(欄変更(0, f => データ項目(f, "個人_名前カナ")));
+                項目設定(欄変更(0, f => データ項目(f, "個人情報", "個人_名前カナ")));
                 Assert.Equal("トウニョウイチロウ", 文字(R8().Document.Pages[0], "Field_CU_PersonalId"));
 
                 項目設定(欄変更(0, f => 部品<RadioButton>(f, "opt空白").Checked = true));
@@ -291,7 +291,7 @@ GO");
         {
             try
             {
-                項目設定(欄変更(5, f => データ項目(f, "ＩＭＴ右")).Concat(new (string, Action<Form>)[]
+                項目設定(欄変更(5, f => データ項目(f, "頚部", "ＩＭＴ右")).Concat(new (string, Action<Form>)[]
                 {
                     ("frm項目設定表示51N", f =>
                     {
@@ -311,6 +311,47 @@ GO");
             {
                 設定を戻す();
             }
+        }
+
+        static object 呼ぶ(object obj, string method, params object[] args)
+        {
+            return obj.GetType().GetMethod(method).Invoke(obj, args);
+        }
+
+        [Fact]
+        public void 検査値記録の設定テーブルは自分の名前で作られ_団体の無い行は消える()
+        {
+            var asm = typeof(ZenviTra.rpt51N).Assembly;
+            呼ぶ(Activator.CreateInstance(asm.GetType("ZenviTra.cls設定情報登録", true)), "makeSettingTable", "51");
+            TestDb.ExecuteNonQuery("DROP TABLE IF EXISTS mm40_糖尿病検査値記録HDR");
+            TestDb.ExecuteNonQuery("DROP TABLE IF EXISTS mm40_糖尿病検査値記録追加表示項目");
+            object 登録 = Activator.CreateInstance(asm.GetType("ZenviTra.cls設定情報登録検査値記録", true));
+
+            呼ぶ(登録, "makeSettingTable", "51");
+            Assert.Equal("0,1,3", string.Join(",", TestDb.GetDataTable("SELECT 治療中表示設定, 個人番号記号, 氏名表示設定 FROM mm40_糖尿病検査値記録HDR WHERE 団体番号 = 51").Rows[0].ItemArray));
+            Assert.Equal(6, Convert.ToInt32(TestDb.ExecuteScalar("SELECT COUNT(*) FROM mm40_糖尿病検査値記録追加表示項目 WHERE 団体番号 = 51")));
+
+            TestDb.ExecuteNonQuery("INSERT INTO mm40_糖尿病検査値記録HDR (団体番号) VALUES (9051)");
+            呼ぶ(登録, "makeSettingTable", "51");
+            Assert.Equal("51", string.Join(",", TestDb.GetDataTable("SELECT 団体番号 FROM mm40_糖尿病検査値記録HDR").Rows.Cast<DataRow>().Select(r => r[0])));
+        }
+
+        [Fact]
+        public void 検査値記録の経年は健診と糖負荷を新しい順に8件_検査日は和暦の略号()
+        {
+            object 経年 = Activator.CreateInstance(typeof(ZenviTra.rpt51N).Assembly.GetType("ZenviTra.cls個人経年検査値記録", true));
+            呼ぶ(経年, "経年データ取得", "51", "[個人番号] = N'5101'", "2024/12/31", "男");
+            var 日 = (System.Collections.ArrayList)経年.GetType().GetField("mc_健診日").GetValue(経年);
+            Func<string, string, string> 値 = (d, f) => (string)呼ぶ(経年, "getData", d, f);
+
+            Assert.Equal(new[] { "2019年05月10日1", "2024年06月01日1", "2024年06月01日2" }, 日.Cast<string>());
+            Assert.Equal("R01.5.10", 値("2019年05月10日1", "検査日"));
+            Assert.Equal("R06.6.15", 値("2024年06月01日2", "検査日"));
+            Assert.Equal("大学病院", 値("2024年06月01日2", "検査機関"));
+            Assert.Equal("6.9", 値("2024年06月01日2", "ＨｂＡ１ｃ"));
+            Assert.Equal("9", 値("2024年06月01日2", "危険因子_ＨｂＡ１ｃ判定"));
+            Assert.Equal("130", 値("2024年06月01日1", "空腹時血糖"));
+            Assert.Equal("60", 値("2024年06月01日1", "個人_年度末年齢"));
         }
     }
 }

@@ -143,6 +143,7 @@ namespace ZenviTra
             // 
             // cmd変更
             // 
+            this.cmd変更.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmd変更.Location = new System.Drawing.Point(467, 296);
             this.cmd変更.Name = "cmd変更";
             this.cmd変更.Size = new System.Drawing.Size(97, 31);
@@ -161,6 +162,7 @@ namespace ZenviTra
             // 
             // cmdSetting
             // 
+            this.cmdSetting.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmdSetting.Location = new System.Drawing.Point(364, 344);
             this.cmdSetting.Name = "cmdSetting";
             this.cmdSetting.Size = new System.Drawing.Size(97, 31);
@@ -172,6 +174,7 @@ namespace ZenviTra
             // cmdCancel
             // 
             this.cmdCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cmdCancel.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cmdCancel.Location = new System.Drawing.Point(467, 344);
             this.cmdCancel.Name = "cmdCancel";
             this.cmdCancel.Size = new System.Drawing.Size(97, 31);

@@ -6,7 +6,7 @@ using Microsoft.VisualBasic.Devices;
 namespace 取り込みソフト
 {
     /// <summary>
-    /// Works out the per-organisation log file path for one data type.
+    /// Works out the per-organisation log file path for one data type, and writes the registration log there.
     /// </summary>
     class clsInsertLog
     {
@@ -64,12 +64,13 @@ namespace 取り込みソフト
 
         public void ログ削除()
         {
+            if (File.Exists(logFile)) File.Delete(logFile);
         }
 
         public void log( string pvalue )
         {
-            
-
+            // One time-stamped line a step, appended to the run's log file.
+            File.AppendAllText(logFile, DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " " + pvalue + Environment.NewLine, clsFunc.get_encoding("shift_jis"));
         }
         
     }

@@ -172,7 +172,7 @@ namespace 取り込みソフト {
 					if (団体情報.取り込みタイプ){
 						if (!団体情報.個人識別キー設定済){
 							//個人識別キー未設定の場合
-							string idxname = 本登録.健診テーブルインデックス名;
+							string idxname = 本登録 == null ? "" : 本登録.健診テーブルインデックス名;
 							if (!string.IsNullOrEmpty(idxname) ){
 								if (db.ExistIndex(idxname)) {
 									db.ExecuteNonQuery("Drop Index " + idxname + " On "+ 団体情報.健診テーブル);

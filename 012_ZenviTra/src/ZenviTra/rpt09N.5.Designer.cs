@@ -1637,13 +1637,13 @@ namespace ZenviTra
 			this.Fld_空欄１タイトル.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Fld_空欄１タイトル.Border.TopColor = System.Drawing.Color.Black;
 			this.Fld_空欄１タイトル.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_空欄１タイトル.Height = 0.25F;
-			this.Fld_空欄１タイトル.Left = 0.188F;
+			this.Fld_空欄１タイトル.Height = 0.28F;
+			this.Fld_空欄１タイトル.Left = 4.331F;
 			this.Fld_空欄１タイトル.Name = "Fld_空欄１タイトル";
 			this.Fld_空欄１タイトル.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
 			this.Fld_空欄１タイトル.Text = "";
-			this.Fld_空欄１タイトル.Top = 2.2F;
-			this.Fld_空欄１タイトル.Width = 0.9F;
+			this.Fld_空欄１タイトル.Top = 0.05F;
+			this.Fld_空欄１タイトル.Width = 0.787F;
 			// 
 			// Fld_空欄１データ
 			// 
@@ -1655,13 +1655,13 @@ namespace ZenviTra
 			this.Fld_空欄１データ.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Fld_空欄１データ.Border.TopColor = System.Drawing.Color.Black;
 			this.Fld_空欄１データ.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_空欄１データ.Height = 0.25F;
-			this.Fld_空欄１データ.Left = 1.1F;
+			this.Fld_空欄１データ.Height = 0.28F;
+			this.Fld_空欄１データ.Left = 5.118F;
 			this.Fld_空欄１データ.Name = "Fld_空欄１データ";
 			this.Fld_空欄１データ.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
 			this.Fld_空欄１データ.Text = "";
-			this.Fld_空欄１データ.Top = 2.2F;
-			this.Fld_空欄１データ.Width = 1.3F;
+			this.Fld_空欄１データ.Top = 0.05F;
+			this.Fld_空欄１データ.Width = 0.85F;
 			// 
 			// Fld_空欄２タイトル
 			// 
@@ -1673,13 +1673,13 @@ namespace ZenviTra
 			this.Fld_空欄２タイトル.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Fld_空欄２タイトル.Border.TopColor = System.Drawing.Color.Black;
 			this.Fld_空欄２タイトル.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_空欄２タイトル.Height = 0.25F;
-			this.Fld_空欄２タイトル.Left = 2.45F;
+			this.Fld_空欄２タイトル.Height = 0.28F;
+			this.Fld_空欄２タイトル.Left = 6F;
 			this.Fld_空欄２タイトル.Name = "Fld_空欄２タイトル";
 			this.Fld_空欄２タイトル.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
 			this.Fld_空欄２タイトル.Text = "";
-			this.Fld_空欄２タイトル.Top = 2.2F;
-			this.Fld_空欄２タイトル.Width = 0.9F;
+			this.Fld_空欄２タイトル.Top = 0.05F;
+			this.Fld_空欄２タイトル.Width = 0.69F;
 			// 
 			// Fld_空欄２データ
 			// 
@@ -1691,13 +1691,13 @@ namespace ZenviTra
 			this.Fld_空欄２データ.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Fld_空欄２データ.Border.TopColor = System.Drawing.Color.Black;
 			this.Fld_空欄２データ.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_空欄２データ.Height = 0.25F;
-			this.Fld_空欄２データ.Left = 3.35F;
+			this.Fld_空欄２データ.Height = 0.28F;
+			this.Fld_空欄２データ.Left = 6.693F;
 			this.Fld_空欄２データ.Name = "Fld_空欄２データ";
 			this.Fld_空欄２データ.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
 			this.Fld_空欄２データ.Text = "";
-			this.Fld_空欄２データ.Top = 2.2F;
-			this.Fld_空欄２データ.Width = 1.3F;
+			this.Fld_空欄２データ.Top = 0.05F;
+			this.Fld_空欄２データ.Width = 0.98F;
 			// 
 			// Image危険度
 			// 
@@ -1801,14 +1801,14 @@ namespace ZenviTra
 			this.Label60.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Label60.Border.TopColor = System.Drawing.Color.Black;
 			this.Label60.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label60.Height = 0.295833F;
+			this.Label60.Height = 0.295139F;
 			this.Label60.HyperLink = "";
-			this.Label60.Left = 0.886F;
+			this.Label60.Left = 3.74F;
 			this.Label60.Name = "Label60";
-			this.Label60.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
-			this.Label60.Text = "受診日";
-			this.Label60.Top = 2.46F;
-			this.Label60.Width = 1F;
+			this.Label60.Style = "text-align: center; vertical-align: middle; ";
+			this.Label60.Text = "空腹";
+			this.Label60.Top = 2.756F;
+			this.Label60.Width = 0.394F;
 			// 
 			// Label61
 			// 
@@ -1822,12 +1822,12 @@ namespace ZenviTra
 			this.Label61.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Label61.Height = 0.295139F;
 			this.Label61.HyperLink = "";
-			this.Label61.Left = 0.886F;
+			this.Label61.Left = 4.134F;
 			this.Label61.Name = "Label61";
-			this.Label61.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
-			this.Label61.Text = "年齢";
+			this.Label61.Style = "text-align: center; vertical-align: middle; ";
+			this.Label61.Text = "食後";
 			this.Label61.Top = 2.756F;
-			this.Label61.Width = 1F;
+			this.Label61.Width = 0.394F;
 			// 
 			// Label62
 			// 
@@ -1841,12 +1841,12 @@ namespace ZenviTra
 			this.Label62.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Label62.Height = 0.295139F;
 			this.Label62.HyperLink = "";
-			this.Label62.Left = 0.875F;
+			this.Label62.Left = 4.528F;
 			this.Label62.Name = "Label62";
-			this.Label62.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
-			this.Label62.Text = "尿潜血";
-			this.Label62.Top = 10.429F;
-			this.Label62.Width = 1.083F;
+			this.Label62.Style = "text-align: center; vertical-align: middle; ";
+			this.Label62.Text = "空腹";
+			this.Label62.Top = 2.756F;
+			this.Label62.Width = 0.394F;
 			// 
 			// Label63
 			// 
@@ -1858,14 +1858,14 @@ namespace ZenviTra
 			this.Label63.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Label63.Border.TopColor = System.Drawing.Color.Black;
 			this.Label63.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label63.Height = 0F;
+			this.Label63.Height = 0.295139F;
 			this.Label63.HyperLink = "";
-			this.Label63.Left = 0F;
+			this.Label63.Left = 4.922F;
 			this.Label63.Name = "Label63";
-			this.Label63.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
-			this.Label63.Text = "";
-			this.Label63.Top = 0F;
-			this.Label63.Width = 0F;
+			this.Label63.Style = "text-align: center; vertical-align: middle; ";
+			this.Label63.Text = "食後";
+			this.Label63.Top = 2.756F;
+			this.Label63.Width = 0.394F;
 			// 
 			// Label64
 			// 
@@ -1877,14 +1877,14 @@ namespace ZenviTra
 			this.Label64.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Label64.Border.TopColor = System.Drawing.Color.Black;
 			this.Label64.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label64.Height = 0F;
+			this.Label64.Height = 0.295139F;
 			this.Label64.HyperLink = "";
-			this.Label64.Left = 0F;
+			this.Label64.Left = 5.316F;
 			this.Label64.Name = "Label64";
-			this.Label64.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
-			this.Label64.Text = "";
-			this.Label64.Top = 0F;
-			this.Label64.Width = 0F;
+			this.Label64.Style = "text-align: center; vertical-align: middle; ";
+			this.Label64.Text = "空腹";
+			this.Label64.Top = 2.756F;
+			this.Label64.Width = 0.394F;
 			// 
 			// Label65
 			// 
@@ -1896,14 +1896,14 @@ namespace ZenviTra
 			this.Label65.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Label65.Border.TopColor = System.Drawing.Color.Black;
 			this.Label65.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label65.Height = 0F;
+			this.Label65.Height = 0.295139F;
 			this.Label65.HyperLink = "";
-			this.Label65.Left = 0F;
+			this.Label65.Left = 5.71F;
 			this.Label65.Name = "Label65";
-			this.Label65.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
-			this.Label65.Text = "";
-			this.Label65.Top = 0F;
-			this.Label65.Width = 0F;
+			this.Label65.Style = "text-align: center; vertical-align: middle; ";
+			this.Label65.Text = "食後";
+			this.Label65.Top = 2.756F;
+			this.Label65.Width = 0.394F;
 			// 
 			// Label66
 			// 
@@ -1915,14 +1915,14 @@ namespace ZenviTra
 			this.Label66.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Label66.Border.TopColor = System.Drawing.Color.Black;
 			this.Label66.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label66.Height = 0F;
+			this.Label66.Height = 0.295139F;
 			this.Label66.HyperLink = "";
-			this.Label66.Left = 0F;
+			this.Label66.Left = 6.104F;
 			this.Label66.Name = "Label66";
-			this.Label66.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
-			this.Label66.Text = "";
-			this.Label66.Top = 0F;
-			this.Label66.Width = 0F;
+			this.Label66.Style = "text-align: center; vertical-align: middle; ";
+			this.Label66.Text = "空腹";
+			this.Label66.Top = 2.756F;
+			this.Label66.Width = 0.394F;
 			// 
 			// Label67
 			// 
@@ -1934,14 +1934,14 @@ namespace ZenviTra
 			this.Label67.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Label67.Border.TopColor = System.Drawing.Color.Black;
 			this.Label67.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label67.Height = 0F;
+			this.Label67.Height = 0.295139F;
 			this.Label67.HyperLink = "";
-			this.Label67.Left = 0F;
+			this.Label67.Left = 6.498F;
 			this.Label67.Name = "Label67";
-			this.Label67.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
-			this.Label67.Text = "";
-			this.Label67.Top = 0F;
-			this.Label67.Width = 0F;
+			this.Label67.Style = "text-align: center; vertical-align: middle; ";
+			this.Label67.Text = "食後";
+			this.Label67.Top = 2.756F;
+			this.Label67.Width = 0.394F;
 			// 
 			// Label68
 			// 
@@ -1953,14 +1953,14 @@ namespace ZenviTra
 			this.Label68.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Label68.Border.TopColor = System.Drawing.Color.Black;
 			this.Label68.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label68.Height = 0F;
+			this.Label68.Height = 0.295139F;
 			this.Label68.HyperLink = "";
-			this.Label68.Left = 0F;
+			this.Label68.Left = 6.892F;
 			this.Label68.Name = "Label68";
-			this.Label68.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
-			this.Label68.Text = "";
-			this.Label68.Top = 0F;
-			this.Label68.Width = 0F;
+			this.Label68.Style = "text-align: center; vertical-align: middle; ";
+			this.Label68.Text = "空腹";
+			this.Label68.Top = 2.756F;
+			this.Label68.Width = 0.394F;
 			// 
 			// ShapeWaku
 			// 
@@ -2440,7 +2440,7 @@ namespace ZenviTra
 			this.Fld_CU_Age_0.Name = "Fld_CU_Age_0";
 			this.Fld_CU_Age_0.Style = "text-align: center; font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
 			this.Fld_CU_Age_0.Text = "CU_Age";
-			this.Fld_CU_Age_0.Top = 2.756F;
+			this.Fld_CU_Age_0.Top = 2.165F;
 			this.Fld_CU_Age_0.Width = 0.787F;
 			// 
 			// Fld_CU_Age_1
@@ -2458,7 +2458,7 @@ namespace ZenviTra
 			this.Fld_CU_Age_1.Name = "Fld_CU_Age_1";
 			this.Fld_CU_Age_1.Style = "text-align: center; font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
 			this.Fld_CU_Age_1.Text = "CU_Age";
-			this.Fld_CU_Age_1.Top = 2.756F;
+			this.Fld_CU_Age_1.Top = 2.165F;
 			this.Fld_CU_Age_1.Width = 0.787F;
 			// 
 			// Fld_CU_Age_2
@@ -2476,7 +2476,7 @@ namespace ZenviTra
 			this.Fld_CU_Age_2.Name = "Fld_CU_Age_2";
 			this.Fld_CU_Age_2.Style = "text-align: center; font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
 			this.Fld_CU_Age_2.Text = "CU_Age";
-			this.Fld_CU_Age_2.Top = 2.756F;
+			this.Fld_CU_Age_2.Top = 2.165F;
 			this.Fld_CU_Age_2.Width = 0.787F;
 			// 
 			// Fld_CU_Age_3
@@ -2494,7 +2494,7 @@ namespace ZenviTra
 			this.Fld_CU_Age_3.Name = "Fld_CU_Age_3";
 			this.Fld_CU_Age_3.Style = "text-align: center; font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
 			this.Fld_CU_Age_3.Text = "CU_Age";
-			this.Fld_CU_Age_3.Top = 2.756F;
+			this.Fld_CU_Age_3.Top = 2.165F;
 			this.Fld_CU_Age_3.Width = 0.787F;
 			// 
 			// Fld_CU_Age_4
@@ -2512,7 +2512,7 @@ namespace ZenviTra
 			this.Fld_CU_Age_4.Name = "Fld_CU_Age_4";
 			this.Fld_CU_Age_4.Style = "text-align: center; font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
 			this.Fld_CU_Age_4.Text = "CU_Age";
-			this.Fld_CU_Age_4.Top = 2.756F;
+			this.Fld_CU_Age_4.Top = 2.165F;
 			this.Fld_CU_Age_4.Width = 0.787F;
 			// 
 			// Fld_CU_eGFR_0
@@ -2705,13 +2705,13 @@ namespace ZenviTra
 			this.Shape空腹_0.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Shape空腹_0.Border.TopColor = System.Drawing.Color.Black;
 			this.Shape空腹_0.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape空腹_0.Height = 0.2F;
-			this.Shape空腹_0.Left = 6.93F;
+			this.Shape空腹_0.Height = 0.295139F;
+			this.Shape空腹_0.Left = 6.9F;
 			this.Shape空腹_0.Name = "Shape空腹_0";
 			this.Shape空腹_0.RoundingRadius = 9.999999F;
 			this.Shape空腹_0.Style = DataDynamics.ActiveReports.ShapeType.Ellipse;
-			this.Shape空腹_0.Top = 7.225F;
-			this.Shape空腹_0.Width = 0.2F;
+			this.Shape空腹_0.Top = 2.756F;
+			this.Shape空腹_0.Width = 0.394F;
 			// 
 			// Shape空腹_1
 			// 
@@ -2723,13 +2723,13 @@ namespace ZenviTra
 			this.Shape空腹_1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Shape空腹_1.Border.TopColor = System.Drawing.Color.Black;
 			this.Shape空腹_1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape空腹_1.Height = 0.2F;
-			this.Shape空腹_1.Left = 6.14F;
+			this.Shape空腹_1.Height = 0.295139F;
+			this.Shape空腹_1.Left = 6.11F;
 			this.Shape空腹_1.Name = "Shape空腹_1";
 			this.Shape空腹_1.RoundingRadius = 9.999999F;
 			this.Shape空腹_1.Style = DataDynamics.ActiveReports.ShapeType.Ellipse;
-			this.Shape空腹_1.Top = 7.225F;
-			this.Shape空腹_1.Width = 0.2F;
+			this.Shape空腹_1.Top = 2.756F;
+			this.Shape空腹_1.Width = 0.394F;
 			// 
 			// Shape空腹_2
 			// 
@@ -2741,13 +2741,13 @@ namespace ZenviTra
 			this.Shape空腹_2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Shape空腹_2.Border.TopColor = System.Drawing.Color.Black;
 			this.Shape空腹_2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape空腹_2.Height = 0.2F;
-			this.Shape空腹_2.Left = 5.353F;
+			this.Shape空腹_2.Height = 0.295139F;
+			this.Shape空腹_2.Left = 5.323F;
 			this.Shape空腹_2.Name = "Shape空腹_2";
 			this.Shape空腹_2.RoundingRadius = 9.999999F;
 			this.Shape空腹_2.Style = DataDynamics.ActiveReports.ShapeType.Ellipse;
-			this.Shape空腹_2.Top = 7.225F;
-			this.Shape空腹_2.Width = 0.2F;
+			this.Shape空腹_2.Top = 2.756F;
+			this.Shape空腹_2.Width = 0.394F;
 			// 
 			// Shape空腹_3
 			// 
@@ -2759,13 +2759,13 @@ namespace ZenviTra
 			this.Shape空腹_3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Shape空腹_3.Border.TopColor = System.Drawing.Color.Black;
 			this.Shape空腹_3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape空腹_3.Height = 0.2F;
-			this.Shape空腹_3.Left = 4.56F;
+			this.Shape空腹_3.Height = 0.295139F;
+			this.Shape空腹_3.Left = 4.53F;
 			this.Shape空腹_3.Name = "Shape空腹_3";
 			this.Shape空腹_3.RoundingRadius = 9.999999F;
 			this.Shape空腹_3.Style = DataDynamics.ActiveReports.ShapeType.Ellipse;
-			this.Shape空腹_3.Top = 7.225F;
-			this.Shape空腹_3.Width = 0.2F;
+			this.Shape空腹_3.Top = 2.756F;
+			this.Shape空腹_3.Width = 0.394F;
 			// 
 			// Shape空腹_4
 			// 
@@ -2777,13 +2777,13 @@ namespace ZenviTra
 			this.Shape空腹_4.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Shape空腹_4.Border.TopColor = System.Drawing.Color.Black;
 			this.Shape空腹_4.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape空腹_4.Height = 0.2F;
-			this.Shape空腹_4.Left = 3.77F;
+			this.Shape空腹_4.Height = 0.295139F;
+			this.Shape空腹_4.Left = 3.74F;
 			this.Shape空腹_4.Name = "Shape空腹_4";
 			this.Shape空腹_4.RoundingRadius = 9.999999F;
 			this.Shape空腹_4.Style = DataDynamics.ActiveReports.ShapeType.Ellipse;
-			this.Shape空腹_4.Top = 7.225F;
-			this.Shape空腹_4.Width = 0.2F;
+			this.Shape空腹_4.Top = 2.756F;
+			this.Shape空腹_4.Width = 0.394F;
 			// 
 			// Shape食後_0
 			// 
@@ -2795,13 +2795,13 @@ namespace ZenviTra
 			this.Shape食後_0.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Shape食後_0.Border.TopColor = System.Drawing.Color.Black;
 			this.Shape食後_0.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape食後_0.Height = 0.2F;
-			this.Shape食後_0.Left = 6.93F;
+			this.Shape食後_0.Height = 0.295139F;
+			this.Shape食後_0.Left = 7.294F;
 			this.Shape食後_0.Name = "Shape食後_0";
 			this.Shape食後_0.RoundingRadius = 9.999999F;
-			this.Shape食後_0.Style = DataDynamics.ActiveReports.ShapeType.Rectangle;
-			this.Shape食後_0.Top = 7.225F;
-			this.Shape食後_0.Width = 0.2F;
+			this.Shape食後_0.Style = DataDynamics.ActiveReports.ShapeType.Ellipse;
+			this.Shape食後_0.Top = 2.756F;
+			this.Shape食後_0.Width = 0.394F;
 			// 
 			// Shape食後_1
 			// 
@@ -2813,13 +2813,13 @@ namespace ZenviTra
 			this.Shape食後_1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Shape食後_1.Border.TopColor = System.Drawing.Color.Black;
 			this.Shape食後_1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape食後_1.Height = 0.2F;
-			this.Shape食後_1.Left = 6.14F;
+			this.Shape食後_1.Height = 0.295139F;
+			this.Shape食後_1.Left = 6.504F;
 			this.Shape食後_1.Name = "Shape食後_1";
 			this.Shape食後_1.RoundingRadius = 9.999999F;
-			this.Shape食後_1.Style = DataDynamics.ActiveReports.ShapeType.Rectangle;
-			this.Shape食後_1.Top = 7.225F;
-			this.Shape食後_1.Width = 0.2F;
+			this.Shape食後_1.Style = DataDynamics.ActiveReports.ShapeType.Ellipse;
+			this.Shape食後_1.Top = 2.756F;
+			this.Shape食後_1.Width = 0.394F;
 			// 
 			// Shape食後_2
 			// 
@@ -2831,13 +2831,13 @@ namespace ZenviTra
 			this.Shape食後_2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Shape食後_2.Border.TopColor = System.Drawing.Color.Black;
 			this.Shape食後_2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape食後_2.Height = 0.2F;
-			this.Shape食後_2.Left = 5.353F;
+			this.Shape食後_2.Height = 0.295139F;
+			this.Shape食後_2.Left = 5.717F;
 			this.Shape食後_2.Name = "Shape食後_2";
 			this.Shape食後_2.RoundingRadius = 9.999999F;
-			this.Shape食後_2.Style = DataDynamics.ActiveReports.ShapeType.Rectangle;
-			this.Shape食後_2.Top = 7.225F;
-			this.Shape食後_2.Width = 0.2F;
+			this.Shape食後_2.Style = DataDynamics.ActiveReports.ShapeType.Ellipse;
+			this.Shape食後_2.Top = 2.756F;
+			this.Shape食後_2.Width = 0.394F;
 			// 
 			// Shape食後_3
 			// 
@@ -2849,13 +2849,13 @@ namespace ZenviTra
 			this.Shape食後_3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Shape食後_3.Border.TopColor = System.Drawing.Color.Black;
 			this.Shape食後_3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape食後_3.Height = 0.2F;
-			this.Shape食後_3.Left = 4.56F;
+			this.Shape食後_3.Height = 0.295139F;
+			this.Shape食後_3.Left = 4.924F;
 			this.Shape食後_3.Name = "Shape食後_3";
 			this.Shape食後_3.RoundingRadius = 9.999999F;
-			this.Shape食後_3.Style = DataDynamics.ActiveReports.ShapeType.Rectangle;
-			this.Shape食後_3.Top = 7.225F;
-			this.Shape食後_3.Width = 0.2F;
+			this.Shape食後_3.Style = DataDynamics.ActiveReports.ShapeType.Ellipse;
+			this.Shape食後_3.Top = 2.756F;
+			this.Shape食後_3.Width = 0.394F;
 			// 
 			// Shape食後_4
 			// 
@@ -2867,13 +2867,13 @@ namespace ZenviTra
 			this.Shape食後_4.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Shape食後_4.Border.TopColor = System.Drawing.Color.Black;
 			this.Shape食後_4.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape食後_4.Height = 0.2F;
-			this.Shape食後_4.Left = 3.77F;
+			this.Shape食後_4.Height = 0.295139F;
+			this.Shape食後_4.Left = 4.134F;
 			this.Shape食後_4.Name = "Shape食後_4";
 			this.Shape食後_4.RoundingRadius = 9.999999F;
-			this.Shape食後_4.Style = DataDynamics.ActiveReports.ShapeType.Rectangle;
-			this.Shape食後_4.Top = 7.225F;
-			this.Shape食後_4.Width = 0.2F;
+			this.Shape食後_4.Style = DataDynamics.ActiveReports.ShapeType.Ellipse;
+			this.Shape食後_4.Top = 2.756F;
+			this.Shape食後_4.Width = 0.394F;
 			// 
 			// Label69
 			// 
