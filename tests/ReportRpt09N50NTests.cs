@@ -55,14 +55,15 @@ namespace Tests
         }
 
         /// <summary>Each page shows the examinee's name and, column 4 leftwards, the check-ups oldest first.</summary>
-        static void 五年分(ActiveReport3 rpt, string 尿潜血欄)
+        static void 五年分(ActiveReport3 rpt, string 尿潜血欄, int 頁数)
         {
             DataTable dt = 受診者2024();
-            Assert.Equal(dt.Rows.Count, rpt.Document.Pages.Count);
+            Assert.Equal(dt.Rows.Count * 頁数, rpt.Document.Pages.Count);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                Page page = rpt.Document.Pages[i];
+                Page page = rpt.Document.Pages[i * 頁数];
                 Assert.Equal(dt.Rows[i]["個人_名前漢字"].ToString(), 文字(page, "Field_CU_Name"));
+                Assert.StartsWith(dt.Rows[i]["個人_住所"].ToString(), 文字(page, "Fld_住所"));
                 DataRow[] rows = 経年(dt.Rows[i]);
                 Assert.True(rows.Length >= 1);
                 for (int k = 0; k < 5; k++)
@@ -83,7 +84,7 @@ namespace Tests
         {
             ActiveReport3 rpt = 実行("rpt09N", 1);
             Assert.Equal("健診経年結果一覧(腎)", rpt.GetType().GetProperty("帳票名称").GetValue(rpt, null));
-            五年分(rpt, "Fld_CU_UrinHemor_");
+            五年分(rpt, "Fld_CU_UrinHemor_", 1);
         }
 
         [Fact]
@@ -91,7 +92,9 @@ namespace Tests
         {
             ActiveReport3 rpt = 実行("rpt50N", 1);
             Assert.Equal("経年結果一覧", rpt.GetType().GetProperty("帳票名称").GetValue(rpt, null));
-            五年分(rpt, "Fld_CU_尿潜血_");
+            五年分(rpt, "Fld_CU_尿潜血_", 2);
+            // The sheet goes on over a second page: findings, medication, smoking, metabolic syndrome.
+            Assert.Contains(rpt.Document.Pages[1].Controls, c => c.Name == "Fld_CU_血圧服薬_0" && c.Top < 11.69F);
         }
 
         /// <summary>A cell is coloured as the legend swatch of its risk grade (4-9), else left clear.</summary>
@@ -115,7 +118,7 @@ namespace Tests
                 {
                     DataRow r = rows[k];
                     string col = (4 - k).ToString();
-                    foreach (Page p in new[] { r5.Document.Pages[i], r7.Document.Pages[i] })
+                    foreach (Page p in new[] { r5.Document.Pages[i], r7.Document.Pages[2 * i] })
                     {
                         色(p, "Fld_CU_BldPressH1_" + col, r["危険因子_収縮期血圧判定"]);
                         色(p, "Fld_CU_HbA1c_" + col, r["危険因子_ＨｂＡ１ｃ判定"]);
@@ -129,7 +132,7 @@ namespace Tests
                     治療中あり |= 血圧治療;
                     Assert.Equal(血圧治療, 文字(r5.Document.Pages[i], "Fld_CU_BldPressH1_" + col).StartsWith("治"));
                     string 服薬 = r["服薬１_血圧"] == DBNull.Value ? "" : r["服薬１_血圧"].ToString() == "1" ? "服薬あり" : "服薬なし";
-                    Assert.Equal(服薬, 文字(r7.Document.Pages[i], "Fld_CU_血圧服薬_" + col));
+                    Assert.Equal(服薬, 文字(r7.Document.Pages[2 * i + 1], "Fld_CU_血圧服薬_" + col));
                 }
             }
             Assert.True(治療中あり);

@@ -23,16 +23,21 @@ namespace Tests
         static readonly object ロック = new object();
         static bool 準備済;
 
+        [System.Runtime.InteropServices.DllImport("__Internal")]
+        static extern void mono_runtime_set_main_args(int argc, string[] argv);
+
+        static ReportRpt51NTests()
+        {
+            // Application.StartupPath is the main program's folder: the column dialog reads ..\optRpt\plugins\選択表示列.ini from there.
+            mono_runtime_set_main_args(1, new[] { Path.GetFullPath(Path.Combine(帳票, "../../app/mm40app.exe")) });
+        }
+
         public ReportRpt51NTests()
         {
             lock (ロック)
             {
                 mm40Database.ConnectionString = TestDb.ConnectionString;
                 mm40app.frm帳票出力.帳票フォルダ = 帳票;
-                // The reports read the column catalogue beside the main program: Application.StartupPath\..\optRpt\plugins\.
-                string ini = Path.GetFullPath(Path.Combine(Application.StartupPath, "../optRpt/plugins/選択表示列.ini"));
-                Directory.CreateDirectory(Path.GetDirectoryName(ini));
-                File.Copy(帳票 + "選択表示列.ini", ini, true);
                 if (準備済) return;
                 TestDb.CreateOrganisation(団体);
                 TestDb.RunScript(@"
@@ -168,6 +173,12 @@ GO");
 
         static void 項目設定(params (string, Action<Form>)[] 手順)
         {
+            項目設定("cmdSetting", 手順);
+        }
+
+        /// <summary>Opens the item settings from the report window, works the steps, then closes it with 終了 (登録 or キャンセル).</summary>
+        static void 項目設定(string 終了, params (string, Action<Form>)[] 手順)
+        {
             mm団体 dn = mm団体.doLoad一覧().Single(x => x.番号 == 団体);
             mm40app.frm帳票出力 frm = new mm40app.frm帳票出力(dn, 2024);
             frm.Show();
@@ -175,7 +186,7 @@ GO");
             部品<ListBox>(frm, "list帳票").SelectedItem = "糖尿病予防のための構造図";
             Button cmd = 部品<Button>(frm, "cmd項目設定");
             Assert.True(cmd.Enabled);
-            画面操作(() => cmd.PerformClick(), 手順.Concat(new (string, Action<Form>)[] { ("frm項目設定表示51N", f => 部品<Button>(f, "cmdSetting").PerformClick()) }).ToArray());
+            画面操作(() => cmd.PerformClick(), 手順.Concat(new (string, Action<Form>)[] { ("frm項目設定表示51N", f => 部品<Button>(f, 終了).PerformClick()) }).ToArray());
             frm.Close();
         }
 
@@ -271,6 +282,10 @@ GO");
         {
             try
             {
+                // キャンセルでは書かない
+                項目設定("cmdCancel", 欄変更(0, f => テキスト(f, "健診番号なし")));
+                Assert.Equal("5101", 文字(R8().Document.Pages[0], "Field_CU_PersonalId"));
+
                 項目設定(欄変更(0, f => テキスト(f, "健診番号なし")));
                 Assert.Equal("健診番号なし", 文字(R8().Document.Pages[0], "Field_CU_PersonalId"));
 
@@ -291,7 +306,8 @@ GO");
         {
             try
             {
-                項目設定(欄変更(5, f => データ項目(f, "頚部", "ＩＭＴ右")).Concat(new (string, Action<Form>)[]
+                bool テキスト可 = true;
+                項目設定(欄変更(5, f => { テキスト可 = 部品<RadioButton>(f, "optテキスト").Enabled; データ項目(f, "頚部", "ＩＭＴ右"); }).Concat(new (string, Action<Form>)[]
                 {
                     ("frm項目設定表示51N", f =>
                     {
@@ -301,6 +317,7 @@ GO");
                     }),
                 }).ToArray());
                 var 一 = R8().Document.Pages[0];
+                Assert.False(テキスト可);   // 追加健診項目は空白かデータ項目
                 Assert.Equal("1.25", 文字(一, "txt_狭窄率_右"));
                 Assert.Equal("", 文字(一, "txt_狭窄率_左"));
                 Assert.Equal("〒", 文字(一, "Fld_No"));

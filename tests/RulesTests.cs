@@ -297,7 +297,7 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
                         ListView lv = 部品<ListView>(前面, "lvgroup");
                         lv.Items.Cast<ListViewItem>().Single(i => i.Text == "サンプル健保10").Selected = true;
                         段階 = "名前";
-                        部品<Button>(前面, "cmdCopy").PerformClick();
+                        前面.BeginInvoke((Action)(() => 部品<Button>(前面, "cmdCopy").PerformClick()));
                     }
                     else if (段階 == "名前" && !(前面 is frm危険因子判定ルールコピー) && 前面 != f)
                     {

@@ -54,6 +54,22 @@ namespace ZenviTra
 			{"Fld_CU_LdlCholes_", "危険因子_ＬＤＬコレステロール判定"}, {"Fld_CU_Crenia_", "危険因子_クレアチニン判定"},
 			{"Fld_CU_UrinProt_", "危険因子_尿蛋白判定"}, {"Fld_CU_尿潜血_", "危険因子_尿潜血判定"}, {"Fld_CU_eGFR_", "危険因子_ｅＧＦＲ判定"},
 			{"Fld_CU_UrinAlbumin_", "危険因子_微量アルブミン尿判定"}, {"Fld_CU_EyeJudge_", "危険因子_眼底Ｈ判定"}};
+		//基準値（項目, 下限, 上限[, 女性の下限, 女性の上限]のラベル）
+		static readonly string[][] 基準値ラベル = {
+			new[] {"ＢＭＩ", "kijyun_BMI1", "kijyun_BMI"}, new[] {"腹囲", "kijyun_腹囲_男性1", "kijyun_腹囲_男性", "kijyun_腹囲_女性1", "kijyun_腹囲_女性"},
+			new[] {"中性脂肪", "kijyun_中性脂肪1", "kijyun_中性脂肪"}, new[] {"ＨＤＬコレステロール", "kijyun_HDL", "kijyun_HDL1"},
+			new[] {"ＡＳＴ", "kijyun_GOT1", "kijyun_GOT"}, new[] {"ＡＬＴ", "kijyun_GPT1", "kijyun_GPT"}, new[] {"γ－ＧＴ", "kijyun_GTP1", "kijyun_GTP"},
+			new[] {"血清尿酸", "kijyun_尿酸1", "kijyun_尿酸"}, new[] {"収縮期血圧", "kijyun_最高血圧1", "kijyun_最高血圧"},
+			new[] {"拡張期血圧", "kijyun_最低血圧1", "kijyun_最低血圧"},
+			new[] {"ヘマトクリット値", "kijyun_ヘマトクリット_男性1", "kijyun_ヘマトクリット_男性", "kijyun_ヘマトクリット_女性1", "kijyun_ヘマトクリット_女性"},
+			new[] {"血色素量", "kijyun_血色素_男性1", "kijyun_血色素_男性", "kijyun_血色素_女性1", "kijyun_血色素_女性"},
+			new[] {"赤血球数", "kijyun_赤血球数_男性1", "kijyun_赤血球数_男性", "kijyun_赤血球数_女性1", "kijyun_赤血球数_女性"},
+			new[] {"空腹時血糖", "kijyun_血糖_空腹時1", "kijyun_血糖_空腹時"}, new[] {"", "kijyun_血糖_随時1", "kijyun_血糖_随時"},
+			new[] {"ＨｂＡ１ｃ", "kijyun_HbA1c1", "kijyun_HbA1c"}, new[] {"総コレステロール", "kijyun_総1", "kijyun_総"},
+			new[] {"ＬＤＬコレステロール", "kijyun_LDL1", "kijyun_LDL"},
+			new[] {"血清クレアチニン", "kijyun_クレアチニン_男性1", "kijyun_クレアチニン_男性", "kijyun_クレアチニン_女性1", "kijyun_クレアチニン_女性"},
+			new[] {"尿糖", null, "kijyun_尿糖"}, new[] {"尿蛋白", null, "kijyun_尿蛋白"}, new[] {"尿潜血", null, "kijyun_尿潜血"},
+			new[] {"腎機能_ｅＧＦＲ", "label88", null}, new[] {"尿中アルブミン", "kijyun_アルブミン_下限", "kijyun_アルブミン_上限"}};
 		#endregion
 
 		public rpt50N()
@@ -143,6 +159,18 @@ namespace ZenviTra
 			if (!String.IsNullOrEmpty(設定情報.表題))
 			{
 				this.LabelTitle.Text = 設定情報.表題;
+			}
+			//基準値：cls危険因子判別.Get閾値 の「下限 ～ 上限」（男女別は２行）
+			cls危険因子判別 危険因子 = new cls危険因子判別(gID);
+			foreach (string[] k in 基準値ラベル)
+			{
+				string[] 行 = (k[0] == "" ? "" : 危険因子.Get閾値(k[0])).Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
+				for (int n = 1; n + 1 < k.Length; n += 2)
+				{
+					string[] 範囲 = (n / 2 < 行.Length ? 行[n / 2] : "").Replace("男 ", "").Replace("女 ", "").Split('～');
+					if (k[n] != null) ((DataDynamics.ActiveReports.Label)this.detail.Controls[k[n]]).Text = 範囲[0].Trim();
+					if (k[n + 1] != null) ((DataDynamics.ActiveReports.Label)this.detail.Controls[k[n + 1]]).Text = 範囲.Length > 1 ? 範囲[1].Trim() : "";
+				}
 			}
 			//個人識別キー（mm40_団体.団体_個人識別キー、'+'区切りの列名）
 			using (SqlDataReader reader = SqlHelper.ExecuteReader("Select 団体_個人識別キー From mm40_団体 where [団体番号] = @gid", new SqlParameter("@gid", int.Parse(gID))))

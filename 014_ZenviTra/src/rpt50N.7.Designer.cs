@@ -2635,13 +2635,13 @@ namespace ZenviTra
 			this.Fld_住所.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Fld_住所.Border.TopColor = System.Drawing.Color.Black;
 			this.Fld_住所.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_住所.Height = 0.38F;
-			this.Fld_住所.Left = 0.689F;
+			this.Fld_住所.Height = 0.3F;
+			this.Fld_住所.Left = 1.8F;
 			this.Fld_住所.Name = "Fld_住所";
 			this.Fld_住所.Style = "font-size: 9pt; font-family: MS UI Gothic; ";
 			this.Fld_住所.Text = "CU_Address";
-			this.Fld_住所.Top = 0.6F;
-			this.Fld_住所.Width = 3.2F;
+			this.Fld_住所.Top = 0.385F;
+			this.Fld_住所.Width = 2.1F;
 			// 
 			// Image危険度
 			// 
@@ -2708,11 +2708,11 @@ namespace ZenviTra
 			this.Label45.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Label45.Height = 0.26F;
 			this.Label45.HyperLink = null;
-			this.Label45.Left = 4.331F;
+			this.Label45.Left = 0.689F;
 			this.Label45.Name = "Label45";
 			this.Label45.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
-			this.Label45.Text = " 生年月日";
-			this.Label45.Top = 1.545F;
+			this.Label45.Text = "生年月日";
+			this.Label45.Top = 0.7F;
 			this.Label45.Width = 0.788F;
 			// 
 			// Field_CU_BirthDate
@@ -2726,12 +2726,12 @@ namespace ZenviTra
 			this.Field_CU_BirthDate.Border.TopColor = System.Drawing.Color.Black;
 			this.Field_CU_BirthDate.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
 			this.Field_CU_BirthDate.Height = 0.26F;
-			this.Field_CU_BirthDate.Left = 5.191F;
+			this.Field_CU_BirthDate.Left = 1.5F;
 			this.Field_CU_BirthDate.Name = "Field_CU_BirthDate";
 			this.Field_CU_BirthDate.Style = "font-size: 10pt; font-family: MS UI Gothic; vertical-align: middle; ";
 			this.Field_CU_BirthDate.Text = "CU_BirthDate";
-			this.Field_CU_BirthDate.Top = 1.545F;
-			this.Field_CU_BirthDate.Width = 1.25F;
+			this.Field_CU_BirthDate.Top = 0.7F;
+			this.Field_CU_BirthDate.Width = 2F;
 			// 
 			// Fld_健診日
 			// 

@@ -110,7 +110,7 @@ namespace ZenviTra
             // 
             // opt氏名2
             // 
-            this.opt氏名2.Location = new System.Drawing.Point(90, 22);
+            this.opt氏名2.Location = new System.Drawing.Point(84, 22);
             this.opt氏名2.Name = "opt氏名2";
             this.opt氏名2.Size = new System.Drawing.Size(70, 24);
             this.opt氏名2.TabIndex = 1;
@@ -118,9 +118,9 @@ namespace ZenviTra
             // 
             // opt氏名3
             // 
-            this.opt氏名3.Location = new System.Drawing.Point(168, 22);
+            this.opt氏名3.Location = new System.Drawing.Point(150, 22);
             this.opt氏名3.Name = "opt氏名3";
-            this.opt氏名3.Size = new System.Drawing.Size(110, 24);
+            this.opt氏名3.Size = new System.Drawing.Size(134, 24);
             this.opt氏名3.TabIndex = 2;
             this.opt氏名3.Text = "カナと漢字";
             // 

@@ -51,14 +51,19 @@ namespace DataDynamics.ActiveReports
                 foreach (Section s in Sections)
                 {
                     s.OnFormat();
-                    if (page == null || (y > 0 && y + s.Height > usable))
+                    // A section taller than the page goes on over the next pages, a page's height at a time.
+                    for (float from = 0; from == 0 || from < s.Height; from += usable)
                     {
-                        page = new Document.Page(paper.Width, paper.Height);
-                        Document.Pages.Add(page);
-                        y = 0;
+                        float h = Math.Min(s.Height - from, usable);
+                        if (page == null || (y > 0 && y + h > usable))
+                        {
+                            page = new Document.Page(paper.Width, paper.Height);
+                            Document.Pages.Add(page);
+                            y = 0;
+                        }
+                        page.AddSection(s, m.Left + PageSettings.Gutter, m.Top + y, from, s.Height > usable ? usable : float.MaxValue);
+                        y += h;
                     }
-                    page.AddSection(s, m.Left + PageSettings.Gutter, m.Top + y);
-                    y += s.Height;
                 }
             }
         }
@@ -151,10 +156,10 @@ namespace DataDynamics.ActiveReports.Document
 
         public Page(float width, float height) { Width = width; Height = height; }
 
-        internal void AddSection(Section s, float left, float top)
+        internal void AddSection(Section s, float left, float top, float from, float height)
         {
             foreach (ARControl c in s.Controls)
-                if (c.Visible) Controls.Add(c.CopyAt(left, top));
+                if (c.Visible && (height == float.MaxValue || c.Top >= from && c.Top < from + height)) Controls.Add(c.CopyAt(left, top - from));
         }
 
         /// <summary>Draws the page with <paramref name="dpi"/> pixels to the inch.</summary>

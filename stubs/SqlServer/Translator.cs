@@ -240,7 +240,12 @@ namespace SqlServerStandIn
                 while (k < t.Count && (t[k].Is("UNIQUE") || t[k].Is("CLUSTERED") || t[k].Is("NONCLUSTERED") || t[k].Is("OR") || t[k].Is("ALTER"))) k++;
                 string what = t[k].U;
                 if (what == "TABLE") { res.Add(CreateTable(t, k + 1, out table)); return res; }
-                if (what == "VIEW") { res.Add("CREATE VIEW " + Name(t[k + 1]) + " " + Emit(t.Skip(k + 2).ToList())); return res; }
+                if (what == "VIEW")
+                {
+                    if (k > 1) res.Add("DROP VIEW IF EXISTS " + Name(t[k + 1])); // CREATE OR ALTER
+                    res.Add("CREATE VIEW " + Name(t[k + 1]) + " " + Emit(t.Skip(k + 2).ToList()));
+                    return res;
+                }
                 if (what == "INDEX")
                 {
                     bool unique = t.Take(k).Any(x => x.Is("UNIQUE"));
@@ -267,6 +272,8 @@ namespace SqlServerStandIn
                 for (; k < t.Count; k++) if (!t[k].Op(",")) res.Add($"DROP {what} {(ifExists ? "IF EXISTS " : "")}{Name(t[k])}");
                 return res;
             }
+            if (u == "ALTER" && t.Count > 2 && t[1].Is("VIEW"))
+                return Translate(new List<Tok> { new Tok('w', "CREATE"), new Tok('w', "OR"), new Tok('w', "ALTER") }.Concat(t.Skip(1)).ToList(), out table, out ddl);
             if (u == "ALTER" && t.Count > 3 && t[1].Is("TABLE"))
             {
                 ddl = true; table = Strip(t[2]);

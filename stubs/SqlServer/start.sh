@@ -11,7 +11,7 @@ listening() { (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; }
 listening && exit 0
 [ -x "$out/SqlServer" ] || dotnet build "$here/SqlServer.csproj" -nologo -v q
 nohup "$out/SqlServer" --port "$port" >>"$out/SqlServer.log" 2>&1 &
-echo $! >"$out/SqlServer.pid"
+echo $! >"$out/SqlServer-$port.pid"
 for _ in $(seq 1 300); do listening && exit 0; sleep 0.2; done
 echo "the SQL Server stand-in did not start: see $out/SqlServer.log" >&2
 exit 1

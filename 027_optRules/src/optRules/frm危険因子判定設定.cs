@@ -159,7 +159,7 @@ namespace optRules
                     cmd.Parameters.AddWithValue("@タイトル", id);
                     cmd.Parameters.AddWithValue("@レベル", dtl.get_レベルコード());
                     cmd.Parameters.AddWithValue("@演算", dtl.get_演算設定());
-                    cmd.Parameters.AddWithValue("@基準値", (double)dtl.get_基準値());
+                    cmd.Parameters.AddWithValue("@基準値", (double)(decimal)dtl.get_基準値());
                     sql.Add(cmd);
                 }
             }
