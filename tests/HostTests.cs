@@ -179,6 +179,33 @@ namespace Tests
             Assert.Equal((int)(248 * (c1 * 1.0 / 合計)), 部品<Panel>(uc, "pa積極的支援").Width);
         }
 
+        // The judgement menu runs the rules on the chosen organisation (12: a 積極的支援 man and a
+        // woman with nothing abnormal) and the summary shows the new levels; each rule with a
+        // settings window has its item.
+        [Fact]
+        public void 判定メニューで判定する()
+        {
+            TestDb.CreateOrganisation(12);
+            foreach (string t in new[] { "健診データ", "階層化判定結果" }) TestDb.ExecuteNonQuery("DELETE FROM mm40_d012_" + t);
+            TestDb.RunScript(@"SET IDENTITY_INSERT mm40_d012_健診データ ON;
+INSERT INTO mm40_d012_健診データ (健診_健診データ番号, 個人番号, 個人_性別, 個人_生年月日, 実施年月日, 年度, 身長, 体重, 腹囲, 収縮期血圧１, 拡張期血圧１, 中性脂肪, ＨＤＬコレステロール, 空腹時血糖, ＨｂＡ１ｃ) VALUES
+(1201, N'1201', 1, '1960/05/10', '2024/06/03', 2024, 170, 80, 90, 150, 92, 200, 38, 110, 6.0),
+(1202, N'1202', 2, '1957/08/01', '2024/07/01', 2024, 160, 50, 80, 120, 70, 90, 70, 95, 5.0);
+SET IDENTITY_INSERT mm40_d012_健診データ OFF;");
+            起動();
+            ComboBox combo団体 = 部品<ComboBox>(form, "combo団体");
+            combo団体.SelectedItem = combo団体.Items.Cast<mm団体>().Single(d => d.番号 == 12);
+            LinkLabel link = 部品<LinkLabel>(form, "link積極的支援");
+            Assert.False(link.Visible);
+
+            ToolStripMenuItem menu = (ToolStripMenuItem)form.MainMenuStrip.Items["menu判定"];
+            menu.DropDownItems["menu判定実行"].PerformClick();
+            Assert.Equal(new[] { 1, 3 }, Q("select 階層化_ステップ４ from mm40_d012_階層化判定結果 order by 階層化_健診データ番号").Rows.Cast<DataRow>().Select(r => (int)r[0]));
+            Assert.True(link.Visible);
+            Assert.Equal("1", link.Text);
+            Assert.Equal(new[] { "年齢などの自動計算", "メタボリックシンドローム判定", "特定健診階層化", "危険因子判定" }, menu.DropDownItems.Cast<ToolStripItem>().Skip(2).Select(i => i.Text));
+        }
+
         #endregion
 
         #region 共通ライブラリの規則

@@ -32,6 +32,9 @@ namespace mm40app
             this.menu終了 = new System.Windows.Forms.ToolStripMenuItem();
             this.menu帳票出力 = new System.Windows.Forms.ToolStripMenuItem();
             this.menu集計表 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu判定 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu判定実行 = new System.Windows.Forms.ToolStripMenuItem();
+            this.menu判定区切り = new System.Windows.Forms.ToolStripSeparator();
             this.panel団体 = new System.Windows.Forms.Panel();
             this.label団体 = new System.Windows.Forms.Label();
             this.combo団体 = new System.Windows.Forms.ComboBox();
@@ -46,7 +49,8 @@ namespace mm40app
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.menuメニュー});
+            this.menuメニュー,
+            this.menu判定});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(784, 24);
@@ -82,6 +86,27 @@ namespace mm40app
             this.menu集計表.Size = new System.Drawing.Size(120, 22);
             this.menu集計表.Text = "集計表(&S)";
             this.menu集計表.Click += new System.EventHandler(this.menu集計表_Click);
+            // 
+            // menu判定（判定ルールの設定画面の項目は FormMain のコンストラクタで加える）
+            // 
+            this.menu判定.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menu判定実行,
+            this.menu判定区切り});
+            this.menu判定.Name = "menu判定";
+            this.menu判定.Size = new System.Drawing.Size(60, 20);
+            this.menu判定.Text = "判定(&J)";
+            // 
+            // menu判定実行
+            // 
+            this.menu判定実行.Name = "menu判定実行";
+            this.menu判定実行.Size = new System.Drawing.Size(120, 22);
+            this.menu判定実行.Text = "判定実行(&J)";
+            this.menu判定実行.Click += new System.EventHandler(this.menu判定実行_Click);
+            // 
+            // menu判定区切り
+            // 
+            this.menu判定区切り.Name = "menu判定区切り";
+            this.menu判定区切り.Size = new System.Drawing.Size(117, 6);
             // 
             // panel団体
             // 
@@ -185,6 +210,9 @@ namespace mm40app
         private System.Windows.Forms.ToolStripMenuItem menu終了;
         private System.Windows.Forms.ToolStripMenuItem menu帳票出力;
         private System.Windows.Forms.ToolStripMenuItem menu集計表;
+        private System.Windows.Forms.ToolStripMenuItem menu判定;
+        private System.Windows.Forms.ToolStripMenuItem menu判定実行;
+        private System.Windows.Forms.ToolStripSeparator menu判定区切り;
         private System.Windows.Forms.Panel panel団体;
         private System.Windows.Forms.Label label団体;
         private System.Windows.Forms.ComboBox combo団体;

@@ -17,6 +17,13 @@ namespace mm40app
         public FormMain()
         {
             InitializeComponent();
+            // 判定ルールは本体と同じデータベースを使う
+            optRules.SqlHelper.ConnectionString = mm40Database.ConnectionString;
+            // 設定画面のある判定ルールごとに設定の項目を加える
+            foreach (dynamic rule in new object[] { new optRules.opt40Rule00N(), new optRules.opt40Rule01N(), new optRules.opt40Rule02N(), new optRules.opt40Rule03N() })
+            {
+                if (rule.設定画面有無) menu判定.DropDownItems.Add((string)rule.判定名称, null, (s, e) => do判定(() => rule.doSetting(new optRules.団体別テーブル(rzActive団体.番号), 0)));
+            }
         }
 
         #region 画面の表示
@@ -82,6 +89,32 @@ namespace mm40app
         {
             if (rzActive団体 == null) return;
             new frm集計表(rzActive団体, mm健診年度.Year).Show(this);
+        }
+
+        private void menu判定実行_Click(object sender, EventArgs e)
+        {
+            do判定(() =>
+            {
+                var t = new optRules.団体別テーブル(rzActive団体.番号);
+                new optRules.opt40Rule00N().doJudge(t); new optRules.opt40Rule01N().doJudge(t); new optRules.opt40Rule02N().doJudge(t); new optRules.opt40Rule03N().doJudge(t);
+                uc階層化集計1.doShow(rzActive団体, mm健診年度.Year);
+            });
+        }
+
+        /// <summary>
+        /// 選択中の団体で判定ルールの処理をし、エラーはメッセージで知らせる
+        /// </summary>
+        private void do判定(Action act)
+        {
+            if (rzActive団体 == null) return;
+            try
+            {
+                act();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void menu終了_Click(object sender, EventArgs e)
