@@ -10,7 +10,7 @@ namespace optRules
     /// </summary>
     public class SqlHelper
     {
-        public static string ConnectionString = "server=.\\multimarker2010;uid=checkup;pwd=YOUR_PASSWORD;database=multimarker";
+        public static string ConnectionString = "server=.\\mm40;uid=checkup;pwd=YOUR_PASSWORD;database=mm40";
 
         public SqlHelper()
         {
