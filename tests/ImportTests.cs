@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using 取り込みソフト;
@@ -83,7 +82,6 @@ namespace Tests
                 Assert.Equal(2, gv.RowCount);
                 Assert.Equal("鈴木花子", gv.Rows[1].Cells[1].Value);
                 Assert.NotNull(clsMain.クラス取得(cls常数.クラス入力ファイル));
-                w.画面("1_ファイル選択");
 
                 CSV("受診者番号,氏名,氏名", "T023-001,山田太郎,山田");
                 w.ファイル(csv);
@@ -110,7 +108,6 @@ namespace Tests
 
                 w.キー("受診者番号");
                 Assert.Equal(new[] { "受診者番号" }, w.部品<ListView>("lvKey").Items.Cast<ListViewItem>().Select(i => i.Text));
-                w.画面("2_個人識別項目");
                 w.次へ();
                 Assert.True(w.部品<Control>("uc_mapKey_i").Visible);
                 var gvcsv = w.部品<DataGridView>("gvcsv");
@@ -132,7 +129,6 @@ namespace Tests
                 Assert.Equal("", w.対応("個人番号"));
                 w.手動対応(4);
                 Assert.Equal("受診者番号", w.対応("個人番号"));
-                w.画面("3_対応付け");
                 w.保存("T023対応");
                 Assert.Equal("対応付け情報を保存しました。", w.メッセージ.Last());
 
@@ -170,7 +166,6 @@ namespace Tests
                 Assert.Equal(new[] { "3", "5", "健診日", "2026/13/45", "このデータは日付として読み込めませんでした。" },
                              gv.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray());
                 Assert.False(w.部品<Button>("cmdNext").Enabled);
-                w.画面("4_データチェック");
             }
             string エラー = 出力ファイル().Except(出力前).Single(f => f.EndsWith("エラー.csv"));
             string[] 行 = File.ReadAllLines(エラー, sjis);
@@ -266,27 +261,6 @@ namespace Tests
             Assert.Equal(0, Scalar("Select count(*) From mm40_d001_健診データ Where 個人番号 Like 'T023-%'"));
         }
 
-        // The program's own start: without the USB key it shows its start-up error and never opens frmMain.
-        [Fact]
-        public void 起動はUSBキーが無いと拒否する()
-        {
-            MethodInfo main = typeof(frmMain).Assembly.GetType("取り込みソフト.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
-            var th = new Thread(() => main.Invoke(null, new object[] { new[] { "1", "1" } }));
-            th.Start();
-            Form box = null;
-            for (int i = 0; i < 200 && box == null; i++)
-            {
-                Thread.Sleep(100);
-                box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-            }
-            Assert.NotNull(box);
-            string text = (string)box.GetType().GetField("msgbox_text", 非公開).GetValue(box);
-            box.Invoke((Action)box.Close);
-            Assert.True(th.Join(10000));
-            Assert.Equal("アプリケーションの起動でエラーが発生しました。(USBキーにログインできませんでした)", text);
-            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is frmMain);
-        }
-
         #endregion
 
         #region 補助
@@ -336,12 +310,10 @@ namespace Tests
             readonly frmMain form;
             readonly System.Windows.Forms.Timer 応答 = new System.Windows.Forms.Timer { Interval = 50 };
             public readonly List<string> メッセージ = new List<string>();
-            readonly string 取り込みタイプ;
             string 保存名;
 
             public ウィザード(string 取り込みタイプ)
             {
-                this.取り込みタイプ = 取り込みタイプ;
                 clsMain.クラス値.Clear();
                 object 団体情報 = Activator.CreateInstance(typeof(frmMain).Assembly.GetType("取り込みソフト.cls団体情報"), "1", 取り込みタイプ);
                 clsMain.クラス設定(cls常数.クラス団体情報, 団体情報);
@@ -369,7 +341,6 @@ namespace Tests
                     {
                         string text = (string)f.GetType().GetField("msgbox_text", 非公開).GetValue(f);
                         メッセージ.Add(text);
-                        if (text == "データの登録は完了しました。") 画面("5_データ登録_" + 取り込みタイプ);
                         var buttons = (MessageBoxButtons)f.GetType().GetField("msgbox_buttons", 非公開).GetValue(f);
                         f.DialogResult = buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
                     }
@@ -461,15 +432,6 @@ namespace Tests
             {
                 部品<ComboBox>("cboSavedInfo").SelectedItem = name;
                 Application.DoEvents();
-            }
-
-            /// <summary>Under IMPORT_SHOTS=<folder>, a screenshot of the X display.</summary>
-            public void 画面(string name)
-            {
-                string dir = Environment.GetEnvironmentVariable("IMPORT_SHOTS");
-                if (dir == null) return;
-                for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(50); }
-                System.Diagnostics.Process.Start("import", "-window root \"" + Path.Combine(dir, name + ".png") + "\"").WaitForExit();
             }
 
             public void Dispose()

@@ -11,7 +11,7 @@ namespace Tests
 {
     /// <summary>
     /// The tools 006, 020, 021 and 022: each job through its frmMain, as a user clicks it; the
-    /// programs' own start (USB key, then support licence) refuses.
+    /// programs' own start (USB key, then support licence), and the import wizard's (023), refuses.
     /// </summary>
     public class ToolsTests
     {
@@ -174,10 +174,13 @@ INSERT INTO [dbo].[mm40_d001_保健指導途中終了] ([保健指導ID], [中�
         [InlineData(typeof(mmp40AddConds4.frmMain))]
         [InlineData(typeof(quareLix.frmMain))]
         [InlineData(typeof(mmp4judgecopy.frmMain))]
+        [InlineData(typeof(取り込みソフト.frmMain))]
         public void 起動はUSBキーが無いと拒否する(Type frm)
         {
             MethodInfo main = frm.Assembly.GetType(frm.Namespace + ".Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
-            var th = new Thread(() => main.Invoke(null, null));
+            // The import wizard is started as <exe> <団体番号> <1|other>.
+            object[] args = main.GetParameters().Length == 0 ? null : new object[] { new[] { "1", "1" } };
+            var th = new Thread(() => main.Invoke(null, args));
             th.SetApartmentState(ApartmentState.STA);
             th.Start();
             Form box = null;
@@ -192,6 +195,7 @@ INSERT INTO [dbo].[mm40_d001_保健指導途中終了] ([保健指導ID], [中�
             box.Invoke((Action)box.Close);
             Assert.True(th.Join(10000));
             Assert.Equal("アプリケーションの起動でエラーが発生しました。(USBキーにログインできませんでした)", text);
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.GetType() == frm);
         }
     }
 }

@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace ZenviTra
 {
   /// <summary>
-  /// Holds a client group's report header setting, which for now is only the "under treatment"
-  /// display option.
+  /// Holds a client group's report header settings: the "under treatment" display option, the
+  /// personal-number symbol, the name display and the title.
   /// </summary>
   class cls一覧設定HDR
   {

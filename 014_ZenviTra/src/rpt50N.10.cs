@@ -30,8 +30,8 @@ namespace ZenviTra
 		cls一覧設定HDR 設定情報;
 		ArrayList 個人識別キー = new ArrayList();
 
-		//部品名（末尾に列番号 0～4）と列名
-		static readonly string[,] 部品名2列名 = {
+		//部品名（末尾に列番号 0～4）と列名（年齢の列は帳票ごとの年齢設定で決まる）
+		readonly string[,] 部品名2列名 = {
 			{"Fld_CU_CheckUpDate_", "実施年月日"}, {"Fld_CU_Age_", ""}, {"Fld_CU_Height_", "身長"}, {"Fld_CU_Weight_", "体重"},
 			{"Fld_CU_Bmi_", "ＢＭＩ"}, {"Fld_CU_Belly_", "腹囲"}, {"Fld_CU_NeutFat_", "中性脂肪"}, {"Fld_CU_HdlCholes_", "ＨＤＬコレステロール"},
 			{"Fld_CU_Got_", "ＡＳＴ"}, {"Fld_CU_Gpt_", "ＡＬＴ"}, {"Fld_CU_R_Gtp_", "γ－ＧＴ"}, {"Fld_CU_UrinAcid_", "血清尿酸"},
@@ -188,11 +188,12 @@ namespace ZenviTra
 			string sqlView = "SELECT * FROM (SELECT ROW_NUMBER() OVER (" + (String.IsNullOrEmpty(m_検索結果並び順) ? "ORDER BY [健診_健診データ番号]" : m_検索結果並び順) + ") AS 連番, * FROM " + m_検索対象 + " " + m_検索条件 + ") AS X ";
 			int sql = int.Parse(m_印刷対象);
 			if (sql == 1) {
-				sqlView += " WHERE X.連番 = " + int.Parse(m_出力開始行);
+				sqlView += " WHERE X.連番 = @start";
 			} else if (sql == 2) {
-				sqlView += " WHERE X.連番 BETWEEN " + int.Parse(m_出力開始行) + " AND " + int.Parse(m_出力終了行);
+				sqlView += " WHERE X.連番 BETWEEN @start AND @end";
 			}
-			ds = SqlHelper.ExecuteReader(sqlView + " ORDER BY X.連番");
+			ds = SqlHelper.ExecuteReader(sqlView + " ORDER BY X.連番", new SqlParameter("@start", sql == 0 ? 0 : int.Parse(m_出力開始行)),
+				new SqlParameter("@end", sql == 2 ? int.Parse(m_出力終了行) : 0));
 		}
 
 		private void rpt50N_DataInitialize(object sender, System.EventArgs e)

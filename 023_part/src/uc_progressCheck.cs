@@ -39,11 +39,7 @@ namespace 取り込みソフト
         public int 値
         {
             get { return pbCheck.Value; }
-            set
-            {
-                pbCheck.Value = value < pbCheck.Minimum ? pbCheck.Minimum : (value > pbCheck.Maximum ? pbCheck.Maximum : value);
-                dispCount();
-            }
+            set { pbCheck.Value = value; dispCount(); }
         }
 
         public int エラー値

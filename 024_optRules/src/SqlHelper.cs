@@ -12,10 +12,6 @@ namespace optRules
     {
         public static string ConnectionString = "server=.\\mm40;uid=checkup;pwd=YOUR_PASSWORD;database=mm40";
 
-        public SqlHelper()
-        {
-        }
-
         //update queryを実行。それ以外のコマンドで使うことも可能
         public int ExecuteNonQuery(string cmdText, params SqlParameter[] parameters)
         {

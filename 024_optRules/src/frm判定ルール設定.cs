@@ -12,8 +12,6 @@ namespace optRules
     /// </summary>
     public class frm判定ルール設定 : Form
     {
-        protected 団体別テーブル tblName;
-        protected int ruleID;
         private string 設定テーブル;
         private string[] 項目;
         private CheckBox[] chk項目;
@@ -22,15 +20,8 @@ namespace optRules
         private System.Windows.Forms.Button cmdOK;
         private System.Windows.Forms.Button cmdCancel;
 
-        public frm判定ルール設定()
+        protected frm判定ルール設定(string title, string table, string[] columns)
         {
-            InitializeComponent();
-        }
-
-        protected frm判定ルール設定(団体別テーブル tblName, int id, string title, string table, string[] columns)
-        {
-            this.tblName = tblName;
-            this.ruleID = id;
             設定テーブル = table;
             項目 = columns;
             InitializeComponent();

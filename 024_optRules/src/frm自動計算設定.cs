@@ -6,7 +6,7 @@ namespace optRules
     public class frm自動計算設定 : frm判定ルール設定
     {
         public frm自動計算設定(団体別テーブル tblName, int id)
-            : base(tblName, id, "自動計算設定", tblName.mm_自動計算, new string[] { "ＬＤＬを計算する" })
+            : base("自動計算設定", tblName.mm_自動計算, new string[] { "ＬＤＬを計算する" })
         {
         }
     }

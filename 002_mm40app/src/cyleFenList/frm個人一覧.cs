@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.Windows.Forms;
 using cylefen;
 
@@ -17,9 +18,25 @@ namespace cyleFenList
             InitializeComponent();
         }
 
+        /// <summary>
+        /// 健診年度とSQLの条件に該当する受診者を一覧する
+        /// </summary>
         internal void doShow(int yy, string sql条件)
         {
-            DataTable dt = mmPlugin.doSelect(mmActive団体, yy, sql条件);
+            string sql = @"
+                select
+                    健診_健診データ番号 [健診データ番号],
+                    個人番号, 個人_名前漢字 [名前], 個人_性別_テキスト [性別], 個人_年度末年齢 [年齢], 階層化_結果 [階層化]
+                from
+                    %table%
+                where
+                    年度 = @年度 and (%条件%)
+                order by
+                    個人番号
+            ";
+            sql = sql.Replace("%table%", mmActive団体.Tables.sql共通);
+            sql = sql.Replace("%条件%", sql条件);
+            DataTable dt = mm40Database.doSqlQuery(sql, new SqlParameter("@年度", yy));
             dataGridView1.DataSource = dt;
             this.Text = "個人一覧 - " + mmActive団体.名称 + " " + yy + "年度";
             label件数.Text = dt.Rows.Count + " 人";

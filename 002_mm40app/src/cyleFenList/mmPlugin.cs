@@ -1,8 +1,5 @@
 using System;
-using System.Data;
-using System.Data.SqlClient;
 using System.Windows.Forms;
-using cylefen;
 using mm40PluginBase;
 
 namespace cyleFenList
@@ -35,27 +32,6 @@ namespace cyleFenList
         public void doExec(PluginParameter pa, int nType)
         {
             throw new NotSupportedException();
-        }
-
-        /// <summary>
-        /// 条件に該当する受診者の一覧（健診年度、SQLの条件）
-        /// </summary>
-        internal static DataTable doSelect(mm団体 dn, int yy, string sql条件)
-        {
-            string sql = @"
-                select
-                    健診_健診データ番号 [健診データ番号],
-                    個人番号, 個人_名前漢字 [名前], 個人_性別_テキスト [性別], 個人_年度末年齢 [年齢], 階層化_結果 [階層化]
-                from
-                    %table%
-                where
-                    年度 = @年度 and (%条件%)
-                order by
-                    個人番号
-            ";
-            sql = sql.Replace("%table%", dn.Tables.sql共通);
-            sql = sql.Replace("%条件%", sql条件);
-            return mm40Database.doSqlQuery(sql, new SqlParameter("@年度", yy));
         }
     }
 }

@@ -20,7 +20,7 @@ namespace mm40app
             // 判定ルールは本体と同じデータベースを使う
             optRules.SqlHelper.ConnectionString = mm40Database.ConnectionString;
             // 設定画面のある判定ルールごとに設定の項目を加える
-            foreach (dynamic rule in new object[] { new optRules.opt40Rule00N(), new optRules.opt40Rule01N(), new optRules.opt40Rule02N(), new optRules.opt40Rule03N() })
+            foreach (dynamic rule in 判定ルール())
             {
                 if (rule.設定画面有無) menu判定.DropDownItems.Add((string)rule.判定名称, null, (s, e) => do判定(() => rule.doSetting(new optRules.団体別テーブル(rzActive団体.番号), 0)));
             }
@@ -96,9 +96,17 @@ namespace mm40app
             do判定(() =>
             {
                 var t = new optRules.団体別テーブル(rzActive団体.番号);
-                new optRules.opt40Rule00N().doJudge(t); new optRules.opt40Rule01N().doJudge(t); new optRules.opt40Rule02N().doJudge(t); new optRules.opt40Rule03N().doJudge(t);
+                foreach (dynamic rule in 判定ルール()) rule.doJudge(t);
                 uc階層化集計1.doShow(rzActive団体, mm健診年度.Year);
             });
+        }
+
+        /// <summary>
+        /// 判定ルール（判定の順に）
+        /// </summary>
+        private static object[] 判定ルール()
+        {
+            return new object[] { new optRules.opt40Rule00N(), new optRules.opt40Rule01N(), new optRules.opt40Rule02N(), new optRules.opt40Rule03N() };
         }
 
         /// <summary>

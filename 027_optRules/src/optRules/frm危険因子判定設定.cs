@@ -13,7 +13,6 @@ namespace optRules
     public class frm危険因子判定設定 : Form
     {
         private 団体別テーブル tblName;
-        private int ruleID;
 
         private ArrayList ルールID = new ArrayList();
         private ArrayList ルール名 = new ArrayList();
@@ -36,7 +35,6 @@ namespace optRules
         public frm危険因子判定設定(団体別テーブル tblName, int id)
         {
             this.tblName = tblName;
-            this.ruleID = id;
             InitializeComponent();
             ルール一覧読込();
         }
