@@ -28,6 +28,7 @@ namespace ZenviTra
 		int m_int年齢表示設定 = 1;
 		cls個人経年50N 経年データ = new cls個人経年50N();
 		cls一覧設定HDR 設定情報;
+		cls危険因子判別 危険因子;
 		ArrayList 個人識別キー = new ArrayList();
 
 		//部品名（末尾に列番号 0～4）と列名（年齢の列は帳票ごとの年齢設定で決まる）
@@ -38,22 +39,11 @@ namespace ZenviTra
 			{"Fld_CU_BldPressH1_", "収縮期血圧"}, {"Fld_CU_BldPressL1_", "拡張期血圧"}, {"Fld_CU_Hemacrit_", "ヘマトクリット値"},
 			{"Fld_CU_BldPigment_", "血色素量"}, {"Fld_CU_RBC_", "赤血球数"}, {"Fld_CU_BldSugar_", "空腹時血糖"}, {"Fld_CU_HbA1c_", "ＨｂＡ１ｃ"},
 			{"Fld_CU_UrinSugar_", "尿糖"}, {"Fld_CU_SynthCholes_", "総コレステロール"}, {"Fld_CU_LdlCholes_", "ＬＤＬコレステロール"},
-			{"Fld_CU_CardioJudge_", "心電図所見の有無_テキスト"}, {"Fld_CU_EyeJudge_", ""}, {"Fld_CU_Crenia_", "血清クレアチニン"},
+			{"Fld_CU_CardioJudge_", "心電図所見の有無_テキスト"}, {"Fld_CU_EyeJudge_", "眼底検査_シェイエ分類Ｈ"}, {"Fld_CU_Crenia_", "血清クレアチニン"},
 			{"Fld_CU_UrinProt_", "尿蛋白"}, {"Fld_CU_尿潜血_", "尿潜血"}, {"Fld_CU_eGFR_", "腎機能_ｅＧＦＲ"}, {"Fld_CU_UrinAlbumin_", "尿中アルブミン"},
 			{"Fld_CU_Cardio_", "心電図所見１"}, {"Fld_CU_Eye_", "眼底検査_その他の所見"}, {"Fld_CU_メタボ_", "メタボリックシンドローム_表示結果"},
 			{"Fld_CU_階層化_", "階層化_結果"}, {"Fld_CU_血圧服薬_", "服薬１_血圧"}, {"Fld_CU_血糖服薬_", "服薬２_血糖"},
 			{"Fld_CU_脂質服薬_", "服薬３_脂質"}, {"Fld_CU_喫煙歴_", "喫煙"}};
-		//色を付ける部品と判定列
-		static readonly Hashtable 部品名2判定列 = new Hashtable {
-			{"Fld_CU_Bmi_", "危険因子_ＢＭＩ判定"}, {"Fld_CU_Belly_", "危険因子_腹囲判定"}, {"Fld_CU_NeutFat_", "危険因子_中性脂肪判定"},
-			{"Fld_CU_HdlCholes_", "危険因子_ＨＤＬコレステロール判定"}, {"Fld_CU_Got_", "危険因子_ＡＳＴ判定"}, {"Fld_CU_Gpt_", "危険因子_ＡＬＴ判定"},
-			{"Fld_CU_R_Gtp_", "危険因子_γ－ＧＴ判定"}, {"Fld_CU_UrinAcid_", "危険因子_尿酸判定"}, {"Fld_CU_BldPressH1_", "危険因子_収縮期血圧判定"},
-			{"Fld_CU_BldPressL1_", "危険因子_拡張期血圧判定"}, {"Fld_CU_Hemacrit_", "危険因子_ヘマトクリット判定"}, {"Fld_CU_BldPigment_", "危険因子_血色素判定"},
-			{"Fld_CU_RBC_", "危険因子_赤血球判定"}, {"Fld_CU_BldSugar_", "危険因子_血糖判定"}, {"Fld_CU_HbA1c_", "危険因子_ＨｂＡ１ｃ判定"},
-			{"Fld_CU_UrinSugar_", "危険因子_尿糖判定"}, {"Fld_CU_SynthCholes_", "危険因子_総コレステロール判定"},
-			{"Fld_CU_LdlCholes_", "危険因子_ＬＤＬコレステロール判定"}, {"Fld_CU_Crenia_", "危険因子_クレアチニン判定"},
-			{"Fld_CU_UrinProt_", "危険因子_尿蛋白判定"}, {"Fld_CU_尿潜血_", "危険因子_尿潜血判定"}, {"Fld_CU_eGFR_", "危険因子_ｅＧＦＲ判定"},
-			{"Fld_CU_UrinAlbumin_", "危険因子_微量アルブミン尿判定"}, {"Fld_CU_EyeJudge_", "危険因子_眼底Ｈ判定"}};
 		//基準値（項目, 下限, 上限[, 女性の下限, 女性の上限]のラベル）
 		static readonly string[][] 基準値ラベル = {
 			new[] {"ＢＭＩ", "kijyun_BMI1", "kijyun_BMI"}, new[] {"腹囲", "kijyun_腹囲_男性1", "kijyun_腹囲_男性", "kijyun_腹囲_女性1", "kijyun_腹囲_女性"},
@@ -161,7 +151,7 @@ namespace ZenviTra
 				this.LabelTitle.Text = 設定情報.表題;
 			}
 			//基準値：cls危険因子判別.Get閾値 の「下限 ～ 上限」（男女別は２行）
-			cls危険因子判別 危険因子 = new cls危険因子判別(gID);
+			危険因子 = new cls危険因子判別(gID);
 			foreach (string[] k in 基準値ラベル)
 			{
 				string[] 行 = (k[0] == "" ? "" : 危険因子.Get閾値(k[0])).Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
@@ -249,13 +239,16 @@ namespace ZenviTra
 					fld.Text = oneYear == null ? "" : 経年値(oneYear, 部品名2列名[j, 0], 部品名2列名[j, 1]);
 					fld.BackColor = System.Drawing.Color.Transparent;
 					fld.ForeColor = System.Drawing.Color.Black;
-					if (oneYear != null && 部品名2判定列.ContainsKey(部品名2列名[j, 0]))
+					//色は列の危険因子判定（cls危険因子判別の対応表）で
+					string 判定列 = 危険因子.危険因子判定列名(部品名2列名[j, 1]);
+					if (oneYear != null && 判定列 != "")
 					{
-						string 判定 = clsFunc.sqlCstr(oneYear[部品名2判定列[部品名2列名[j, 0]]]);
-						if (部品名2列名[j, 0] == "Fld_CU_EyeJudge_" && clsFunc.IsNumeric(clsFunc.sqlCstr(oneYear["危険因子_眼底Ｓ判定"]))
-							&& (!clsFunc.IsNumeric(判定) || int.Parse(判定) < int.Parse(oneYear["危険因子_眼底Ｓ判定"].ToString())))
+						string 判定 = clsFunc.sqlCstr(oneYear[判定列]);
+						//眼底は H と S の高いほう
+						string s判定 = 判定列 == "危険因子_眼底Ｈ判定" ? clsFunc.sqlCstr(oneYear["危険因子_眼底Ｓ判定"]) : "";
+						if (clsFunc.IsNumeric(s判定) && (!clsFunc.IsNumeric(判定) || int.Parse(判定) < int.Parse(s判定)))
 						{
-							判定 = oneYear["危険因子_眼底Ｓ判定"].ToString();
+							判定 = s判定;
 						}
 						判定値色設定(fld, 判定);
 					}
