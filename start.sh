@@ -6,7 +6,7 @@
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
 export LANG=ja_JP.UTF-8 MONO_IOMAP=all LD_LIBRARY_PATH="$here/run/app${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}" MONO_REGISTRY_PATH="$here/run/registry"
-[ -x "$here/stubs/SqlServer/start.sh" ] && bash "$here/stubs/SqlServer/start.sh"
+bash "$here/stubs/SqlServer/start.sh"
 prog="$1"; shift
 cd "$here/run/app"
 if [ -z "$DISPLAY" ]; then exec xvfb-run -a mono "$prog" "$@"; else exec mono "$prog" "$@"; fi

@@ -83,20 +83,15 @@ namespace Tests
             }
         }
 
-        public static int ExecuteNonQuery(string sql, params SqlParameter[] prms)
-        {
-            EnsureOrg1();
-            using (SqlConnection con = new SqlConnection(接続))
-            using (SqlCommand cmd = new SqlCommand(sql, con))
-            {
-                cmd.Parameters.AddRange(prms);
-                con.Open();
-                return cmd.ExecuteNonQuery();
-            }
-        }
+        public static int ExecuteNonQuery(string sql, params SqlParameter[] prms) => WithCommand(sql, prms, cmd => cmd.ExecuteNonQuery());
 
         /// <summary>The first column of the first row, or null when there is no row.</summary>
-        public static object ExecuteScalar(string sql, params SqlParameter[] prms)
+        public static object ExecuteScalar(string sql, params SqlParameter[] prms) => WithCommand(sql, prms, cmd => cmd.ExecuteScalar());
+
+        public static DataTable GetDataTable(string sql, params SqlParameter[] prms) =>
+            WithCommand(sql, prms, cmd => { DataTable dt = new DataTable(); new SqlDataAdapter(cmd).Fill(dt); return dt; });
+
+        static T WithCommand<T>(string sql, SqlParameter[] prms, Func<SqlCommand, T> run)
         {
             EnsureOrg1();
             using (SqlConnection con = new SqlConnection(接続))
@@ -104,20 +99,7 @@ namespace Tests
             {
                 cmd.Parameters.AddRange(prms);
                 con.Open();
-                return cmd.ExecuteScalar();
-            }
-        }
-
-        public static DataTable GetDataTable(string sql, params SqlParameter[] prms)
-        {
-            EnsureOrg1();
-            using (SqlConnection con = new SqlConnection(接続))
-            using (SqlCommand cmd = new SqlCommand(sql, con))
-            {
-                cmd.Parameters.AddRange(prms);
-                DataTable dt = new DataTable();
-                new SqlDataAdapter(cmd).Fill(dt);
-                return dt;
+                return run(cmd);
             }
         }
     }

@@ -138,14 +138,10 @@ namespace DataDynamics.ActiveReports.Chart
 
     public class Tick
     {
-        public Line TickLine { get; set; }
         public Line GridLine { get; set; }
         public double Step { get; set; }
-        public float Length { get; set; }
-        public bool Visible { get; set; }
 
-        public Tick(Line tickLine, Line gridLine, int step, float length, bool visible)
-        { TickLine = tickLine; GridLine = gridLine; Step = step; Length = length; Visible = visible; }
+        public Tick(Line tickLine, Line gridLine, int step, float length, bool visible) { GridLine = gridLine; Step = step; }
         internal object Copy() => MemberwiseClone();
     }
 
@@ -156,35 +152,26 @@ namespace DataDynamics.ActiveReports.Chart
         public BackdropItem(Color color, byte alpha) : base(Color.FromArgb(alpha, color)) { }
     }
 
+    // The frame, light, walls and fonts of the chart are not drawn: the designer code only builds them.
     public class Border
     {
-        public Line Line { get; }
-        public int ShadowWidth { get; }
-        public Color ShadowColor { get; }
-        public Border(Line line, int shadowWidth, Color shadowColor) { Line = line; ShadowWidth = shadowWidth; ShadowColor = shadowColor; }
+        public Border(Line line, int shadowWidth, Color shadowColor) { }
     }
 
     public class Light
     {
-        public Point3d Location { get; }
-        public LightType Type { get; }
-        public float Ambient { get; }
-        public Light(Point3d location, LightType type, float ambient) { Location = location; Type = type; Ambient = ambient; }
+        public Light(Point3d location, LightType type, float ambient) { }
     }
 
     public class PlaneItem
     {
-        public Backdrop Backdrop { get; }
-        public PlaneItem(Backdrop backdrop) { Backdrop = backdrop; }
+        public PlaneItem(Backdrop backdrop) { }
     }
 
     public class FontInfo
     {
-        public Color Color { get; }
-        public Font Font { get; }
-        public float Angle { get; }
-        public FontInfo(Color color, Font font) : this(color, font, 0f) { }
-        public FontInfo(Color color, Font font, float angle) { Color = color; Font = font; Angle = angle; }
+        public FontInfo(Color color, Font font) { }
+        public FontInfo(Color color, Font font, float angle) { }
     }
 
     public class Legend
@@ -213,9 +200,7 @@ namespace DataDynamics.ActiveReports.Chart
 
     public class GridLayout
     {
-        public int Rows { get; }
-        public int Columns { get; }
-        public GridLayout(int rows, int columns) { Rows = rows; Columns = columns; }
+        public GridLayout(int rows, int columns) { }
     }
 
     public class Series
@@ -281,9 +266,7 @@ namespace DataDynamics.ActiveReports.Chart
 
     public class KeyValuePair
     {
-        public string Key { get; }
-        public object Value { get; }
-        public KeyValuePair(string key, object value) { Key = key; Value = value; }
+        public KeyValuePair(string key, object value) { }
     }
 
     public class Marker
@@ -297,13 +280,7 @@ namespace DataDynamics.ActiveReports.Chart
 
     public class LabelInfo
     {
-        public Line Line { get; }
-        public Backdrop Backdrop { get; }
-        public FontInfo Font { get; }
-        public string Format { get; }
-        public Alignment Alignment { get; }
-        public LabelInfo(Line line, Backdrop backdrop, FontInfo font, string format, Alignment alignment)
-        { Line = line; Backdrop = backdrop; Font = font; Format = format; Alignment = alignment; }
+        public LabelInfo(Line line, Backdrop backdrop, FontInfo font, string format, Alignment alignment) { }
     }
 }
 
@@ -315,38 +292,28 @@ namespace DataDynamics.ActiveReports.Chart.Graphics
     public enum PicturePutStyle { Tile }
     public enum AntiAliasMode { Graphics }
 
+    // Lines and backdrops of the chart are not drawn: the code only sets their style and weight.
     public class Line
     {
-        public Color Color { get; set; } = Color.Black;
         public int Weight { get; set; } = 1;
         public LineStyle Style { get; set; }
         public Line() { }
-        public Line(Color color) { Color = color; }
-        public Line(Color color, int weight) { Color = color; Weight = weight; }
-        public Line(Color color, LineStyle style) { Color = color; Style = style; }
-        public Line(Color color, int weight, LineStyle style) { Color = color; Weight = weight; Style = style; }
+        public Line(Color color) { }
+        public Line(Color color, int weight) { Weight = weight; }
+        public Line(Color color, LineStyle style) { Style = style; }
+        public Line(Color color, int weight, LineStyle style) { Weight = weight; Style = style; }
     }
 
     public class Backdrop
     {
         public BackdropStyle Style { get; set; }
-        public Color Color { get; set; }
-        public Color Color2 { get; set; }
-        public GradientType Gradient { get; set; }
-        public HatchStyle Hatch { get; set; }
-        public Image Picture { get; set; }
-        public PicturePutStyle PicturePutStyle { get; set; }
-        public Backdrop(Color color) { Color = color; }
+        public Backdrop(Color color) { }
         public Backdrop(BackdropStyle style, Color color, Color color2, GradientType gradient, HatchStyle hatch,
-            Image picture, PicturePutStyle put)
-        { Style = style; Color = color; Color2 = color2; Gradient = gradient; Hatch = hatch; Picture = picture; PicturePutStyle = put; }
+            Image picture, PicturePutStyle put) { Style = style; }
     }
 
     public class Point3d
     {
-        public float X { get; }
-        public float Y { get; }
-        public float Z { get; }
-        public Point3d(float x, float y, float z) { X = x; Y = y; Z = z; }
+        public Point3d(float x, float y, float z) { }
     }
 }

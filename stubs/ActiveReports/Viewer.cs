@@ -51,13 +51,6 @@ namespace DataDynamics.ActiveReports.Viewer
             set { document = value; ShowPage(0); }
         }
 
-        /// <summary>The page shown, counted from 0.</summary>
-        public int CurrentPage
-        {
-            get => page;
-            set => ShowPage(value);
-        }
-
         void ShowPage(int index)
         {
             int count = document?.Pages.Count ?? 0;

@@ -18,7 +18,6 @@ namespace Microsoft.Office.Interop.Excel
         internal object colorIndex;
         internal Color fill;
         internal string link;
-        internal bool border;
         internal XlCell Clone() => (XlCell)MemberwiseClone();
     }
 
@@ -208,11 +207,8 @@ namespace Microsoft.Office.Interop.Excel
 
         public Interior Interior => new Interior(this);
 
-        public object BorderAround(object LineStyle, XlBorderWeight Weight, XlColorIndex ColorIndex, object Color)
-        {
-            Each((r, c) => sheet.Cell(r, c, true).border = true);
-            return true;
-        }
+        /// <summary>The window draws no cell borders.</summary>
+        public object BorderAround(object LineStyle, XlBorderWeight Weight, XlColorIndex ColorIndex, object Color) => true;
 
         /// <summary>Without a destination the block goes to the clipboard; with one, everything is copied there.</summary>
         public object Copy(object Destination)

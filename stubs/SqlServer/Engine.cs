@@ -1,7 +1,7 @@
 // Stand-in for Microsoft SQL Server: the database side. One SQLite connection per client session
 // (WAL, so readers do not block), the T-SQL functions the project calls registered as SQLite
 // functions, a Japanese_CI_AS-like collation "CI" (case-, width- and kana-insensitive) on text
-// columns, catalog views (sysobjects, sys.indexes, INFORMATION_SCHEMA …), and results typed from the
+// columns, catalog views (sysobjects, sysindexes, sys.indexes), and results typed from the
 // declared column types (or, for expressions, from the values).
 using System;
 using System.Collections.Concurrent;
@@ -31,7 +31,7 @@ namespace SqlServerStandIn
 
         readonly SqliteConnection db;
         readonly Catalog cat = new Catalog();
-        int tranCount; long descriptor; bool noCount, fmtOnly;
+        int tranCount; long descriptor; bool fmtOnly;
         Dictionary<string, object> pars;
 
         public Engine()
@@ -51,15 +51,8 @@ namespace SqlServerStandIn
         static readonly string[] SystemViews =
         {
             "sysobjects AS SELECT name COLLATE CI AS name, object_id(name) AS id, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS xtype, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS type, 1 AS uid FROM sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%'",
-            "sys_objects AS SELECT name COLLATE CI AS name, object_id(name) AS object_id, CASE type WHEN 'table' THEN 'U' ELSE 'V' END AS type, CASE type WHEN 'table' THEN 'USER_TABLE' ELSE 'VIEW' END AS type_desc, 1 AS schema_id FROM sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%'",
-            "sys_tables AS SELECT name COLLATE CI AS name, object_id(name) AS object_id, 1 AS schema_id FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite%'",
-            "sys_views AS SELECT name COLLATE CI AS name, object_id(name) AS object_id, 1 AS schema_id FROM sqlite_master WHERE type = 'view'",
             "sysindexes AS SELECT name COLLATE CI AS name, object_id(tbl_name) AS id, 2 AS indid FROM sqlite_master WHERE type = 'index' AND name NOT LIKE 'sqlite%'",
             "sys_indexes AS SELECT name COLLATE CI AS name, object_id(tbl_name) AS object_id, 2 AS index_id, 2 AS type, 'NONCLUSTERED' AS type_desc FROM sqlite_master WHERE type = 'index' AND name NOT LIKE 'sqlite%'",
-            "syscolumns AS SELECT p.name COLLATE CI AS name, object_id(m.name) AS id, p.cid + 1 AS colid FROM sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type IN ('table','view')",
-            "sys_columns AS SELECT p.name COLLATE CI AS name, object_id(m.name) AS object_id, p.cid + 1 AS column_id FROM sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type IN ('table','view')",
-            "information_schema_tables AS SELECT 'dbo' AS TABLE_SCHEMA, name COLLATE CI AS TABLE_NAME, CASE type WHEN 'table' THEN 'BASE TABLE' ELSE 'VIEW' END AS TABLE_TYPE FROM sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%'",
-            "information_schema_columns AS SELECT 'dbo' AS TABLE_SCHEMA, m.name COLLATE CI AS TABLE_NAME, p.name COLLATE CI AS COLUMN_NAME, p.cid + 1 AS ORDINAL_POSITION, __typename(p.type) AS DATA_TYPE, CASE p.\"notnull\" WHEN 0 THEN 'YES' ELSE 'NO' END AS IS_NULLABLE FROM sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type IN ('table','view')",
         };
 
         // ---------- catalog ----------
@@ -101,12 +94,11 @@ namespace SqlServerStandIn
             LoadCatalog();
             if (!cat.Tables.TryGetValue(Translator.Key(table), out var cols) || !cat.Objects.TryGetValue(Translator.Key(table), out var name)) return;
             var dates = cols.Values.Where(c => c.Type.Equals("datetime", StringComparison.OrdinalIgnoreCase)).Select(c => Translator.Q(c.Name)).ToList();
-            bool temp = name.StartsWith("#");
             string ti = Translator.Q("__dt_i_" + name), tu = Translator.Q("__dt_u_" + name), q = Translator.Q(name);
             Run($"DROP TRIGGER IF EXISTS {ti}; DROP TRIGGER IF EXISTS {tu};");
             if (dates.Count == 0) return;
             string body = $"BEGIN UPDATE {q} SET {string.Join(", ", dates.Select(d => $"{d} = __dt({d})"))} WHERE rowid = NEW.rowid; END";
-            Run($"CREATE {(temp ? "TEMP " : "")}TRIGGER {ti} AFTER INSERT ON {q} {body}; CREATE {(temp ? "TEMP " : "")}TRIGGER {tu} AFTER UPDATE OF {string.Join(", ", dates)} ON {q} {body};");
+            Run($"CREATE TRIGGER {ti} AFTER INSERT ON {q} {body}; CREATE TRIGGER {tu} AFTER UPDATE OF {string.Join(", ", dates)} ON {q} {body};");
             cat.Version = -1;
         }
 
@@ -124,23 +116,7 @@ namespace SqlServerStandIn
         {
             switch (s.Kind)
             {
-                case "skip": return;
-                case "block": foreach (var b in s.Body) Exec(b, sink); return;
-                case "if":
-                    {
-                        LoadCatalog();
-                        var tr = new Translator(cat, () => tranCount);
-                        bool yes = System.Convert.ToInt64(Guard(() => Scalar($"SELECT CASE WHEN {tr.Expr(s.T)} THEN 1 ELSE 0 END"))) == 1;
-                        var next = yes ? s.Then : s.Else;
-                        if (next != null) Exec(next, sink);
-                        return;
-                    }
-                case "begin": Begin(sink); return;
-                case "commit": Commit(sink); return;
-                case "rollback": Rollback(s.Name, sink); return;
-                case "save": Save(s.Name); return;
                 case "set":
-                    if (s.T.Count >= 3 && s.T[1].Is("NOCOUNT")) noCount = s.T[2].Is("ON");
                     if (s.T.Count >= 3 && s.T[1].Is("FMTONLY")) fmtOnly = s.T[2].Is("ON");
                     return;
                 case "exec": ExecProc(s.T, sink); return;
@@ -157,7 +133,7 @@ namespace SqlServerStandIn
                 Guard(() => Query(sql, sink, dml, t.BigInts));
                 if (ddl) cat.Version = -1;
             }
-            if (table != null && (first == "CREATE" || first == "ALTER" || first == "SELECT")) DateTriggers(table);
+            if (table != null) DateTriggers(table);
         }
 
         T Guard<T>(Func<T> f)
@@ -211,12 +187,12 @@ namespace SqlServerStandIn
         {
             using var c = db.CreateCommand(); c.CommandText = sql; Bind(c);
             using var r = c.ExecuteReader();
-            if (r.FieldCount == 0) { sink.Done(dml && !noCount, Math.Max(0, r.RecordsAffected), false); return 0; }
+            if (r.FieldCount == 0) { sink.Done(dml, Math.Max(0, r.RecordsAffected), false); return 0; }
             var rows = new List<object[]>();
             while (r.Read()) { var row = new object[r.FieldCount]; for (int i = 0; i < row.Length; i++) row[i] = r.IsDBNull(i) ? null : r.GetValue(i); rows.Add(row); }
             var cols = Columns(r, rows, bigInts);
             sink.Result(cols, rows);
-            sink.Done(!noCount, rows.Count, true);
+            sink.Done(true, rows.Count, true);
             return 0;
         }
 
@@ -256,11 +232,9 @@ namespace SqlServerStandIn
             }
             else if (decl == "bigint") c.Type = TdsType.BigInt;
             else if (decl.Contains("int")) c.Type = TdsType.Int;
-            else if (decl == "bit") c.Type = TdsType.Bit;
             else if (decl == "float") c.Type = TdsType.Float;
             else if (decl == "datetime") c.Type = TdsType.DateTime;
-            else if (decl == "blob") c.Type = TdsType.NVarCharMax;
-            else c.Type = decl.Contains("max") || decl.Contains("text") ? TdsType.NVarCharMax : TdsType.NVarChar;
+            else c.Type = decl.Contains("max") ? TdsType.NVarCharMax : TdsType.NVarChar;
         }
 
         static readonly Regex Stored = new Regex(@"^\d{4}-\d{2}-\d{2} \d{2}:\d{2}:\d{2}\.\d{3}$");
@@ -274,7 +248,6 @@ namespace SqlServerStandIn
                     case long l: anyInt = true; if (l > int.MaxValue || l < int.MinValue) big = true; break;
                     case double: anyReal = true; break;
                     case string s: anyText = true; if (!Stored.IsMatch(s)) allDate = false; break;
-                    case byte[]: anyText = true; allDate = false; break;
                 }
             c.Type = anyText ? (allDate && !anyInt && !anyReal ? TdsType.DateTime : TdsType.NVarChar)
                 : anyReal ? TdsType.Float : big ? TdsType.BigInt : TdsType.Int;
@@ -291,7 +264,6 @@ namespace SqlServerStandIn
                     case TdsType.BigInt: return v is string s2 ? (long)double.Parse(s2, Inv) : v is double d2 ? (long)d2 : (long)v;
                     case TdsType.Float: return v is string s3 ? double.Parse(s3, Inv) : System.Convert.ToDouble(v, Inv);
                     case TdsType.Decimal: return v is string s4 ? decimal.Parse(s4, NumberStyles.Float, Inv) : System.Convert.ToDecimal(v, Inv);
-                    case TdsType.Bit: return v is string s5 ? s5 == "1" || s5.Equals("true", StringComparison.OrdinalIgnoreCase) : System.Convert.ToDouble(v, Inv) != 0;
                     case TdsType.DateTime: return TryDate(v, out var dt) ? dt : null;
                     default: return Str(v);
                 }
@@ -305,7 +277,6 @@ namespace SqlServerStandIn
             null => null,
             string s => s,
             double d => d.ToString("R", Inv),
-            byte[] b => "0x" + System.Convert.ToHexString(b),
             _ => System.Convert.ToString(v, Inv),
         };
 
@@ -321,30 +292,18 @@ namespace SqlServerStandIn
             if (--tranCount == 0) { Run("COMMIT"); sink.Tran(9, descriptor); }
         }
 
-        readonly List<string> savepoints = new();
-        public void Rollback(string name, Sink sink)
+        public void Rollback(Sink sink)
         {
-            if (name != null && savepoints.Contains(name)) { Run("ROLLBACK TO " + Translator.Q(name)); return; }
             if (tranCount == 0) throw new SqlError("The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.", 3903);
-            tranCount = 0; savepoints.Clear();
+            tranCount = 0;
             Run("ROLLBACK"); sink.Tran(10, descriptor);
         }
 
-        public void Save(string name) { if (tranCount == 0) throw new SqlError("no transaction", 628); savepoints.Add(name); Run("SAVEPOINT " + Translator.Q(name)); }
-
-        // A pooled connection taken again: no transaction, no temporary tables, default settings.
+        // A pooled connection taken again: no transaction, default settings.
         public void Reset()
         {
-            if (tranCount > 0) { tranCount = 0; savepoints.Clear(); try { Run("ROLLBACK"); } catch (SqliteException) { } }
-            noCount = false; fmtOnly = false;
-            var temps = new List<string>();
-            using (var c = db.CreateCommand())
-            {
-                c.CommandText = "SELECT name FROM sqlite_temp_master WHERE type = 'table' AND name LIKE '#%'";
-                using var r = c.ExecuteReader();
-                while (r.Read()) temps.Add(r.GetString(0));
-            }
-            foreach (var t in temps) Run("DROP TABLE " + Translator.Q(t));
+            if (tranCount > 0) { tranCount = 0; try { Run("ROLLBACK"); } catch (SqliteException) { } }
+            fmtOnly = false;
         }
 
         // ---------- procedures and bulk load ----------
@@ -356,14 +315,13 @@ namespace SqlServerStandIn
             if (proc.StartsWith("sp_tablecollations", StringComparison.OrdinalIgnoreCase) && arg != null)
             {
                 LoadCatalog();
-                var tk = Translator.Tokenize(arg.S.TrimStart('.'));
-                string table = tk[0].K == 'q' ? tk[0].Kids.Last(x => x.S != "").S : tk[0].S;
+                string table = Translator.BaseName(arg.S.TrimStart('.'));
                 if (!cat.Tables.TryGetValue(Translator.Key(table), out var cols)) throw new SqlError($"Invalid object name '{table}'.", 208);
                 var rows = cols.Values.Select((c, i) => new object[] { i + 1, c.Name, null,
                     Regex.IsMatch(c.Type, "char|text", RegexOptions.IgnoreCase) ? "Japanese_CI_AS" : null }).ToList();
                 sink.Result(new[] { new Column { Name = "colid", Type = TdsType.Int }, new Column { Name = "name", Type = TdsType.NVarChar },
                     new Column { Name = "tds_collation_100", Type = TdsType.NVarChar }, new Column { Name = "collation_name", Type = TdsType.NVarChar } }, rows);
-                sink.Done(!noCount, rows.Count, true);
+                sink.Done(true, rows.Count, true);
                 return;
             }
             throw new SqlError($"Could not find stored procedure '{proc}'.", 2812);
@@ -373,7 +331,7 @@ namespace SqlServerStandIn
         public long BulkInsert(string table, string[] names, List<object[]> rows, bool keepNulls)
         {
             LoadCatalog();
-            string tname = Translator.Tokenize(table) is var tk && tk.Count > 0 ? (tk[0].K == 'q' ? tk[0].Kids.Last(p => p.S != "").S : tk[0].S) : table;
+            string tname = Translator.BaseName(table);
             string name = cat.Objects.TryGetValue(Translator.Key(tname), out var n) ? n : tname;
             var cols = names.Select(x => Translator.Q(cat.Columns.TryGetValue(Translator.Key(x), out var cn) ? cn : x)).ToList();
             bool own = tranCount == 0;
@@ -436,15 +394,14 @@ namespace SqlServerStandIn
         // ---------- functions ----------
         static readonly ConcurrentDictionary<string, Regex> Likes = new();
 
-        static bool Like(string pattern, string value, string esc)
+        static bool Like(string pattern, string value)
         {
-            var re = Likes.GetOrAdd(pattern + "\u0001" + esc, _ =>
+            var re = Likes.GetOrAdd(pattern, _ =>
             {
                 var sb = new StringBuilder("^"); string p = pattern.Normalize(NormalizationForm.FormKC);
                 for (int i = 0; i < p.Length; i++)
                 {
                     char c = p[i];
-                    if (esc != null && esc.Length > 0 && c == esc[0] && i + 1 < p.Length) { sb.Append(Regex.Escape(p[++i].ToString())); continue; }
                     if (c == '%') sb.Append(".*");
                     else if (c == '_') sb.Append('.');
                     else if (c == '[')
@@ -474,7 +431,6 @@ namespace SqlServerStandIn
                 a = na; b = nb;
             }
             if (a is long x && b is long y) return x + y;
-            if (a is byte[] || b is byte[]) return null;
             return System.Convert.ToDouble(a, Inv) + System.Convert.ToDouble(b, Inv);
         }
 
@@ -497,40 +453,12 @@ namespace SqlServerStandIn
             return Fmt(t);
         }
 
-        static object DateDiff(string part, object a, object b)
-        {
-            if (D(a) is not DateTime x || D(b) is not DateTime y) return null;
-            return part switch
-            {
-                "year" or "yy" or "yyyy" => (long)(y.Year - x.Year),
-                "quarter" or "qq" or "q" => (long)((y.Year - x.Year) * 4 + (y.Month - 1) / 3 - (x.Month - 1) / 3),
-                "month" or "mm" or "m" => (long)((y.Year - x.Year) * 12 + y.Month - x.Month),
-                "week" or "wk" or "ww" => (long)Math.Floor(((y.Date.AddDays(-(int)y.DayOfWeek)) - x.Date.AddDays(-(int)x.DayOfWeek)).TotalDays / 7),
-                "hour" or "hh" => (long)(new DateTime(y.Year, y.Month, y.Day, y.Hour, 0, 0) - new DateTime(x.Year, x.Month, x.Day, x.Hour, 0, 0)).TotalHours,
-                "minute" or "mi" or "n" => (long)Math.Round((y.AddSeconds(-y.Second).AddMilliseconds(-y.Millisecond) - x.AddSeconds(-x.Second).AddMilliseconds(-x.Millisecond)).TotalMinutes),
-                "second" or "ss" or "s" => (long)Math.Round((y.AddMilliseconds(-y.Millisecond) - x.AddMilliseconds(-x.Millisecond)).TotalSeconds),
-                "millisecond" or "ms" => (long)(y - x).TotalMilliseconds,
-                _ => (long)(y.Date - x.Date).TotalDays,
-            };
-        }
-
-        static object DatePart(string part, object d)
-        {
-            if (D(d) is not DateTime t) return null;
-            return part switch
-            {
-                "year" or "yy" or "yyyy" => t.Year, "quarter" or "qq" or "q" => (t.Month - 1) / 3 + 1, "month" or "mm" or "m" => t.Month,
-                "dayofyear" or "dy" or "y" => t.DayOfYear, "weekday" or "dw" => (int)t.DayOfWeek + 1, "hour" or "hh" => t.Hour,
-                "minute" or "mi" or "n" => t.Minute, "second" or "ss" or "s" => t.Second, "millisecond" or "ms" => t.Millisecond, _ => (object)t.Day,
-            };
-        }
-
-        // CAST / CONVERT to the T-SQL type named, with the CONVERT styles for dates.
-        static object ConvertTo(string type, object v, object style)
+        // CAST to the T-SQL type named.
+        static object ConvertTo(string type, object v)
         {
             if (v == null) return null;
             string bt = Regex.Match(type, @"^\w+").Value;
-            var len = Regex.Match(type, @"\((\d+)(?:,(\d+))?\)");
+            var len = Regex.Match(type, @"\((\d+)\)");
             switch (bt)
             {
                 case "int": case "smallint": case "tinyint": case "bigint": case "bit":
@@ -544,53 +472,26 @@ namespace SqlServerStandIn
                     }
                 case "float": case "real":
                     { var n = Num(v); if (n == null) throw new SqlError($"Error converting data type to float: '{v}'.", 8114); return System.Convert.ToDouble(n, Inv); }
-                case "decimal": case "numeric": case "money":
-                    {
-                        var n = Num(v); if (n == null) throw new SqlError($"Error converting data type to numeric: '{v}'.", 8114);
-                        int scale = bt == "money" ? 4 : len.Success && len.Groups[2].Success ? int.Parse(len.Groups[2].Value) : 0;
-                        return Math.Round(System.Convert.ToDouble(n, Inv), scale, MidpointRounding.AwayFromZero);
-                    }
-                case "datetime": case "smalldatetime": case "date": case "datetime2":
-                    {
-                        if (!TryDate(v is double or long ? v : Str(v), out var d)) throw new SqlError($"Conversion failed when converting date and/or time from character string '{v}'.", 241);
-                        return Fmt(bt == "date" ? d.Date : d);
-                    }
                 default:
                     {
-                        string s = v is string str ? str : null;
-                        if (s == null || Stored.IsMatch(s))
-                        {
-                            if (v is string ds && Stored.IsMatch(ds) && TryDate(ds, out var d)) s = DateStyle(d, style == null ? 0 : System.Convert.ToInt32(style, Inv));
-                            else s = Str(v);
-                        }
+                        // a date turns into text in the default style, "Jun  3 2024 12:00AM"
+                        string s = v is string ds && Stored.IsMatch(ds) && TryDate(ds, out var d)
+                            ? $"{d.ToString("MMM", Inv)} {d.Day,2} {d.Year} {(d.Hour % 12 == 0 ? 12 : d.Hour % 12),2}:{d.Minute:00}{(d.Hour < 12 ? "AM" : "PM")}"
+                            : Str(v);
                         int max = len.Success ? int.Parse(len.Groups[1].Value) : type.Contains("max") ? int.MaxValue : 30;
                         return s.Length > max ? s.Substring(0, max) : s;
                     }
             }
         }
 
-        static string DateStyle(DateTime d, int style) => style switch
-        {
-            111 => d.ToString("yyyy/MM/dd", Inv), 11 => d.ToString("yy/MM/dd", Inv), 112 => d.ToString("yyyyMMdd", Inv), 12 => d.ToString("yyMMdd", Inv),
-            120 or 20 => d.ToString("yyyy-MM-dd HH:mm:ss", Inv), 121 or 21 or 126 => d.ToString(style == 126 ? "yyyy-MM-ddTHH:mm:ss.fff" : "yyyy-MM-dd HH:mm:ss.fff", Inv),
-            23 => d.ToString("yyyy-MM-dd", Inv), 101 => d.ToString("MM/dd/yyyy", Inv), 103 => d.ToString("dd/MM/yyyy", Inv), 102 => d.ToString("yyyy.MM.dd", Inv),
-            108 or 8 => d.ToString("HH:mm:ss", Inv), 104 => d.ToString("dd.MM.yyyy", Inv),
-            _ => $"{d.ToString("MMM", Inv)} {d.Day,2} {d.Year} {(d.Hour % 12 == 0 ? 12 : d.Hour % 12),2}:{d.Minute:00}{(d.Hour < 12 ? "AM" : "PM")}",
-        };
-
         static long ObjectId(string name) { uint h = 2166136261; foreach (char c in Translator.Key(name)) h = (h ^ c) * 16777619; return (long)(h & 0x3FFFFFFF) + 1; }
 
         object ObjectIdIfExists(object name)
         {
             if (name is not string s) return null;
-            var tk = Translator.Tokenize(s); if (tk.Count == 0) return null;
-            string n = tk[0].K == 'q' ? tk[0].Kids.Last(p => p.S != "").S : tk[0].S;
+            string n = Translator.BaseName(s);
             LoadCatalog();
-            if (cat.Objects.ContainsKey(Translator.Key(n))) return ObjectId(n);
-            using var c = db.CreateCommand();
-            c.CommandText = "SELECT tbl_name FROM sqlite_master WHERE type = 'index' AND name = @n COLLATE NOCASE";
-            c.Parameters.AddWithValue("@n", n);
-            return c.ExecuteScalar() is string ? ObjectId(n) : null;
+            return cat.Objects.ContainsKey(Translator.Key(n)) ? ObjectId(n) : null;
         }
 
         static object N(object v) => v is DBNull ? null : v;
@@ -601,31 +502,15 @@ namespace SqlServerStandIn
             db.CreateCollation("CI", (a, b) => Ja.Compare(a.TrimEnd(' '), b.TrimEnd(' '), CI));
             db.CreateFunction("__add", (object a, object b) => Add(N(a), N(b)), true);
             db.CreateFunction("__dt", (object a) => N(a) is object v ? (v is string e && e.Trim() == "" ? Fmt(Base1900) : TryDate(v, out var d) ? Fmt(d) : v) : null, true);
-            db.CreateFunction("__convert", (object t, object v) => ConvertTo(S(t), N(v), null), true);
-            db.CreateFunction("__convert", (object t, object v, object st) => ConvertTo(S(t), N(v), N(st)), true);
-            db.CreateFunction("__convert", (object t, object v, object st, object scale) => ConvertTo(S(t), N(v) is double d ? d.ToString("F" + scale, Inv) : N(v), N(st)), true);
-            db.CreateFunction("__left", (object s, object n) => N(s) == null || N(n) == null ? null : new string(S(s).Take(System.Convert.ToInt32(n)).ToArray()), true);
-            db.CreateFunction("__right", (object s, object n) => N(s) == null || N(n) == null ? null : S(s).Substring(Math.Max(0, S(s).Length - System.Convert.ToInt32(n))), true);
-            db.CreateFunction("__typename", (object t) => Regex.Replace(S(t) ?? "", @"\(.*|_max$", "").ToLowerInvariant().Replace("decimalreal", "decimal"), true);
+            db.CreateFunction("__convert", (object t, object v) => ConvertTo(S(t), N(v)), true);
+            db.CreateFunction("__convert", (object t, object v, object scale) => ConvertTo(S(t), N(v) is double d ? d.ToString("F" + scale, Inv) : N(v)), true);
             db.CreateFunction("getdate", () => Fmt(DateTime.Now), false);
             db.CreateFunction("year", (object d) => D(N(d))?.Year, true);
             db.CreateFunction("month", (object d) => D(N(d))?.Month, true);
             db.CreateFunction("day", (object d) => D(N(d))?.Day, true);
             db.CreateFunction("dateadd", (object p, object n, object d) => DateAdd(S(p), N(n), N(d)), true);
-            db.CreateFunction("datediff", (object p, object a, object b) => DateDiff(S(p), N(a), N(b)), true);
-            db.CreateFunction("datepart", (object p, object d) => DatePart(S(p), N(d)), true);
-            db.CreateFunction("len", (object s) => N(s) == null ? (int?)null : S(s).TrimEnd(' ').Length, true);
-            db.CreateFunction("charindex", (object a, object b) => N(a) == null || N(b) == null ? (int?)null : Ja.IndexOf(S(b), S(a), CI) + 1, true);
-            db.CreateFunction("charindex", (object a, object b, object st) => N(a) == null || N(b) == null ? (int?)null : Ja.IndexOf(S(b), S(a), Math.Max(0, System.Convert.ToInt32(st) - 1), CI) + 1, true);
-            db.CreateFunction("isnumeric", (object v) => N(v) is string s ? (double.TryParse(s, NumberStyles.Any, Inv, out _) ? 1 : 0) : N(v) == null ? 0 : 1, true);
-            db.CreateFunction("space", (object n) => N(n) == null ? null : new string(' ', System.Convert.ToInt32(n)), true);
-            db.CreateFunction("replicate", (object s, object n) => N(s) == null ? null : string.Concat(Enumerable.Repeat(S(s), System.Convert.ToInt32(n))), true);
-            db.CreateFunction("str", (object v) => N(v) == null ? null : Math.Round(System.Convert.ToDouble(v, Inv)).ToString(Inv).PadLeft(10), true);
-            db.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant(), false);
             db.CreateFunction("object_id", (object n) => ObjectIdIfExists(N(n)), false);
-            db.CreateFunction("object_id", (object n, object t) => ObjectIdIfExists(N(n)), false);
-            db.CreateFunction("like", (object p, object v) => N(p) == null || N(v) == null ? (bool?)null : Like(S(p), S(v), null), true);
-            db.CreateFunction("like", (object p, object v, object e) => N(p) == null || N(v) == null ? (bool?)null : Like(S(p), S(v), S(e)), true);
+            db.CreateFunction("like", (object p, object v) => N(p) == null || N(v) == null ? (bool?)null : Like(S(p), S(v)), true);
             // dbo.mm全角数字: half-width digits to full-width
             db.CreateFunction("mm全角数字", (object v) => N(v) == null ? null : new string(S(v).Select(c => c >= '0' && c <= '9' ? (char)(c - '0' + '０') : c).ToArray()), true);
         }

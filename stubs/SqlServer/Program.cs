@@ -70,8 +70,8 @@ namespace SqlServerStandIn
             Console.WriteLine("schema created from " + dir);
         }
 
-        // SSRP: a CLNT_UCAST_INST (0x04 + instance name) or CLNT_(B|U)CAST_EX (0x02/0x03) request gets
-        // SVR_RESP (0x05, length, "ServerName;…;InstanceName;…;tcp;<port>;;").
+        // SSRP: a CLNT_UCAST_INST request (0x04 + instance name) gets SVR_RESP (0x05, length,
+        // "ServerName;…;InstanceName;…;tcp;<port>;;").
         static void Browser(int port)
         {
             try
@@ -81,8 +81,8 @@ namespace SqlServerStandIn
                 {
                     var from = new IPEndPoint(IPAddress.Any, 0);
                     byte[] req = udp.Receive(ref from);
-                    if (req.Length == 0 || req[0] < 2 || req[0] > 4) continue;
-                    string inst = req[0] == 4 ? Encoding.ASCII.GetString(req, 1, req.Length - 1).TrimEnd('\0') : "MSSQLSERVER";
+                    if (req.Length == 0 || req[0] != 4) continue;
+                    string inst = Encoding.ASCII.GetString(req, 1, req.Length - 1).TrimEnd('\0');
                     byte[] text = Encoding.ASCII.GetBytes($"ServerName;{Environment.MachineName};InstanceName;{inst};IsClustered;No;Version;11.0.2100.60;tcp;{port};;");
                     var resp = new byte[3 + text.Length];
                     resp[0] = 5; resp[1] = (byte)text.Length; resp[2] = (byte)(text.Length >> 8);

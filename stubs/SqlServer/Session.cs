@@ -11,10 +11,10 @@ using System.Text;
 namespace SqlServerStandIn
 {
     // A result column as sent in COLMETADATA.
-    enum TdsType { Int, BigInt, Float, Decimal, NVarChar, NVarCharMax, DateTime, Bit }
+    enum TdsType { Int, BigInt, Float, Decimal, NVarChar, NVarCharMax, DateTime }
     sealed class Column
     {
-        public string Name; public TdsType Type; public byte Precision = 38, Scale; public bool Identity; public string Table;
+        public string Name; public TdsType Type; public byte Precision = 38, Scale; public bool Identity;
     }
 
     // What a batch produces; the session writes it as tokens, the schema runner drops it.
@@ -35,8 +35,6 @@ namespace SqlServerStandIn
     {
         const ushort DoneMore = 1, DoneError = 2, DoneCount = 0x10, DoneAttn = 0x20;
         static readonly byte[] Collation = { 0x11, 0x04, 0xD0, 0x00, 0x00 }; // Japanese_CI_AS (LCID 0x411, CI, KI, WI)
-        static readonly Encoding Cp932;
-        static Session() { Encoding.RegisterProvider(CodePagesEncodingProvider.Instance); Cp932 = Encoding.GetEncoding(932); }
 
         readonly TcpClient client; readonly NetworkStream ns;
         int packetSize = 4096;
@@ -133,7 +131,6 @@ namespace SqlServerStandIn
 
         void Batch(string sql, Dictionary<string, object> pars)
         {
-            pendingDone = -1;
             try { engine.Execute(sql, pars, this); }
             catch (SqlError e)
             {
@@ -216,17 +213,11 @@ namespace SqlServerStandIn
 
         void TransactionRequest(byte[] d)
         {
-            var r = new BinaryReader(new MemoryStream(d, BitConverter.ToInt32(d, 0), d.Length - BitConverter.ToInt32(d, 0)), Encoding.Unicode);
-            ushort req = r.ReadUInt16();
-            string name = "";
-            if (req == 5) { r.ReadByte(); name = ReadBVarChar(r); }
-            else if (req == 7 || req == 8 || req == 9) name = ReadBVarChar(r);
-            switch (req)
+            switch (BitConverter.ToUInt16(d, BitConverter.ToInt32(d, 0)))
             {
                 case 5: engine.Begin(this); break;
                 case 7: engine.Commit(this); break;
-                case 8: engine.Rollback(name, this); break;
-                case 9: engine.Save(name); break;
+                case 8: engine.Rollback(this); break;
                 default: throw new SqlError("distributed transactions are not supported");
             }
             DoneToken(0xFD, 0, 0, 0);
@@ -245,7 +236,7 @@ namespace SqlServerStandIn
             while (r.BaseStream.Position < r.BaseStream.Length)
             {
                 string pn = ReadBVarChar(r); r.ReadByte();
-                var ti = ReadTypeInfo(r, false);
+                var ti = ReadTypeInfo(r);
                 args.Add((pn, ReadValue(r, ti)));
             }
             string p = proc.ToLowerInvariant();
@@ -265,7 +256,7 @@ namespace SqlServerStandIn
             if (r.ReadByte() != 0x81) throw new SqlError("bulk load: COLMETADATA expected");
             int n = r.ReadUInt16();
             var types = new TypeInfo[n]; var names = new string[n];
-            for (int i = 0; i < n; i++) { r.ReadUInt32(); r.ReadUInt16(); types[i] = ReadTypeInfo(r, true); names[i] = ReadBVarChar(r); }
+            for (int i = 0; i < n; i++) { r.ReadUInt32(); r.ReadUInt16(); types[i] = ReadTypeInfo(r); names[i] = ReadBVarChar(r); }
             var rows = new List<object[]>();
             while (r.BaseStream.Position < d.Length)
             {
@@ -289,27 +280,18 @@ namespace SqlServerStandIn
             BVarChar(server); w.Write((byte)0); w.Write(1);
         }
 
-        // ---- types the client sends (RPC parameters, bulk rows) ----
-        sealed class TypeInfo { public byte T; public int Len; public byte Prec, Scale; public bool Plp; }
+        // ---- types the client sends (RPC parameters, bulk rows): the nullable types SqlClient writes for the
+        // project's values, which are also the result types this server reports ----
+        sealed class TypeInfo { public byte T, Scale; public bool Plp; }
 
-        static TypeInfo ReadTypeInfo(BinaryReader r, bool bulk)
+        static TypeInfo ReadTypeInfo(BinaryReader r)
         {
             var ti = new TypeInfo { T = r.ReadByte() };
             switch (ti.T)
             {
-                case 0x1F: case 0x30: case 0x32: case 0x34: case 0x38: case 0x3A: case 0x3B: case 0x3C:
-                case 0x3D: case 0x3E: case 0x7A: case 0x7F: break;
-                case 0x24: case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: ti.Len = r.ReadByte(); break;
-                case 0x6A: case 0x6C: ti.Len = r.ReadByte(); ti.Prec = r.ReadByte(); ti.Scale = r.ReadByte(); break;
-                case 0x28: break;
-                case 0x29: case 0x2A: case 0x2B: ti.Scale = r.ReadByte(); break;
-                case 0xA5: case 0xAD: ti.Len = r.ReadUInt16(); ti.Plp = ti.Len == 0xFFFF; break;
-                case 0xA7: case 0xAF: case 0xE7: case 0xEF: ti.Len = r.ReadUInt16(); r.ReadBytes(5); ti.Plp = ti.Len == 0xFFFF; break;
-                case 0x23: case 0x63: case 0x22:
-                    ti.Len = r.ReadInt32();
-                    if (ti.T != 0x22) r.ReadBytes(5);
-                    if (bulk) { int parts = r.ReadByte(); for (int i = 0; i < parts; i++) r.ReadBytes(r.ReadUInt16() * 2); }
-                    break;
+                case 0x26: case 0x68: case 0x6D: case 0x6F: r.ReadByte(); break;
+                case 0x6A: case 0x6C: r.ReadByte(); r.ReadByte(); ti.Scale = r.ReadByte(); break;
+                case 0xE7: ti.Plp = r.ReadUInt16() == 0xFFFF; r.ReadBytes(5); break;
                 default: throw new SqlError($"unsupported parameter type 0x{ti.T:X2}");
             }
             return ti;
@@ -319,78 +301,30 @@ namespace SqlServerStandIn
 
         static object ReadValue(BinaryReader r, TypeInfo ti)
         {
-            int n;
+            if (ti.T == 0xE7)
+            {
+                byte[] b;
+                if (ti.Plp) b = ReadPlp(r);
+                else { int len = r.ReadUInt16(); b = len == 0xFFFF ? null : r.ReadBytes(len); }
+                return b == null ? null : Encoding.Unicode.GetString(b);
+            }
+            int n = r.ReadByte();
+            if (n == 0) return null;
             switch (ti.T)
             {
-                case 0x1F: return null;
-                case 0x30: return (int)r.ReadByte();
-                case 0x32: return r.ReadByte() != 0;
-                case 0x34: return (int)r.ReadInt16();
-                case 0x38: return r.ReadInt32();
-                case 0x7F: return r.ReadInt64();
-                case 0x3B: return (double)r.ReadSingle();
-                case 0x3E: return r.ReadDouble();
-                case 0x3C: { long hi = r.ReadInt32(); uint lo = r.ReadUInt32(); return ((hi << 32) | lo) / 10000m; }
-                case 0x7A: return r.ReadInt32() / 10000m;
-                case 0x3D: return Base1900.AddDays(r.ReadInt32()).AddMilliseconds(r.ReadUInt32() / 0.3);
-                case 0x3A: return Base1900.AddDays(r.ReadUInt16()).AddMinutes(r.ReadUInt16());
-                case 0x24: case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F:
-                    n = r.ReadByte();
-                    if (n == 0) return null;
-                    switch (ti.T)
+                case 0x68: return r.ReadByte() != 0;
+                case 0x26: return n == 1 ? r.ReadByte() : n == 2 ? r.ReadInt16() : n == 4 ? r.ReadInt32() : (object)r.ReadInt64();
+                case 0x6D: return n == 4 ? r.ReadSingle() : r.ReadDouble();
+                case 0x6F: return Base1900.AddDays(r.ReadInt32()).AddMilliseconds(r.ReadUInt32() / 0.3);
+                default:
                     {
-                        case 0x24: return new Guid(r.ReadBytes(16)).ToString();
-                        case 0x68: return r.ReadByte() != 0;
-                        case 0x26: return n == 1 ? r.ReadByte() : n == 2 ? r.ReadInt16() : n == 4 ? r.ReadInt32() : (object)r.ReadInt64();
-                        case 0x6D: return n == 4 ? r.ReadSingle() : r.ReadDouble();
-                        case 0x6E: if (n == 4) return r.ReadInt32() / 10000m; else { long hi = r.ReadInt32(); uint lo = r.ReadUInt32(); return ((hi << 32) | lo) / 10000m; }
-                        default: return n == 4 ? Base1900.AddDays(r.ReadUInt16()).AddMinutes(r.ReadUInt16()) : Base1900.AddDays(r.ReadInt32()).AddMilliseconds(r.ReadUInt32() / 0.3);
-                    }
-                case 0x6A: case 0x6C:
-                    {
-                        n = r.ReadByte();
-                        if (n == 0) return null;
                         bool pos = r.ReadByte() == 1;
                         var mag = new System.Numerics.BigInteger(r.ReadBytes(n - 1).Append((byte)0).ToArray());
                         decimal v = (decimal)mag / (decimal)Math.Pow(10, ti.Scale);
                         return pos ? v : -v;
                     }
-                case 0x28: n = r.ReadByte(); return n == 0 ? null : new DateTime(1, 1, 1).AddDays(Read3(r));
-                case 0x29: case 0x2A: case 0x2B:
-                    {
-                        n = r.ReadByte();
-                        if (n == 0) return null;
-                        int tl = ti.Scale <= 2 ? 3 : ti.Scale <= 4 ? 4 : 5;
-                        var tb = r.ReadBytes(tl).Concat(new byte[8 - tl]).ToArray();
-                        long ticks = BitConverter.ToInt64(tb, 0) * (long)Math.Pow(10, 7 - ti.Scale);
-                        if (ti.T == 0x29) return new DateTime(ticks);
-                        var dt = new DateTime(1, 1, 1).AddDays(Read3(r)).AddTicks(ticks);
-                        if (ti.T == 0x2B) { short off = r.ReadInt16(); dt = dt.AddMinutes(off); }
-                        return dt;
-                    }
-                case 0xA5: case 0xAD: case 0xA7: case 0xAF: case 0xE7: case 0xEF:
-                    {
-                        byte[] b;
-                        if (ti.Plp) b = ReadPlp(r);
-                        else { n = r.ReadUInt16(); b = n == 0xFFFF ? null : r.ReadBytes(n); }
-                        if (b == null) return null;
-                        if (ti.T == 0xE7 || ti.T == 0xEF) return Encoding.Unicode.GetString(b);
-                        if (ti.T == 0xA7 || ti.T == 0xAF) return Cp932.GetString(b);
-                        return b;
-                    }
-                case 0x23: case 0x63: case 0x22:
-                    {
-                        n = r.ReadByte();
-                        if (n == 0) { return null; }
-                        r.ReadBytes(n); r.ReadBytes(8);
-                        var b = r.ReadBytes(r.ReadInt32());
-                        return ti.T == 0x63 ? Encoding.Unicode.GetString(b) : ti.T == 0x23 ? Cp932.GetString(b) : b;
-                    }
             }
-            throw new SqlError($"unsupported type 0x{ti.T:X2}");
         }
-
-        static int Read3(BinaryReader r) { var b = r.ReadBytes(3); return b[0] | (b[1] << 8) | (b[2] << 16); }
 
         static byte[] ReadPlp(BinaryReader r)
         {
@@ -413,7 +347,6 @@ namespace SqlServerStandIn
                     case TdsType.Int: w.Write((byte)0x26); w.Write((byte)4); break;
                     case TdsType.BigInt: w.Write((byte)0x26); w.Write((byte)8); break;
                     case TdsType.Float: w.Write((byte)0x6D); w.Write((byte)8); break;
-                    case TdsType.Bit: w.Write((byte)0x68); w.Write((byte)1); break;
                     case TdsType.DateTime: w.Write((byte)0x6F); w.Write((byte)8); break;
                     case TdsType.Decimal: w.Write((byte)0x6A); w.Write((byte)17); w.Write(c.Precision); w.Write(c.Scale); break;
                     case TdsType.NVarChar: w.Write((byte)0xE7); w.Write((ushort)8000); w.Write(Collation); break;
@@ -450,7 +383,6 @@ namespace SqlServerStandIn
                 case TdsType.Int: w.Write((byte)4); w.Write((int)v); break;
                 case TdsType.BigInt: w.Write((byte)8); w.Write((long)v); break;
                 case TdsType.Float: w.Write((byte)8); w.Write((double)v); break;
-                case TdsType.Bit: w.Write((byte)1); w.Write((byte)((bool)v ? 1 : 0)); break;
                 case TdsType.DateTime:
                     {
                         var dt = (DateTime)v;

@@ -1,9 +1,8 @@
 // Stand-in for Microsoft SQL Server: T-SQL → SQLite. The batch is split into tokens (parenthesised
-// groups nested), then into statements (IF/ELSE, BEGIN…END, transactions, GO-free batches without
-// semicolons), and each statement is written out again for SQLite: names mapped to the declared
-// spelling (compared case- and width-insensitively), TOP → LIMIT, `+` → __add (string or number at
-// run time), CAST/CONVERT/DATEADD…, UPDATE/DELETE … FROM … JOIN, SELECT INTO, CREATE TABLE types,
-// date literals in the stored form 'yyyy-MM-dd HH:mm:ss.fff'.
+// groups nested), then into statements (batches without semicolons), and each statement is written
+// out again for SQLite: names mapped to the declared spelling (compared case- and width-insensitively),
+// TOP → LIMIT, `+` → __add (string or number at run time), CAST/DATEADD…, UPDATE/DELETE … FROM … JOIN,
+// CREATE TABLE types, date literals in the stored form 'yyyy-MM-dd HH:mm:ss.fff'.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -26,8 +25,8 @@ namespace SqlServerStandIn
 
     sealed class Stmt
     {
-        public string Kind;     // sql, if, block, begin, commit, rollback, save, set, exec, skip
-        public List<Tok> T; public Stmt Then, Else; public List<Stmt> Body; public string Name;
+        public string Kind;     // sql, set, exec
+        public List<Tok> T;
     }
 
     sealed class Translator
@@ -124,74 +123,29 @@ namespace SqlServerStandIn
             "FOREIGN CHECK ANY SOME TOP PERCENT ROWS RANGE UNBOUNDED PRECEDING FOLLOWING CLUSTERED NONCLUSTERED TRUNCATE").Split(' '));
 
         // ---------- statements ----------
-        static readonly HashSet<string> Starts = new HashSet<string>("INSERT UPDATE DELETE CREATE DROP ALTER EXEC EXECUTE DECLARE TRUNCATE IF BEGIN COMMIT ROLLBACK PRINT SAVE USE RETURN ELSE".Split(' '));
+        static readonly HashSet<string> Starts = new HashSet<string>("INSERT UPDATE DELETE CREATE DROP ALTER EXEC EXECUTE".Split(' '));
 
         public static List<Stmt> Parse(string sql)
         {
             var t = Tokenize(sql); int i = 0;
-            return ParseList(t, ref i, false);
-        }
-
-        static List<Stmt> ParseList(List<Tok> t, ref int i, bool block)
-        {
             var res = new List<Stmt>();
             while (i < t.Count)
             {
                 if (t[i].Op(";")) { i++; continue; }
-                if (block && t[i].Is("END")) { i++; break; }
-                res.Add(ParseOne(t, ref i));
+                if (t[i].Is("CREATE") && i + 1 < t.Count && (t[i + 1].Is("FUNCTION") || t[i + 1].Is("PROCEDURE") || t[i + 1].Is("PROC") || t[i + 1].Is("TRIGGER")))
+                    break; // the stand-in implements the functions itself: the body is not run
+                var toks = Collect(t, ref i);
+                string u = toks[0].K == 'w' ? toks[0].U : "";
+                res.Add(new Stmt { Kind = u == "SET" ? "set" : u == "EXEC" || u == "EXECUTE" ? "exec" : "sql", T = toks });
             }
             return res;
         }
 
-        static Stmt ParseOne(List<Tok> t, ref int i)
-        {
-            var f = t[i];
-            if (f.Is("IF"))
-            {
-                i++;
-                var cond = Collect(t, ref i, "IF");
-                var s = new Stmt { Kind = "if", T = cond, Then = i < t.Count ? ParseOne(t, ref i) : new Stmt { Kind = "skip" } };
-                while (i < t.Count && t[i].Op(";")) i++;
-                if (i < t.Count && t[i].Is("ELSE")) { i++; s.Else = ParseOne(t, ref i); }
-                return s;
-            }
-            if (f.Is("BEGIN"))
-            {
-                i++;
-                if (i < t.Count && (t[i].Is("TRAN") || t[i].Is("TRANSACTION"))) { i++; SkipName(t, ref i); return new Stmt { Kind = "begin" }; }
-                if (i < t.Count && (t[i].Is("TRY") || t[i].Is("CATCH"))) i++;
-                return new Stmt { Kind = "block", Body = ParseList(t, ref i, true) };
-            }
-            if (f.Is("COMMIT") || f.Is("ROLLBACK") || f.Is("SAVE"))
-            {
-                i++;
-                if (i < t.Count && (t[i].Is("TRAN") || t[i].Is("TRANSACTION") || t[i].Is("WORK"))) i++;
-                string name = SkipName(t, ref i);
-                return new Stmt { Kind = f.U == "COMMIT" ? "commit" : f.U == "SAVE" ? "save" : "rollback", Name = name };
-            }
-            if (f.Is("CREATE") && i + 1 < t.Count && (t[i + 1].Is("FUNCTION") || t[i + 1].Is("PROCEDURE") || t[i + 1].Is("PROC") || t[i + 1].Is("TRIGGER")))
-            {   // the stand-in implements the functions itself: the body is not run
-                i = t.Count; return new Stmt { Kind = "skip" };
-            }
-            var toks = Collect(t, ref i, null);
-            string u = toks.Count > 0 && toks[0].K == 'w' ? toks[0].U : "";
-            string kind = u == "SET" ? "set" : u == "EXEC" || u == "EXECUTE" ? "exec" : u == "DECLARE" || u == "PRINT" || u == "USE" || u == "RETURN" ? "skip"
-                : u == "END" ? "skip" : "sql";
-            return new Stmt { Kind = kind, T = toks };
-        }
-
-        static string SkipName(List<Tok> t, ref int i)
-        {
-            if (i < t.Count && (t[i].K == 'i' || (t[i].K == 'w' && !Starts.Contains(t[i].U) && t[i].U != "SELECT" && t[i].U != "SET" && t[i].U != "END"))) return t[i++].S;
-            return null;
-        }
-
         // Tokens of one statement: up to the next token that starts another one.
-        static List<Tok> Collect(List<Tok> t, ref int i, string first)
+        static List<Tok> Collect(List<Tok> t, ref int i)
         {
-            var s = new List<Tok>(); int cases = 0; bool sawSelect = false, sawSet = false;
-            first ??= t[i].K == 'w' ? t[i].U : "";
+            var s = new List<Tok>(); bool sawSelect = false, sawSet = false;
+            string first = t[i].K == 'w' ? t[i].U : "";
             while (i < t.Count)
             {
                 var x = t[i];
@@ -199,24 +153,15 @@ namespace SqlServerStandIn
                 if (s.Count > 0 && x.K == 'w')
                 {
                     string u = x.U; var prev = s[^1];
-                    if (u == "END") { if (cases == 0) break; }
-                    else if (u == "ELSE") { if (cases == 0) break; }
-                    else if (Starts.Contains(u))
-                    {
-                        bool cont = prev.Is("ON") || (first == "ALTER" && u == "DROP")
-                            || (u == "IF" && (prev.Is("TABLE") || prev.Is("VIEW") || prev.Is("INDEX")));
-                        if (!cont) break;
-                    }
+                    if (Starts.Contains(u)) { if (!prev.Is("ON")) break; }
                     else if (u == "SELECT")
                     {
                         bool cont = prev.Is("UNION") || prev.Is("ALL") || prev.Is("EXCEPT") || prev.Is("INTERSECT") || prev.Is("AS")
-                            || ((first == "INSERT" || first == "WITH") && !sawSelect);
+                            || (first == "INSERT" && !sawSelect);
                         if (!cont) break;
                     }
                     else if (u == "SET") { if (!(first == "UPDATE" && !sawSet)) break; }
                 }
-                if (x.Is("CASE")) cases++;
-                if (x.Is("END")) cases--;
                 if (x.Is("SELECT")) sawSelect = true;
                 if (x.Is("SET")) sawSet = true;
                 s.Add(x); i++;
@@ -225,8 +170,6 @@ namespace SqlServerStandIn
         }
 
         // ---------- writing a statement for SQLite ----------
-        public string Expr(List<Tok> t) { aliases = new Dictionary<string, string>(); return Emit(t); }
-
         // Returns the SQLite statements; table = the table whose columns changed (CREATE/ALTER TABLE).
         public List<string> Translate(List<Tok> t, out string table, out bool ddl)
         {
@@ -237,12 +180,11 @@ namespace SqlServerStandIn
             {
                 ddl = true;
                 int k = 1;
-                while (k < t.Count && (t[k].Is("UNIQUE") || t[k].Is("CLUSTERED") || t[k].Is("NONCLUSTERED") || t[k].Is("OR") || t[k].Is("ALTER"))) k++;
+                while (k < t.Count && (t[k].Is("UNIQUE") || t[k].Is("CLUSTERED") || t[k].Is("NONCLUSTERED"))) k++;
                 string what = t[k].U;
                 if (what == "TABLE") { res.Add(CreateTable(t, k + 1, out table)); return res; }
                 if (what == "VIEW")
                 {
-                    if (k > 1) res.Add("DROP VIEW IF EXISTS " + Name(t[k + 1])); // CREATE OR ALTER
                     res.Add("CREATE VIEW " + Name(t[k + 1]) + " " + Emit(t.Skip(k + 2).ToList()));
                     return res;
                 }
@@ -272,41 +214,21 @@ namespace SqlServerStandIn
                 for (; k < t.Count; k++) if (!t[k].Op(",")) res.Add($"DROP {what} {(ifExists ? "IF EXISTS " : "")}{Name(t[k])}");
                 return res;
             }
-            if (u == "ALTER" && t.Count > 2 && t[1].Is("VIEW"))
-                return Translate(new List<Tok> { new Tok('w', "CREATE"), new Tok('w', "OR"), new Tok('w', "ALTER") }.Concat(t.Skip(1)).ToList(), out table, out ddl);
-            if (u == "ALTER" && t.Count > 3 && t[1].Is("TABLE"))
+            if (u == "ALTER" && t.Count > 3 && t[1].Is("TABLE") && t[3].Is("ADD"))
             {
                 ddl = true; table = Strip(t[2]);
-                if (t[3].Is("ADD"))
-                {
-                    if (t.Count > 4 && (t[4].Is("CONSTRAINT") || t[4].Is("PRIMARY") || t[4].Is("UNIQUE") || t[4].Is("FOREIGN") || t[4].Is("CHECK"))) return res;
-                    foreach (var item in Split(t.Skip(4).ToList()))
-                        res.Add($"ALTER TABLE {Name(t[2])} ADD COLUMN {ColumnDef(item, out _, out _)}");
-                    return res;
-                }
-                if (t[3].Is("DROP") && t.Count > 5 && t[4].Is("COLUMN")) { res.Add($"ALTER TABLE {Name(t[2])} DROP COLUMN {Name(t[5])}"); return res; }
+                foreach (var item in Split(t.Skip(4).ToList()))
+                    res.Add($"ALTER TABLE {Name(t[2])} ADD COLUMN {ColumnDef(item)}");
                 return res;
             }
-            if (u == "TRUNCATE") { res.Add("DELETE FROM " + Name(t[2])); return res; }
             if (u == "INSERT")
             {
                 var rest = t.Skip(1).ToList();
                 if (rest.Count > 0 && rest[0].Is("INTO")) rest.RemoveAt(0);
-                res.Add("INSERT INTO " + Emit(rest, tableAt: 0)); return res;
+                res.Add("INSERT INTO " + Emit(rest)); return res;
             }
             if (u == "UPDATE") { res.Add(Update(t)); return res; }
             if (u == "DELETE") { res.Add(Delete(t)); return res; }
-            if (u == "SELECT" || u == "WITH")
-            {
-                int into = TopIndex(t, "INTO"), from = TopIndex(t, "FROM");
-                if (into > 0 && (from < 0 || into < from))
-                {
-                    ddl = true; table = Strip(t[into + 1]);
-                    var sel = t.Take(into).Concat(t.Skip(into + 2)).ToList();
-                    res.Add($"CREATE {(table.StartsWith("#") ? "TEMP " : "")}TABLE {Name(t[into + 1])} AS {Emit(sel)}");
-                    return res;
-                }
-            }
             res.Add(Emit(t));
             return res;
         }
@@ -325,6 +247,9 @@ namespace SqlServerStandIn
         }
 
         static string Strip(Tok n) => n.K == 'q' ? n.Kids.Last(p => p.S != "").S : n.S;
+
+        /// <summary>The object's own name in a written name such as "[dbo].[t]".</summary>
+        public static string BaseName(string name) => Tokenize(name) is var tk && tk.Count > 0 ? Strip(tk[0]) : name;
         string Name(Tok n) => Q(Map(Strip(n)));
 
         string Map(string name)
@@ -408,19 +333,19 @@ namespace SqlServerStandIn
                     continue;
                 }
                 if (it[j].Is("FOREIGN") || it[j].Is("CHECK") || it[j].Is("INDEX")) continue;
-                defs.Add(ColumnDef(it, out _, out _));
+                defs.Add(ColumnDef(it));
             }
-            return $"CREATE {(table.StartsWith("#") ? "TEMP " : "")}TABLE {Q(table)} ({string.Join(", ", defs)})";
+            return $"CREATE TABLE {Q(table)} ({string.Join(", ", defs)})";
         }
 
         // name type [(n)] [IDENTITY(…)] [NOT NULL] [DEFAULT …] [COLLATE …] [PRIMARY KEY] …
-        string ColumnDef(List<Tok> it, out bool identity, out string type)
+        string ColumnDef(List<Tok> it)
         {
-            identity = false;
+            bool identity = false;
             string name = Strip(it[0]);
             int j = 1;
-            if (j < it.Count && it[j].Is("AS")) { type = ""; return Q(name); } // computed column: not kept
-            type = j < it.Count && (it[j].K == 'w' || it[j].K == 'i' || it[j].K == 'q') ? Strip(it[j++]).ToLowerInvariant() : "";
+            if (j < it.Count && it[j].Is("AS")) return Q(name); // computed column: not kept
+            string type = j < it.Count && (it[j].K == 'w' || it[j].K == 'i' || it[j].K == 'q') ? Strip(it[j++]).ToLowerInvariant() : "";
             string args = j < it.Count && it[j].K == 'g' ? "(" + string.Join("", it[j++].Kids.Select(x => x.S)) + ")" : "";
             string decl = SqliteType(type, args, out bool text);
             var sb = new StringBuilder();
@@ -450,14 +375,8 @@ namespace SqlServerStandIn
             text = false;
             switch (type)
             {
-                case "int": case "integer": case "smallint": case "tinyint": return "int";
-                case "bigint": return "bigint";
-                case "bit": return "bit";
-                case "float": case "real": return "float";
-                case "decimal": case "numeric": return "DECIMALREAL" + (args == "" ? "(18,0)" : args);
-                case "money": case "smallmoney": return "DECIMALREAL(19,4)";
-                case "datetime": case "smalldatetime": case "date": case "datetime2": return "datetime";
-                case "varbinary": case "binary": case "image": case "timestamp": return "blob";
+                case "int": case "bigint": case "float": case "datetime": return type;
+                case "decimal": return "DECIMALREAL" + (args == "" ? "(18,0)" : args);
                 default: text = true; return (type == "" ? "nvarchar" : type) + (args.Contains("max", StringComparison.OrdinalIgnoreCase) ? "_max" : args);
             }
         }
@@ -465,16 +384,11 @@ namespace SqlServerStandIn
         string DefaultExpr(List<Tok> x)
         {
             string s = Emit(x);
-            if (Regex.IsMatch(s, @"getdate\s*\(\s*\)|CURRENT_TIMESTAMP", RegexOptions.IgnoreCase)) return "(strftime('%Y-%m-%d %H:%M:%f','now','localtime'))";
+            if (Regex.IsMatch(s, @"getdate\s*\(\s*\)", RegexOptions.IgnoreCase)) return "(strftime('%Y-%m-%d %H:%M:%f','now','localtime'))";
             return x.Count == 1 && x[0].K == 'g' ? s : "(" + s + ")";
         }
 
         // ---------- expressions ----------
-        static readonly Dictionary<string, string> Renames = new Dictionary<string, string>
-        {
-            ["ISNULL"] = "ifnull", ["LEFT"] = "__left", ["RIGHT"] = "__right", ["SCOPE_IDENTITY"] = "last_insert_rowid",
-            ["CEILING"] = "ceil", ["GETUTCDATE"] = "getdate", ["SYSDATETIME"] = "getdate", ["DATALENGTH"] = "len", ["LOG"] = "ln",
-        };
         static readonly Regex DateLit = new Regex(@"^\d{4}[-/.]\d{1,2}[-/.]\d{1,2}([ T]\d{1,2}:\d{1,2}(:\d{1,2}(\.\d{1,7})?)?)?$");
         static readonly HashSet<string> ListEnd = new HashSet<string> { "FROM", "INTO", "WHERE", "GROUP", "ORDER", "UNION", "EXCEPT", "INTERSECT", "HAVING" };
         static readonly HashSet<string> TableBefore = new HashSet<string> { "INTO", "TABLE", "VIEW", "INSERT", "INDEX", "REFERENCES", "JOIN", "FROM", "UPDATE" };
@@ -495,7 +409,7 @@ namespace SqlServerStandIn
                     while (++i < t.Count) { u.T.Add(t[i]); if (t[i].Is("CASE")) d++; else if (t[i].Is("END") && --d == 0) break; }
                     u.Atom = true;
                 }
-                else if ((x.K == 'w' && !Keywords.Contains(x.U) || x.K == 'q' || x.Is("LEFT") || x.Is("RIGHT")) && i + 1 < t.Count && t[i + 1].K == 'g' && !prevTable)
+                else if ((x.K == 'w' && !Keywords.Contains(x.U) || x.K == 'q') && i + 1 < t.Count && t[i + 1].K == 'g' && !prevTable)
                 {
                     u.T.Add(t[++i]); u.Atom = true;
                     if (i + 2 < t.Count && t[i + 1].Is("OVER") && t[i + 2].K == 'g') { u.T.Add(t[++i]); u.T.Add(t[++i]); }
@@ -521,7 +435,7 @@ namespace SqlServerStandIn
             return us;
         }
 
-        string Emit(List<Tok> t, int tableAt = -1)
+        string Emit(List<Tok> t)
         {
             // TOP n → LIMIT n
             string limit = null;
@@ -533,9 +447,7 @@ namespace SqlServerStandIn
                 if (k + 1 < t.Count && t[k].Is("TOP"))
                 {
                     limit = t[k + 1].K == 'g' ? Emit(t[k + 1].Kids) : t[k + 1].S;
-                    int cnt = 2;
-                    if (k + 2 < t.Count && t[k + 2].Is("PERCENT")) { cnt = 3; limit = null; }
-                    t = t.Take(k).Concat(t.Skip(k + cnt)).ToList();
+                    t = t.Take(k).Concat(t.Skip(k + 2)).ToList();
                 }
             }
             // a plain column in a select list is named as written, as SQL Server does
@@ -576,7 +488,6 @@ namespace SqlServerStandIn
                     continue;
                 }
                 if (x.Is("COLLATE")) { i++; sb.Length = sb.Length > 0 ? sb.Length - 1 : 0; continue; }
-                if (x.Is("WITH") && i + 1 < us.Count && us[i + 1].T[0].K == 'g' && us[i + 1].T[0].Kids.Any(k => k.Is("NOLOCK") || k.Is("ROWLOCK") || k.Is("UPDLOCK") || k.Is("HOLDLOCK"))) { i++; continue; }
                 if (x.Op("=") && i + 2 < us.Count && (us[i + 1].T[0].Is("ANY") || us[i + 1].T[0].Is("SOME"))) { sb.Append("IN"); i++; continue; }
                 sb.Append(Tok1(x, i > 0 ? us[i - 1].T[^1] : null));
                 if (named.Contains(x)) sb.Append(" AS ").Append(Q(x.K == 'q' ? x.Kids[^1].S : x.S));
@@ -602,15 +513,10 @@ namespace SqlServerStandIn
                     switch (x.U)
                     {
                         case "@@TRANCOUNT": return tranCount().ToString();
-                        case "@@IDENTITY": return "last_insert_rowid()";
-                        case "@@ROWCOUNT": return "changes()";
-                        case "@@ERROR": case "@@SPID": return "0";
-                        case "@@VERSION": return "'Microsoft SQL Server 2012 (stand-in)'";
                         default: return x.S;
                     }
                 case 'w':
                     if (Keywords.Contains(x.U)) return x.U == "TRAN" ? "TRANSACTION" : x.S;
-                    if (x.U == "CURRENT_TIMESTAMP") return "getdate()";
                     return Q(Map(x.S));
                 default: return x.S == "!=" ? "<>" : x.S;
             }
@@ -619,7 +525,7 @@ namespace SqlServerStandIn
         string QName(Tok x)
         {
             var parts = x.Kids.Where(p => p.S != "" && !string.Equals(p.S, "dbo", StringComparison.OrdinalIgnoreCase)).ToList();
-            if (parts.Count == 2 && (string.Equals(parts[0].S, "sys", StringComparison.OrdinalIgnoreCase) || string.Equals(parts[0].S, "INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase)))
+            if (parts.Count == 2 && string.Equals(parts[0].S, "sys", StringComparison.OrdinalIgnoreCase))
                 return Q(parts[0].S.ToLowerInvariant() + "_" + parts[1].S.ToLowerInvariant());
             if (parts.Count > 2 && (x.Kids.Count > 2)) parts = parts.Skip(parts.Count - 2).ToList();
             return string.Join(".", parts.Select(p => p.Op("*") ? "*" : Q(Map(p.S))));
@@ -635,25 +541,23 @@ namespace SqlServerStandIn
                     {
                         int a = args.FindIndex(x => x.Is("AS"));
                         var e = args.Take(a).ToList();
-                        return $"__convert('{TypeText(args.Skip(a + 1))}', {Emit(e)}{Scale(e, "NULL")})";
+                        return $"__convert('{TypeText(args.Skip(a + 1))}', {Emit(e)}{Scale(e)})";
                     }
-                case "CONVERT":
-                    return $"__convert('{TypeText(parts[0])}', {Emit(parts[1])}" + (parts.Count > 2 ? ", " + Emit(parts[2]) : "") + Scale(parts[1], parts.Count > 2 ? null : "NULL") + ")";
-                case "DATEADD": case "DATEDIFF": case "DATEPART": case "DATENAME":
+                case "DATEADD":
                     return $"{name.ToLowerInvariant()}('{parts[0][0].S.ToLowerInvariant()}', {string.Join(", ", parts.Skip(1).Select(Emit))})";
                 case "COUNT": case "SUM": case "MIN": case "MAX": case "AVG":
                     return name + "(" + Emit(args) + ")";
             }
-            if (Renames.TryGetValue(u, out var r)) name = r;
+            if (u == "ISNULL") name = "ifnull";
             return name + "(" + string.Join(", ", parts.Select(p => p.Count == 0 ? "" : Emit(p))) + ")";
         }
 
         // A decimal column turned into text keeps its declared scale (23.0, not 23).
-        string Scale(List<Tok> e, string style)
+        string Scale(List<Tok> e)
         {
             if (e.Count != 1 || !(e[0].K == 'i' || e[0].K == 'q' || e[0].K == 'w') || !cat.ColumnTypes.TryGetValue(Key(Strip(e[0])), out var type)) return "";
             var m = Regex.Match(type, @"^DECIMALREAL\(\d+,(\d+)\)", RegexOptions.IgnoreCase);
-            return m.Success ? (style != null ? ", " + style : "") + ", " + m.Groups[1].Value : "";
+            return m.Success ? ", " + m.Groups[1].Value : "";
         }
 
         static string TypeText(IEnumerable<Tok> t) =>

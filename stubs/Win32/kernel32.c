@@ -187,11 +187,6 @@ unsigned GetPrivateProfileInt(const char *section, const char *key, int def, con
     return (unsigned)(neg ? -r : r);
 }
 
-unsigned GetPrivateProfileIntA(const char *section, const char *key, int def, const char *file)
-{
-    return GetPrivateProfileInt(section, key, def, file);
-}
-
 /* Writes the file as head + middle + tail. */
 static int save(const char *file, const char *head, size_t hlen, const char *mid, const char *tail, size_t tlen)
 {
@@ -234,11 +229,6 @@ unsigned WritePrivateProfileString(const char *section, const char *key, const c
     }
     free(b.text); free(mid);
     return ok;
-}
-
-unsigned WritePrivateProfileStringA(const char *section, const char *key, const char *value, const char *file)
-{
-    return WritePrivateProfileString(section, key, value, file);
 }
 
 /* user32: the window manager is not driven; the call just succeeds. */
