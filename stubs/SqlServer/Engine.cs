@@ -190,14 +190,14 @@ namespace SqlServerStandIn
             if (r.FieldCount == 0) { sink.Done(dml, Math.Max(0, r.RecordsAffected), false); return 0; }
             var rows = new List<object[]>();
             while (r.Read()) { var row = new object[r.FieldCount]; for (int i = 0; i < row.Length; i++) row[i] = r.IsDBNull(i) ? null : r.GetValue(i); rows.Add(row); }
-            var cols = Columns(r, rows, bigInts);
+            var cols = Columns(r, rows, bigInts, sql);
             sink.Result(cols, rows);
             sink.Done(true, rows.Count, true);
             return 0;
         }
 
         // ---------- result types ----------
-        Column[] Columns(SqliteDataReader r, List<object[]> rows, HashSet<string> bigInts)
+        Column[] Columns(SqliteDataReader r, List<object[]> rows, HashSet<string> bigInts, string sql)
         {
             System.Data.DataTable schema = null;
             try { schema = r.GetSchemaTable(); } catch { }
@@ -205,7 +205,7 @@ namespace SqlServerStandIn
             for (int i = 0; i < cols.Length; i++)
             {
                 string name = r.GetName(i);
-                if (name.Length == 0 || (name[0] >= '0' && name[0] <= '9') || name.IndexOfAny("('\"".ToCharArray()) >= 0 || name == "-" || name.Equals("NULL", StringComparison.OrdinalIgnoreCase)) name = "";
+                if (name.Length == 0 || (name[0] >= '0' && name[0] <= '9') || (name.IndexOfAny("('\"".ToCharArray()) >= 0 && !sql.Contains(Translator.Q(name))) || name == "-" || name.Equals("NULL", StringComparison.OrdinalIgnoreCase)) name = "";
                 var col = new Column { Name = name };
                 string decl = null;
                 if (schema != null && schema.Rows[i]["BaseTableName"] is string bt && schema.Rows[i]["BaseColumnName"] is string bc
