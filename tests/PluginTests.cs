@@ -188,6 +188,14 @@ namespace Tests
             sh = P1作成(fm);
             Assert.Equal(new[] { "鈴木 一郎|2023/08/01" }, 明細(sh["初回"], "氏名", "面接の実施日付"));
             Assert.Equal(new[] { "鈴木 一郎|2024/02/01|3|1|" }, 明細(sh["最終"], "氏名", "評価の実施日付", "評価の支援形態又は確認方法", "評価ができない場合の確認回数", "実施上の実施回数"));
+
+            // A host's year with check-ups but no guidance records (2022) is not listed: the combo
+            // keeps its newest year, usable, and 作成 makes that year.
+            fm = P1開く(2022);
+            年度 = 部品<ComboBox>(fm, "combo健診年度");
+            Assert.True(年度.Enabled);
+            Assert.Equal(2024, 年度.SelectedValue);
+            Assert.Equal(new[] { "山田 太郎|2024/07/10", "小林 大輔|2024/09/20" }, 明細(P1作成(fm)["初回"], "氏名", "面接の実施日付"));
         }
 
         #endregion

@@ -58,8 +58,8 @@ namespace mm40PlgHgSheets.共通
                 return;
             }
 
-            // A year of 0 or less means no preselection.
-            if (0 < mo)
+            // A year of 0 or less, or one not listed, means no preselection (the newest year stays).
+            if (0 < mo && 0 <= combo健診年度.FindStringExact(mo.ToString()))
             {
                 combo健診年度.SelectedValue = mo;
             }
