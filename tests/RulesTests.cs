@@ -272,6 +272,42 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
             }
         }
 
+        // A threshold that is not a number, on moving to another item and on a row with only 基準値 at
+        // 登録: each answered with the message, the window kept open on the item, nothing saved.
+        [Fact]
+        public void J3_設定画面の数値でない閾値は保存しない()
+        {
+            団体別テーブル t = 準備();
+            string 保存値 = "SELECT h.有効, d.レベルコード, d.演算設定, d.基準値 FROM " + t.mm_危険因子判定閾値 + " h LEFT JOIN " + t.mm_危険因子判定閾値DTL
+                + " d ON d.タイトルＩＤ = h.タイトルＩＤ AND d.危険因子判定閾値ＩＤ = h.危険因子判定閾値ＩＤ WHERE h.タイトルＩＤ = 1 ORDER BY h.危険因子判定閾値ＩＤ, d.レベルコード, d.基準値";
+            var 前 = TestDb.GetDataTable(保存値).Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray)).ToList();
+            var 表示 = new System.Collections.Generic.List<string>();
+            using (Timer 閉じる = new Timer { Interval = 100 })
+            using (frm危険因子判定設定 f = new frm危険因子判定設定(t, 3))
+            {
+                閉じる.Tick += (s, e) =>
+                {
+                    foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        表示.Add((string)m.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(m));
+                        m.Close();
+                    }
+                };
+                閉じる.Start();
+                f.Show();
+                DataGridView 項目 = 部品<DataGridView>(f, "dgv項目"), dtl = 部品<DataGridView>(f, "dgvDTL");
+                dtl.Rows[3].Cells[2].Value = "abc";
+                項目.CurrentCell = 項目.Rows[1].Cells[0];
+                Assert.Equal("abc", dtl.Rows[3].Cells[2].Value);              // still on 収縮期血圧
+                dtl.Rows[3].Cells[2].Value = "130";
+                dtl.Rows[dtl.Rows.Add()].Cells[2].Value = "150";
+                部品<Button>(f, "cmdSave").PerformClick();
+                Assert.True(f.Visible);
+            }
+            Assert.Equal(new[] { "レベルコード・基準値は数値で入力して下さい。", "レベルコード・基準値は数値で入力して下さい。" }, 表示);
+            Assert.Equal(前, TestDb.GetDataTable(保存値).Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray)));
+        }
+
         // The copy dialog, opened from the settings window, copies the rule set with its thresholds
         // to organisation 10 under the name typed into the input box.
         [Fact]

@@ -93,7 +93,15 @@ namespace optRules
             if (row < 0 || row >= dgv項目.Rows.Count) return;
             cls危険因子判定閾値詳細 詳細 = 選択閾値クラス.get_閾値詳細(dgv項目.Rows[row].Cells[0].Value.ToString());
             if (詳細 == 編集中詳細) return;
-            閾値反映();
+            try
+            {
+                閾値反映();
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("レベルコード・基準値は数値で入力して下さい。", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
             編集中詳細 = 詳細;
             dgvDTL.Rows.Clear();
             foreach (cls危険因子判定閾値詳細DTL dtl in 詳細.get_基準値2基準値詳細())
@@ -115,8 +123,8 @@ namespace optRules
             foreach (DataGridViewRow r in dgvDTL.Rows)
             {
                 if (r.IsNewRow) continue;
-                編集中詳細.set_基準値詳細(new cls危険因子判定閾値詳細DTL(int.Parse(r.Cells[0].Value.ToString()),
-                    r.Cells[1].Value.ToString(), float.Parse(r.Cells[2].Value.ToString())));
+                編集中詳細.set_基準値詳細(new cls危険因子判定閾値詳細DTL(int.Parse(Convert.ToString(r.Cells[0].Value)),
+                    r.Cells[1].Value.ToString(), float.Parse(Convert.ToString(r.Cells[2].Value))));
             }
         }
         #endregion
