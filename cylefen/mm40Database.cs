@@ -12,7 +12,7 @@ namespace cylefen
     {
         /// <summary>接続文字列（設定 ConnectionString、無ければ既定）</summary>
         public static string ConnectionString =
-            ConfigurationManager.AppSettings["ConnectionString"] ?? @"server=.\mm40;uid=checkup;pwd=YOUR_PASSWORD;database=mm40";
+            ConfigurationManager.AppSettings["ConnectionString"] ?? @"server=.\multimarker2010;uid=checkup;pwd=YOUR_PASSWORD;database=multimarker";
 
         #region 問い合わせ
 

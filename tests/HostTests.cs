@@ -61,10 +61,12 @@ namespace Tests
         #region M1–M4
 
         // M1: the organisations of mm40_団体 are offered, the first is chosen with its newest year,
-        // and choosing a year sets the fiscal year the host hands on.
+        // and choosing a year sets the fiscal year the host hands on; an organisation without
+        // check-ups (20) has no year and its summary shows nothing.
         [Fact]
         public void M1_団体と健診年度を選ぶ()
         {
+            TestDb.CreateOrganisation(20);
             起動();
             ComboBox combo団体 = 部品<ComboBox>(form, "combo団体");
             Assert.Equal(Q("select 団体名 from mm40_団体 order by 団体番号").Rows.Cast<DataRow>().Select(r => (string)r[0]),
@@ -79,6 +81,10 @@ namespace Tests
 
             combo年度.SelectedIndex = 年度.Length - 1;
             Assert.Equal(new DateTime(年度.Last(), 4, 1), form.mm健診年度);
+
+            combo団体.SelectedItem = combo団体.Items.Cast<mm団体>().Single(d => d.番号 == 20);
+            Assert.Empty(combo年度.Items);
+            Assert.DoesNotContain(部品<Control>(form, "uc階層化集計1").Controls.OfType<LinkLabel>(), l => l.Visible);
         }
 
         // M2: the plug-ins of 拡張機能 are listed with origin, description and licence state; a file

@@ -10,7 +10,7 @@ namespace optRules
     /// </summary>
     public class SqlHelper
     {
-        public static string ConnectionString = "server=.\\mm40;uid=checkup;pwd=YOUR_PASSWORD;database=mm40";
+        public static string ConnectionString = "server=.\\multimarker2010;uid=checkup;pwd=YOUR_PASSWORD;database=multimarker";
 
         //update queryを実行。それ以外のコマンドで使うことも可能
         public int ExecuteNonQuery(string cmdText, params SqlParameter[] parameters)

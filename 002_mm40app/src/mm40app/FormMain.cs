@@ -62,7 +62,8 @@ namespace mm40app
         private void combo団体_SelectedIndexChanged(object sender, EventArgs e)
         {
             rzActive団体 = (mm団体)combo団体.SelectedItem;
-            // 年度の一覧を設定すると onChange で年度と集計が表示される
+            // 年度の一覧を設定すると onChange で年度と集計が表示される（年度が無ければ集計は表示しない）
+            uc階層化集計1.Visible = false;
             ucCombo健診年度1.doShow(rzActive団体);
         }
 
@@ -70,6 +71,7 @@ namespace mm40app
         {
             mm健診年度 = new DateTime(yy, 4, 1);
             uc階層化集計1.doShow(rzActive団体, yy);
+            uc階層化集計1.Visible = true;
         }
 
         #endregion
