@@ -200,8 +200,8 @@ namespace Tests
             }
         }
 
-        // The main program's window: the HTML is saved in the output folder, and a count's link opens the
-        // person list with exactly the persons counted.
+        // The main program's window, behind the licence check that refuses A1 and A2 here (HostTests): the
+        // HTML is saved in the output folder, and a count's link opens the person list with exactly the persons counted.
         [Fact]
         public void 本体の集計表画面でHTMLを保存しリンクから個人一覧を開く()
         {
@@ -209,7 +209,8 @@ namespace Tests
             using (var f = new mm40app.frm集計表(cylefen.mm団体.doLoad一覧().Single(d => d.番号 == 1), 年度))
             {
                 f.Show();
-                ((Button)f.Controls["cmd表示"]).PerformClick();
+                Func<string, object[], object> 呼ぶ = (name, args) => typeof(mm40app.frm集計表).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, args);
+                呼ぶ("表示", new[] { 呼ぶ("get集計表", null) });
                 string path = f.Controls["label出力先"].Text;
                 try
                 {

@@ -141,6 +141,45 @@ namespace Tests
             }
         }
 
+        // The paid report R8 and the paid aggregate tables A1 and A2 are refused by the licence check
+        // as the paid plug-ins are, with the plug-in list's message.
+        [Fact]
+        public void 有償の帳票と集計表は実行できない()
+        {
+            TestDb.EnsureOrg1();
+            mm団体 dn = mm団体.doLoad一覧().Single(d => d.番号 == 1);
+            var 帳票 = new mm40app.frm帳票出力(dn, 2024);
+            var 集計 = new mm40app.frm集計表(dn, 2024);
+            帳票.Show();
+            集計.Show();
+            Application.DoEvents();
+            部品<ListBox>(帳票, "list帳票").SelectedItem = "糖尿病予防のための構造図";
+            var 警告 = new System.Collections.Generic.List<string>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        // Mono's message box keeps its text in this field.
+                        警告.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                部品<Button>(帳票, "cmd表示").PerformClick();
+                foreach (int i in new[] { 0, 1 })
+                {
+                    部品<ComboBox>(集計, "combo集計表").SelectedIndex = i;
+                    部品<Button>(集計, "cmd表示").PerformClick();
+                    部品<Button>(集計, "cmdExcel出力").PerformClick();
+                }
+            }
+            Assert.Equal(Enumerable.Repeat("実行できません（サポートライセンス番号が登録されていません。）", 5), 警告);
+            Assert.Null(部品<DataDynamics.ActiveReports.Viewer.Viewer>(帳票, "viewer1").Document);
+            Assert.Equal("", 部品<Label>(集計, "label出力先").Text);
+        }
+
         // M4: the summary's counts are those of the chosen year, and each count link lists exactly
         // those persons.
         [Fact]

@@ -322,6 +322,16 @@ namespace mm40app
             if (p != null && p.CanWrite) p.SetValue(rpt, value, null);
         }
 
+        /// <summary>
+        /// 有償サポートの帳票・集計表は、有償の拡張機能と同じくライセンスを確認し、無ければ実行しない
+        /// </summary>
+        internal static void check有償サポート(bool 有償サポート)
+        {
+            int yy = DateTime.Now.Year;
+            if (有償サポート && mmHaspKey.checkPayLicence(ref yy) != 0)
+                throw new ApplicationException("実行できません（サポートライセンス番号が登録されていません。）");
+        }
+
         private void cmd表示_Click(object sender, EventArgs e)
         {
             if (list帳票.SelectedIndex < 0) return;
@@ -329,6 +339,7 @@ namespace mm40app
             try
             {
                 ActiveReport3 rpt = create帳票();
+                check有償サポート((bool)rpt.GetType().GetProperty("有償サポート").GetValue(rpt, null));
                 rpt.Run();
                 viewer1.Document = rpt.Document;
             }

@@ -137,26 +137,8 @@ namespace mm40app
             try
             {
                 stlSuper stl = get集計表();
-                string html = stl.集計結果取得();
-                string path = Path.Combine(実行環境.フォルダ.出力先フォルダ, stl.名前 + "_" + mm健診年度 + "年度.html");
-                File.WriteAllText(path, html, Encoding.UTF8);
-                label出力先.Text = path;
-
-                // 人数のリンク（<a name="__項目名__">）を説明と人数で一覧する
-                listリンク.Items.Clear();
-                foreach (Match m in Regex.Matches(html, "<a href=\"\" name=\"(__.+?__)\">(.*?)</a>"))
-                {
-                    listリンク.Items.Add(new KeyValuePair<string, string>(m.Groups[1].Value, stl.フィールド説明取得(m.Groups[1].Value) + "　" + m.Groups[2].Value + " 人"));
-                }
-
-                try
-                {
-                    System.Diagnostics.Process.Start(path);
-                }
-                catch (System.ComponentModel.Win32Exception)
-                {
-                    // HTML を開くアプリケーションが無い：保存先は表示してある
-                }
+                frm帳票出力.check有償サポート(stl.有償サポート);
+                表示(stl);
             }
             catch (Exception ex)
             {
@@ -164,11 +146,40 @@ namespace mm40app
             }
         }
 
+        /// <summary>
+        /// 集計結果の HTML を出力先フォルダに保存して開き、人数のリンクを一覧する
+        /// </summary>
+        private void 表示(stlSuper stl)
+        {
+            string html = stl.集計結果取得();
+            string path = Path.Combine(実行環境.フォルダ.出力先フォルダ, stl.名前 + "_" + mm健診年度 + "年度.html");
+            File.WriteAllText(path, html, Encoding.UTF8);
+            label出力先.Text = path;
+
+            // 人数のリンク（<a name="__項目名__">）を説明と人数で一覧する
+            listリンク.Items.Clear();
+            foreach (Match m in Regex.Matches(html, "<a href=\"\" name=\"(__.+?__)\">(.*?)</a>"))
+            {
+                listリンク.Items.Add(new KeyValuePair<string, string>(m.Groups[1].Value, stl.フィールド説明取得(m.Groups[1].Value) + "　" + m.Groups[2].Value + " 人"));
+            }
+
+            try
+            {
+                System.Diagnostics.Process.Start(path);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // HTML を開くアプリケーションが無い：保存先は表示してある
+            }
+        }
+
         private void cmdExcel出力_Click(object sender, EventArgs e)
         {
             try
             {
-                get集計表().Excel出力();
+                stlSuper stl = get集計表();
+                frm帳票出力.check有償サポート(stl.有償サポート);
+                stl.Excel出力();
             }
             catch (Exception ex)
             {
