@@ -177,6 +177,26 @@ namespace Tests
         }
 
         [Fact]
+        public void R3_個人識別キーの無い団体では過去の糖負荷を探さず当年を出す()
+        {
+            DataTable dt = 受診者2024();
+            object 元 = TestDb.ExecuteScalar("SELECT [団体_個人識別キー] FROM mm40_団体 WHERE 団体番号 = 1");
+            TestDb.ExecuteNonQuery("UPDATE mm40_団体 SET [団体_個人識別キー] = NULL WHERE 団体番号 = 1");
+            try
+            {
+                ActiveReport3 rpt = 実行("rpt07N", 1, 条件2024);
+
+                Assert.Equal(dt.Rows.Count, rpt.Document.Pages.Count);
+                Assert.Equal("R06年06月", 文字(頁(rpt, dt, "1001"), "lbl_糖負荷時間"));
+                Assert.Equal("", 文字(頁(rpt, dt, "1003"), "lbl_糖負荷時間"));   // 2022's is not looked up
+            }
+            finally
+            {
+                TestDb.ExecuteNonQuery("UPDATE mm40_団体 SET [団体_個人識別キー] = @k WHERE 団体番号 = 1", new System.Data.SqlClient.SqlParameter("@k", 元 ?? DBNull.Value));
+            }
+        }
+
+        [Fact]
         public void R3_小数のeGFRも目盛りの間に置く()
         {
             const int 団体 = 79;

@@ -198,5 +198,59 @@ namespace Tests
                         new SqlParameter("@c", r["カテゴリ"]), new SqlParameter("@i", r["データindex"]), new SqlParameter("@n", r["項目種別"]));
             }
         }
+
+        [Fact]
+        public void R5_項目設定の登録で断られた欄があれば何も書かない()
+        {
+            const string 読む = "SELECT * FROM mm40_経年結果一覧設定追加表示項目_腎 WHERE 団体番号 = 1 AND 項目種別 IN (6, 7) ORDER BY 項目種別";
+            DataTable 元 = TestDb.GetDataTable(読む);
+            Form 設定 = (Form)Activator.CreateInstance(ライブラリ.GetType("ZenviTra.frm項目設定表示"), "1");
+            try
+            {
+                設定.Show();
+                // 空欄１タイトル: the text 体重; 空欄１データ: a text of 31 characters, refused on 登録
+                foreach (var 指定 in new[] { new { 項目 = 5, テキスト = "体重" }, new { 項目 = 6, テキスト = new string('重', 31) } })
+                {
+                    ((ListBox)設定.Controls["list項目"]).SelectedIndex = 指定.項目;
+                    Timer t = new Timer { Interval = 200 };
+                    t.Tick += (s, e) =>
+                    {
+                        Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == "frm列名選択");
+                        if (dlg == null) return;
+                        t.Stop();
+                        ((RadioButton)dlg.Controls["optテキスト"]).Checked = true;
+                        dlg.Controls["textテキスト"].Text = 指定.テキスト;
+                        ((Button)dlg.Controls["cmdSetting"]).PerformClick();
+                    };
+                    t.Start();
+                    ((Button)設定.Controls["cmd変更"]).PerformClick();
+                }
+                string 警告 = null;
+                Timer 閉じる = new Timer { Interval = 200 };
+                閉じる.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (box == null) return;
+                    閉じる.Stop();
+                    警告 = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                    box.Close();
+                };
+                閉じる.Start();
+                ((Button)設定.Controls["cmd登録"]).PerformClick();
+
+                Assert.Equal("テキストは30文字以内です。", 警告);
+                Assert.True(設定.Visible);
+                Assert.Equal(元.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)),
+                    TestDb.GetDataTable(読む).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+            }
+            finally
+            {
+                設定.Close();
+                foreach (DataRow r in 元.Rows)
+                    TestDb.ExecuteNonQuery("UPDATE mm40_経年結果一覧設定追加表示項目_腎 SET データ種別 = @k, テキスト = @t, データ項目 = @d, カテゴリ = @c, データindex = @i WHERE 団体番号 = 1 AND 項目種別 = @n",
+                        new SqlParameter("@k", r["データ種別"]), new SqlParameter("@t", r["テキスト"]), new SqlParameter("@d", r["データ項目"]),
+                        new SqlParameter("@c", r["カテゴリ"]), new SqlParameter("@i", r["データindex"]), new SqlParameter("@n", r["項目種別"]));
+            }
+        }
     }
 }

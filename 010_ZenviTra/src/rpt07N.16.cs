@@ -395,7 +395,10 @@ namespace ZenviTra
                             pdate = ds.GetDateTime(ds.GetOrdinal("実施年月日")).ToString("yyyy/MM/dd");
                             pNendo = clsFunc.sqlCstr(ds["年度"]);
 
-                            k個人経年.経年データ取得(gID, pkenID, pdate, pNendo);
+                            if (!string.IsNullOrEmpty(pkenID))
+                            {
+                                k個人経年.経年データ取得(gID, pkenID, pdate, pNendo);
+                            }
                             糖負荷日時 = k個人経年.糖負荷月;
                             糖負荷結果 = k個人経年.糖負荷結果;
                         }

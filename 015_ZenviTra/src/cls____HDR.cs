@@ -166,12 +166,11 @@ namespace ZenviTra
         }
        
         /// <summary>
-        /// テーブルの更新
+        /// テーブルを更新するSQLをsqlComStackに加える（実行は呼び出し側がまとめて）
         /// </summary>
-        public void UpdateData()
+        public void UpdateData(ArrayList sqlComStack)
         {
             string sqlCommand;
-            System.Collections.ArrayList sqlComStack = new ArrayList();
           
             //SQLコマンド作成
             sqlCommand = "UPDATE mm40_糖尿病予防HDR SET ";
@@ -183,17 +182,7 @@ namespace ZenviTra
             // UPDATE changes nothing if the group has no row yet; no row is inserted here.
             sqlCommand += " WHERE 団体番号 = " + SqlNumber(団体番号);
 
-            // Runs as a one-command transaction through the shared helper.
             sqlComStack.Add(sqlCommand);
-            try
-            {
-                //SQLコマンド実行
-                SqlHelper.ExecuteSqlTransaction(sqlComStack);
-            }
-            catch (System.Exception ex)
-            {
-                throw new Exception(ex.Message);
-            }
         }
     }
 }

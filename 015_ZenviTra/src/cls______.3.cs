@@ -149,11 +149,10 @@ namespace ZenviTra
 
         #region UpdateData 印刷詳細更新
         //UpdateData　ここからー
-        //印刷詳細テーブルデータを更新する
-        public bool UpdateData()
+        //印刷詳細テーブルデータを更新するSQLをsqlListに加える（実行は呼び出し側がまとめて）
+        public bool UpdateData(System.Collections.ArrayList sqlList)
         {
             string strSql, msgText;
-            System.Collections.ArrayList sqlList = new System.Collections.ArrayList();
             bool blRtn = true;
 
             //文字数制限設定
@@ -187,15 +186,6 @@ namespace ZenviTra
             strSql += " AND 項目種別 = " + this.itemType;
 
             sqlList.Add(strSql);
-
-            try
-            {
-                SqlHelper.ExecuteSqlTransaction(sqlList);
-            }
-            catch (Exception e)
-            {
-                throw new Exception(e.Message);
-            }
 
             return blRtn;
         }

@@ -193,11 +193,10 @@ namespace ZenviTra
 
         #region UpdateData 印刷詳細更新
         //UpdateData　ここからー
-        //印刷詳細テーブルデータを更新する
-        public bool UpdateData()
+        //印刷詳細テーブルデータを更新するSQLをsqlListに加える（実行は呼び出し側がまとめて）
+        public bool UpdateData(System.Collections.ArrayList sqlList)
         {
             string strSql, msgText;
-            System.Collections.ArrayList sqlList = new System.Collections.ArrayList();
             bool blRtn = true;
 
             //文字数制限設定
@@ -256,17 +255,7 @@ namespace ZenviTra
 
             sqlList.Add(strSql);
 
-            try
-            {
-                SqlHelper.ExecuteSqlTransaction(sqlList);
-            }
-            catch (Exception e)
-            {
-                throw new Exception(e.Message);
-            }
-
-            // Validation failures return false after a message box; database failures throw
-            // instead, so callers must handle both.
+            // Validation failures return false after a message box.
             return blRtn;
         }
         //↑ここまで　UpdateData

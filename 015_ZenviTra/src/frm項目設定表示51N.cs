@@ -329,23 +329,25 @@ namespace ZenviTra
         }
 
         /// <summary>
-        /// 登録：設定をテーブルに書いて閉じる（文字数が超えた欄があれば書かずに戻る）
+        /// 登録：設定を一つのトランザクションでテーブルに書いて閉じる（文字数が超えた欄があれば何も書かずに戻る）
         /// </summary>
         private void cmdSetting_Click(object sender, EventArgs e)
         {
+            System.Collections.ArrayList sqlList = new System.Collections.ArrayList();
             設定情報.個人番号記号 = opt記号2.Checked ? 2 : opt記号3.Checked ? 3 : 1;
             設定情報.氏名表示設定 = opt氏名2.Checked ? 2 : opt氏名3.Checked ? 3 : 1;
             住所改行.テキスト = chk住所改行.Checked ? "改行する" : "改行しない";
             foreach (cls追加表示項目51N k in 表示項目)
             {
-                if (!k.UpdateData()) return;
+                if (!k.UpdateData(sqlList)) return;
             }
-            if (!住所改行.UpdateData()) return;
+            if (!住所改行.UpdateData(sqlList)) return;
             foreach (cls追加健診項目51N f in 健診項目)
             {
-                if (!f.UpdateData()) return;
+                if (!f.UpdateData(sqlList)) return;
             }
-            設定情報.UpdateData();
+            設定情報.UpdateData(sqlList);
+            SqlHelper.ExecuteSqlTransaction(sqlList);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

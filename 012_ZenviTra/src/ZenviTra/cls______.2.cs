@@ -157,17 +157,16 @@ namespace ZenviTra
         }
 
         /// <summary>
-        /// テーブル「経年結果一覧設定追加表示項目」を更新する
+        /// テーブル「経年結果一覧設定追加表示項目」を更新するSQLをSQLarrayに加える（実行は呼び出し側がまとめて）
         /// </summary>
-        public bool UpdateData()
+        public bool UpdateData(ArrayList SQLarray)
         {
             string mySql;
             string msg;
-            ArrayList SQLarray = new ArrayList();
             bool updateFlg = true;
 
             // 30-character limit on both texts; on violation a message is shown and false is
-            // returned, with nothing written.
+            // returned, with nothing added.
             if (this.text.Length > 30)
             {
                 msg = "テキストは30文字以内です。";
@@ -195,17 +194,7 @@ namespace ZenviTra
             mySql += " AND 項目種別 = " + this.itemType;
             SQLarray.Add(mySql);
 
-            try
-            {
-                SqlHelper.ExecuteSqlTransaction(SQLarray);
-            }
-            catch (Exception ex)
-            {
-                throw new Exception(ex.Message);
-            }
-
-            // Always true once the length checks pass; database failures surface as exceptions
-            // instead.
+            // Always true once the length checks pass.
             return updateFlg;
         }
 

@@ -140,14 +140,16 @@ namespace ZenviTra
         }
 
         /// <summary>
-        /// 全項目を登録して閉じる
+        /// 全項目を確かめてから一つのトランザクションで登録して閉じる（断られた項目があれば何も書かない）
         /// </summary>
         private void cmd登録_Click(object sender, EventArgs e)
         {
+            ArrayList sqlList = new ArrayList();
             foreach (cls追加表示項目 t in 項目)
             {
-                if (!t.UpdateData()) return;
+                if (!t.UpdateData(sqlList)) return;
             }
+            SqlHelper.ExecuteSqlTransaction(sqlList);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
