@@ -261,6 +261,33 @@ namespace Tests
             Assert.Equal(0, Scalar("Select count(*) From mm40_d001_健診データ Where 個人番号 Like 'T023-%'"));
         }
 
+        // Cancelled and confirmed, the wizard drops its temporary tables and its message loop ends, so Main
+        // returns. A child test run does it, as a wizard that does not end would hang or end this run.
+        [Fact]
+        public void 終了_キャンセルすると一時テーブルを消してメッセージループが終わる()
+        {
+            if (Environment.GetEnvironmentVariable("T023_終了") == null)
+            {
+                var 子 = new System.Diagnostics.ProcessStartInfo("mono", "\"" + 元引数[0] + "\" \"" + typeof(ImportTests).Assembly.Location
+                    + "\" -noshadow -method Tests.ImportTests." + nameof(終了_キャンセルすると一時テーブルを消してメッセージループが終わる)) { UseShellExecute = false, RedirectStandardOutput = true };
+                子.EnvironmentVariables["T023_終了"] = "1";
+                using (var p = System.Diagnostics.Process.Start(子))
+                {
+                    var 出力 = p.StandardOutput.ReadToEndAsync();
+                    bool 終了 = p.WaitForExit(90000);
+                    if (!終了) p.Kill();
+                    Assert.True(終了, "The wizard did not end.");
+                    Assert.Contains("Total: 1, Errors: 0, Failed: 0", 出力.Result);
+                }
+                return;
+            }
+            string 一時 = "Select count(*) From sysobjects Where name = '" + cls常数.仮登録テーブル健診 + "'";
+            if ((int)Scalar(一時) == 0) Exec("Create Table " + cls常数.仮登録テーブル健診 + " (行番号 int)");
+            using (var w = new ウィザード("1"))
+                w.終わるまで("cmdClose");
+            Assert.Equal(0, Scalar(一時));
+        }
+
         #endregion
 
         #region 補助
@@ -308,6 +335,7 @@ namespace Tests
         class ウィザード : IDisposable
         {
             readonly frmMain form;
+            readonly FormClosingEventHandler 閉じる;
             readonly System.Windows.Forms.Timer 応答 = new System.Windows.Forms.Timer { Interval = 50 };
             public readonly List<string> メッセージ = new List<string>();
             string 保存名;
@@ -320,9 +348,10 @@ namespace Tests
                 応答.Tick += 応答する;
                 応答.Start();
                 form = new frmMain();
-                // The wizard ends the process when it closes (Environment.Exit in its FormClosing, reached
-                // through Application.Exit once registration is done): the test process goes on.
-                form.FormClosing -= (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), form, "frmMain_FormClosing");
+                // Its FormClosing (reached through Application.Exit once registration is done) belongs to
+                // the wizard's own message loop, which these steps go without: 終わるまで puts it back.
+                閉じる = (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), form, "frmMain_FormClosing");
+                form.FormClosing -= 閉じる;
                 form.Show();
                 Application.DoEvents();
             }
@@ -432,6 +461,14 @@ namespace Tests
             {
                 部品<ComboBox>("cboSavedInfo").SelectedItem = name;
                 Application.DoEvents();
+            }
+
+            /// <summary>Clicks the button from the wizard's own message loop, as Main runs it, until that loop ends.</summary>
+            public void 終わるまで(string button)
+            {
+                form.FormClosing += 閉じる;
+                form.BeginInvoke((Action)(() => 部品<Button>(button).PerformClick()));
+                Application.Run(form);
             }
 
             public void Dispose()

@@ -359,7 +359,7 @@ namespace 取り込みソフト {
         private void frmMain_FormClosing ( object sender, FormClosingEventArgs e ) {
             // cancelFlag is set only after the program has already decided to end: registration
             // finished, or a merge was refused at load. Then the confirm prompt is skipped. Both
-            // paths drop the temporary tables and end the process through Environment.Exit.
+            // paths drop the temporary tables, then Application.Exit ends the message loop.
             if (!cancelFlag) {
                 DialogResult result = MessageBox.Show (cls常数.dialog_title + " を終了してもよろしいですか？", cls常数.dialog_title, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                 // Anything other than Yes cancels the close, so the wizard stays on its current
@@ -375,23 +375,15 @@ namespace 取り込みソフト {
                     Close();
                     //オブジェクトのファイナライズ操作
                     GC.Collect();
-
-                    //オブジェクトのファイナライズ操作を待機
-                    GC.WaitForPendingFinalizers();
-                    // アプリケーションの終了
-                    Environment.Exit (0);
                 }
             } else {
                 // This is the same cleanup as the confirmed path, but with no question asked,
                 // because the exit was already decided.
                 cleanUpTempTable();
                 GC.Collect();
-                GC.WaitForPendingFinalizers();
 
                 Dispose();
                 Close();
-
-                Environment.Exit (0);
             }
         }
 
