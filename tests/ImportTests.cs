@@ -268,7 +268,9 @@ namespace Tests
         {
             if (Environment.GetEnvironmentVariable("T023_終了") == null)
             {
-                var 子 = new System.Diagnostics.ProcessStartInfo("mono", "\"" + 元引数[0] + "\" \"" + typeof(ImportTests).Assembly.Location
+                // The runner of this test run, from the process's own command line (other tests set the main args).
+                string 試験ランナー = File.ReadAllText("/proc/self/cmdline").Split('\0').First(a => a.EndsWith(".exe"));
+                var 子 = new System.Diagnostics.ProcessStartInfo("mono", "\"" + 試験ランナー + "\" \"" + typeof(ImportTests).Assembly.Location
                     + "\" -noshadow -method Tests.ImportTests." + nameof(終了_キャンセルすると一時テーブルを消してメッセージループが終わる)) { UseShellExecute = false, RedirectStandardOutput = true };
                 子.EnvironmentVariables["T023_終了"] = "1";
                 using (var p = System.Diagnostics.Process.Start(子))
@@ -281,11 +283,12 @@ namespace Tests
                 }
                 return;
             }
-            string 一時 = "Select count(*) From sysobjects Where name = '" + cls常数.仮登録テーブル健診 + "'";
-            if ((int)Scalar(一時) == 0) Exec("Create Table " + cls常数.仮登録テーブル健診 + " (行番号 int)");
+            Func<object> 一時 = () => TestDb.ExecuteScalar("Select count(*) From sysobjects Where name = @name",
+                new System.Data.SqlClient.SqlParameter("@name", cls常数.仮登録テーブル健診));
+            if ((int)一時() == 0) Exec("Create Table " + cls常数.仮登録テーブル健診 + " (行番号 int)");
             using (var w = new ウィザード("1"))
                 w.終わるまで("cmdClose");
-            Assert.Equal(0, Scalar(一時));
+            Assert.Equal(0, 一時());
         }
 
         #endregion
