@@ -160,19 +160,9 @@ namespace Tests
             集計.Show();
             Application.DoEvents();
             部品<ListBox>(帳票, "list帳票").SelectedItem = "糖尿病予防のための構造図";
-            var 警告 = new System.Collections.Generic.List<string>();
-            using (var timer = new Timer { Interval = 100 })
+            var 警告 = new 警告受け();
+            using (警告)
             {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        // Mono's message box keeps its text in this field.
-                        警告.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f));
-                        f.Close();
-                    }
-                };
-                timer.Start();
                 部品<Button>(帳票, "cmd表示").PerformClick();
                 foreach (int i in new[] { 0, 1 })
                 {
@@ -181,7 +171,7 @@ namespace Tests
                     部品<Button>(集計, "cmdExcel出力").PerformClick();
                 }
             }
-            Assert.Equal(Enumerable.Repeat("実行できません（サポートライセンス番号が登録されていません。）", 5), 警告);
+            Assert.Equal(Enumerable.Repeat("実行できません（サポートライセンス番号が登録されていません。）", 5), 警告.文言);
             Assert.Null(部品<DataDynamics.ActiveReports.Viewer.Viewer>(帳票, "viewer1").Document);
             Assert.Equal("", 部品<Label>(集計, "label出力先").Text);
         }

@@ -225,20 +225,11 @@ namespace Tests
                     t.Start();
                     ((Button)設定.Controls["cmd変更"]).PerformClick();
                 }
-                string 警告 = null;
-                Timer 閉じる = new Timer { Interval = 200 };
-                閉じる.Tick += (s, e) =>
+                using (var 警告 = new 警告受け())
                 {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                    if (box == null) return;
-                    閉じる.Stop();
-                    警告 = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                    box.Close();
-                };
-                閉じる.Start();
-                ((Button)設定.Controls["cmd登録"]).PerformClick();
-
-                Assert.Equal("テキストは30文字以内です。", 警告);
+                    ((Button)設定.Controls["cmd登録"]).PerformClick();
+                    Assert.Equal(new[] { "テキストは30文字以内です。" }, 警告.文言);
+                }
                 Assert.True(設定.Visible);
                 Assert.Equal(元.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)),
                     TestDb.GetDataTable(読む).Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));

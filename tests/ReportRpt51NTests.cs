@@ -376,27 +376,18 @@ GO");
         [Fact]
         public void 項目設定の登録で断られた欄があれば何も書かず_キャンセルで前の設定のまま()
         {
-            string 警告 = null;
-            System.Windows.Forms.Timer 閉じる = new System.Windows.Forms.Timer { Interval = 100 };
-            閉じる.Tick += (s, e) =>
-            {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box == null) return;
-                警告 = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box);
-                box.Close();
-            };
-            閉じる.Start();
+            var 警告 = new 警告受け();
             try
             {
                 // 個人番号欄 changed, then 住所１ given 31 characters: 登録 refuses, キャンセル closes
                 項目設定("cmdCancel", 欄変更(0, f => テキスト(f, "健診番号なし")).Concat(欄変更(1, f => テキスト(f, new string('所', 31))))
                     .Concat(new (string, Action<Form>)[] { ("frm項目設定表示51N", f => 部品<Button>(f, "cmdSetting").PerformClick()) }).ToArray());
-                Assert.Equal("テキストは30文字以内です。", 警告);
+                Assert.Equal(new[] { "テキストは30文字以内です。" }, 警告.文言);
                 Assert.Equal("5101", 文字(R8().Document.Pages[0], "Field_CU_PersonalId"));
             }
             finally
             {
-                閉じる.Dispose();
+                警告.Dispose();
                 設定を戻す();
             }
         }

@@ -281,19 +281,10 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
             string 保存値 = "SELECT h.有効, d.レベルコード, d.演算設定, d.基準値 FROM " + t.mm_危険因子判定閾値 + " h LEFT JOIN " + t.mm_危険因子判定閾値DTL
                 + " d ON d.タイトルＩＤ = h.タイトルＩＤ AND d.危険因子判定閾値ＩＤ = h.危険因子判定閾値ＩＤ WHERE h.タイトルＩＤ = 1 ORDER BY h.危険因子判定閾値ＩＤ, d.レベルコード, d.基準値";
             var 前 = TestDb.GetDataTable(保存値).Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray)).ToList();
-            var 表示 = new System.Collections.Generic.List<string>();
-            using (Timer 閉じる = new Timer { Interval = 100 })
+            var 表示 = new 警告受け();
+            using (表示)
             using (frm危険因子判定設定 f = new frm危険因子判定設定(t, 3))
             {
-                閉じる.Tick += (s, e) =>
-                {
-                    foreach (Form m in Application.OpenForms.Cast<Form>().Where(m => m.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        表示.Add((string)m.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(m));
-                        m.Close();
-                    }
-                };
-                閉じる.Start();
                 f.Show();
                 DataGridView 項目 = 部品<DataGridView>(f, "dgv項目"), dtl = 部品<DataGridView>(f, "dgvDTL");
                 dtl.Rows[3].Cells[2].Value = "abc";
@@ -304,7 +295,7 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
                 部品<Button>(f, "cmdSave").PerformClick();
                 Assert.True(f.Visible);
             }
-            Assert.Equal(new[] { "レベルコード・基準値は数値で入力して下さい。", "レベルコード・基準値は数値で入力して下さい。" }, 表示);
+            Assert.Equal(new[] { "レベルコード・基準値は数値で入力して下さい。", "レベルコード・基準値は数値で入力して下さい。" }, 表示.文言);
             Assert.Equal(前, TestDb.GetDataTable(保存値).Rows.Cast<DataRow>().Select(r => string.Join(",", r.ItemArray)));
         }
 
