@@ -143,7 +143,7 @@ namespace ZenviTra
         return false;
       }
 
-      if (title.Length > 22)
+      if ((dataType == 3 && title == "" ? dataItem : title).Length > 22)
       {
         wstrMsg = "タイトルは22文字以内です。";
         ShowErrorMessage(wstrMsg);
