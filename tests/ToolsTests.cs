@@ -150,6 +150,8 @@ INSERT INTO [dbo].[mm40_d001_保健指導途中終了] ([保健指導ID], [中�
             TestDb.EnsureOrg1();
             try
             {
+                // A checkup with no record the year before keeps the note it has.
+                TestDb.ExecuteNonQuery("update mm40_d001_健診データ set 健診_備考２０ = @note where 健診_健診データ番号 = 125", new System.Data.SqlClient.SqlParameter("@note", "メモ"));
                 using (var form = new mmp4judgecopy.frmMain())
                 {
                     form.Show();
@@ -160,7 +162,7 @@ INSERT INTO [dbo].[mm40_d001_保健指導途中終了] ([保健指導ID], [中�
                     Assert.Equal("前年度の階層化結果を「健診_備考２０」に複写しました。", 部品<Label>(form, "lbl結果").Text);
                 }
                 // 1001: 2022-2024 (101-103), 1003: 107-109, 1004: 110-112, 1009: 2024 only (125).
-                Assert.Equal(",（昨）積極的支援,（昨）積極的支援,,（昨）動機づけ支援,（昨）積極的支援,（昨）情報提供,",
+                Assert.Equal(",（昨）積極的支援,（昨）積極的支援,,（昨）動機づけ支援,（昨）積極的支援,（昨）情報提供,メモ",
                     列("select 健診_備考２０ from mm40_d001_健診データ where 健診_健診データ番号 in (101, 102, 103, 107, 108, 109, 112, 125) order by 健診_健診データ番号"));
             }
             finally

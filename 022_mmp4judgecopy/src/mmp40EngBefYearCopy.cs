@@ -45,14 +45,13 @@ namespace mmp4judgecopy
                 strSql += "   thisYear.[健診_健診データ番号], lastYear.[階層化_結果] ";
                 strSql += "  from ";
                 strSql += "   %view_共通% thisYear ";
-                strSql += "  left outer join ";
+                strSql += "  inner join ";
                 strSql += "       %view_共通% lastYear ";
                 strSql += "  ON ";
                 strSql += "      ( %keys% ) ";
                 strSql += "  and ";
-                // Only a record from exactly the previous fiscal year can match. A person with no
-                // such record gets a null result, and under default SQL settings '%prefix%' + null
-                // also gives null.
+                // Only a record from exactly the previous fiscal year can match. A record with no
+                // such match is not part of t0, so its note is left as it is.
                 strSql += "       thisYear.[年度] - lastYear.[年度] = 1 ";
                 strSql += "  and ";
                 // If a person had several checkups last year, only the earliest dated one is
