@@ -194,7 +194,7 @@ namespace ZenviTra
             }
 
             // These limits are checked in order, and only the first one that fails is reported.
-            if (title.Length > 22)
+            if ((dataType == 3 && title == "" ? dataItem : title).Length > 22)
             {
                 msgText = "タイトルは22文字以内です。";
                 ShowErrorMessage(msgText);
