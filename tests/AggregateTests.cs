@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The aggregate tables mmp40Stl (017-019): A1 高血圧フローチャート and A2 LDL-Cフローチャート on
+    /// The aggregate tables mmp40Stl: A1 高血圧フローチャート and A2 LDL-Cフローチャート on
     /// organisation 1's judged check-ups of 2024 (HTML, Excel, the link conditions), and the expression
     /// and 編集 rules their fields rest on.
     /// </summary>

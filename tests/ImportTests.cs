@@ -12,7 +12,7 @@ using 取り込みソフト;
 namespace Tests
 {
     /// <summary>
-    /// 023 the import wizard: each of its five steps as a user goes through them, behind the USB-key
+    /// The import wizard (取り込みソフト): each of its five steps as a user goes through them, behind the USB-key
     /// check (which refuses here), on organisation 1 with examinees T023-… of its own.
     /// </summary>
     public class ImportTests : IDisposable

@@ -14,7 +14,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 namespace Tests
 {
     /// <summary>
-    /// The plug-ins P1 (003, health-guidance report workbook) and P2 (004, three-year evaluation
+    /// The plug-ins P1 (mm40PlgHgSheets, health-guidance report workbook) and P2 (selroTor, three-year evaluation
     /// table), opened as the host opens them (doShow with the organisation, fiscal year and parent
     /// form) on organisation 1 of the test database, behind the licence check that refuses here.
     /// </summary>

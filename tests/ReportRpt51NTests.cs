@@ -14,7 +14,7 @@ namespace Tests
     /// <summary>
     /// R8 糖尿病予防のための構造図 (rpt51N of the report library ZenviTra) with its item settings
     /// (frm項目設定表示51N and the column dialog frm列名選択51N), run from the main program's report window
-    /// and directly, on organisation 51 of the test database; and 016's additions to the library.
+    /// and directly, on organisation 51 of the test database; and the library's 糖尿病検査値記録 additions.
     /// </summary>
     public class ReportRpt51NTests : IDisposable
     {

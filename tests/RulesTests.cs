@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The judgement rules (optRules 024–027) on organisation 9's own check-ups, run in the host's
+    /// The judgement rules (optRules) on organisation 9's own check-ups, run in the host's
     /// order (00 first), with expected values worked out by hand from the rules' default settings
     /// (db/20_org_d001.sql); their settings windows and the risk-factor rule copy to organisation 10.
     /// </summary>

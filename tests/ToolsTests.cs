@@ -10,8 +10,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The tools 006, 020, 021 and 022: each job through its frmMain, as a user clicks it; the
-    /// programs' own start (USB key, then support licence), and the import wizard's (023), refuses.
+    /// The tools mmp40AddConds4, mmp40updateInifiles, quareLix and mmp4judgecopy: each job through its frmMain, as a user clicks it; the
+    /// programs' own start (USB key, then support licence), and the import wizard's, refuses.
     /// </summary>
     public class ToolsTests
     {

@@ -1,5 +1,5 @@
 // Stand-in for Excel's reading of the files the parts open, and for its cell display: an HTML
-// table file (004's export: title, table rows, the cells' background colours and links) or
+// table file (selroTor's export: title, table rows, the cells' background colours and links) or
 // tab-separated UTF-8 text (the aggregate templates: a line per row from A1, a field per cell,
 // "=" starting an R1C1 formula) becomes one sheet.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for SQL Server's bulk copy program bcp.exe, direction "in" only, as 023's clsBulkInsert
+// Stand-in for SQL Server's bulk copy program bcp.exe, direction "in" only, as the import wizard's clsBulkInsert
 // calls it: bcp <database>.<owner>.<table> in <file> [-w] [-r <row terminator>] -S <server>
 // -U <user> -P <password> [-m <max errors>] [-e <error file>]. It reads the data file (UTF-16 with -w,
 // else the ANSI code page; fields separated by tabs, one row a line), converts each field to its

@@ -1,4 +1,4 @@
-// Stand-in for the Windows command interpreter cmd.exe, as 023's clsWaitShell starts it:
+// Stand-in for the Windows command interpreter cmd.exe, as the import wizard's clsWaitShell starts it:
 // "cmd.exe /c <program> <arguments> [> <file>]". It runs the program (looked up in the working
 // directory, then on PATH) with the arguments, writes its standard output to <file> when "> <file>"
 // is given, and exits with the program's exit code. Nothing else of cmd's language is handled.
