@@ -176,14 +176,14 @@ namespace ZenviTra
 			}
 			//見出し部元
 			string sqlView = "SELECT * FROM (SELECT ROW_NUMBER() OVER (" + (String.IsNullOrEmpty(m_検索結果並び順) ? "ORDER BY [健診_健診データ番号]" : m_検索結果並び順) + ") AS 連番, * FROM " + m_検索対象 + " " + m_検索条件 + ") AS X ";
-			int sql = int.Parse(m_印刷対象);
-			if (sql == 1) {
+			int 印刷対象 = int.Parse(m_印刷対象);
+			if (印刷対象 == 1) {
 				sqlView += " WHERE X.連番 = @start";
-			} else if (sql == 2) {
+			} else if (印刷対象 == 2) {
 				sqlView += " WHERE X.連番 BETWEEN @start AND @end";
 			}
-			ds = SqlHelper.ExecuteReader(sqlView + " ORDER BY X.連番", new SqlParameter("@start", sql == 0 ? 0 : int.Parse(m_出力開始行)),
-				new SqlParameter("@end", sql == 2 ? int.Parse(m_出力終了行) : 0));
+			ds = SqlHelper.ExecuteReader(sqlView + " ORDER BY X.連番", new SqlParameter("@start", 印刷対象 == 0 ? 0 : int.Parse(m_出力開始行)),
+				new SqlParameter("@end", 印刷対象 == 2 ? int.Parse(m_出力終了行) : 0));
 		}
 
 		private void rpt50N_DataInitialize(object sender, System.EventArgs e)
