@@ -270,7 +270,7 @@ namespace ZenviTra
 				// with null sent as DBNull.
 				if (isColumnType(i) == true)
 				{
-					条件パラメータ.Add(new SqlParameter(pname, (object)mKeyValue[i].ToString()));
+					条件パラメータ.Add(new SqlParameter(pname, mKeyValue[i].ToString()));
 				}
 				else
 				{
@@ -287,7 +287,7 @@ namespace ZenviTra
 			sb.Append(" And [実施年月日] <= @checkdate");
 			// The date is compared as text; SQL Server converts it to the column's type, so it has
 			// to be in a format the server can parse.
-			条件パラメータ.Add(new SqlParameter("@checkdate", (object)(this.健診日 ?? "")));
+			条件パラメータ.Add(new SqlParameter("@checkdate", this.健診日 ?? ""));
 			sb.Append(" Order By [実施年月日] DESC");
 			String sql=sb.ToString();
 				
