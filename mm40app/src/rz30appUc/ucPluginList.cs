@@ -364,8 +364,7 @@ namespace rz30appUc
 
 		// EXEに付いているアイコンを取り出す
 		private static Icon myAppIcon(string path) {
-			Icon appIcon = Icon.ExtractAssociatedIcon(path);
-			return appIcon;
+			return Icon.ExtractAssociatedIcon(path);
 		}
 
         /// <summary>

@@ -548,7 +548,7 @@ namespace mm40app.uc画面部品
                 default:
                     // Every count link's Tag must match one of these cases, so adding a link means
                     // adding its filter here.
-                    throw new ApplicationException(String.Format("リンクの絞り込み条件「{0}」が設定されていません。", (string)ll.Tag));
+                    throw new ApplicationException(String.Format("リンクの絞り込み条件「{0}」が設定されていません。", ll.Tag));
             }
 
             IPlugin plg = new mmPlugin();
