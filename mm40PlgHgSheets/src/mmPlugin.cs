@@ -54,11 +54,10 @@ namespace mm40PlgHgSheets
         /// <param name="pa">引数（親フォーム、データベースパス、団体、加入者等）</param>
         public void doShow(mm40PluginBase.PluginParameter pa)
         {
-            DateTime wKenshinYear = (DateTime)pa.健診年度;
             Form f = (Form)pa.親フォーム;
 
-            xActive団体 = (cylefen.mm団体)pa.団体;
-            x健診年度 = (DateTime)pa.健診年度;
+            xActive団体 = pa.団体;
+            x健診年度 = pa.健診年度;
 
             FormMain s = new FormMain();
 
