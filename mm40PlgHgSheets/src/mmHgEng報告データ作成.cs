@@ -41,7 +41,7 @@ namespace mm40PlgHgSheets {
             // other negative value adds no restriction, because s2 stays "1=1".
             if (mm指導機関ID>=0) {
                 s2 = string.Format("(ms.保健指導ID  = any(select 保健指導ID from {0} where 指導機関ID = {1}))", sql初回面接指導機関作成, mm指導機関ID);
-            } else if (mm指導機関ID == -1) {
+            } else if (mm指導機関ID == FormMain.ID_なし) {
                 s2 = string.Format("(ms.保健指導ID  = any(select 保健指導ID from {0} where 指導機関ID is NULL))", sql初回面接指導機関作成);
             }
             // This condition is a raw SQL fragment and is spliced into every sheet query, and
@@ -558,9 +558,7 @@ namespace mm40PlgHgSheets {
                 sql = sql.Replace("%table_明細%", mm40保健指導テーブル.mmSqlTable保健指導明細(dn));
                 sql = sql.Replace("%table_保健指導一覧%", mm40保健指導テーブル.mmSqlTable保健指導一覧_v(dn));
 
-                DataTable dt = mm40Database.doSqlQuery(sql);
-
-                return dt;
+                return mm40Database.doSqlQuery(sql);
             }
 
             /// <summary>
