@@ -49,7 +49,6 @@ namespace selroTor
             test.nCount++;
             Debug.WriteLine("# count " + test.nCount.ToString());
 
-            DateTime dt = pa.健診年度;
             Form form = (Form)pa.親フォーム;
             this.xActive団体 = pa.団体;
             this.x健診年度 = pa.健診年度;
