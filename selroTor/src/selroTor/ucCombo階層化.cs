@@ -100,7 +100,7 @@ namespace selroTor
 
                 if (di保健指導コード.ContainsKey(str))
                 {
-                    ls保健指導.Add("[保健指導_実施時点コード] = " + this.di保健指導コード[(string)item].ToString());
+                    ls保健指導.Add("[保健指導_実施時点コード] = " + this.di保健指導コード[str].ToString());
                 }
             }
             if (ls保健指導.Count > 0)
