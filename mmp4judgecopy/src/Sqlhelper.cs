@@ -117,8 +117,7 @@ namespace mmp4judgecopy
             try
             {
                 connection.Open();
-                SqlDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-                return myReader;
+                return cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (SqlException ex)
             {
@@ -141,8 +140,7 @@ namespace mmp4judgecopy
             try
             {
                 connection.Open();
-                SqlDataReader myReader = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-                return myReader;
+                return cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (SqlException ex)
             {
@@ -280,8 +278,7 @@ namespace mmp4judgecopy
                 command.Parameters.Add(parameter);
             }
             connection.Open();
-            SqlDataReader returnReader = command.ExecuteReader(CommandBehavior.CloseConnection);
-            return returnReader;
+            return command.ExecuteReader(CommandBehavior.CloseConnection);
         }
         public DataSet RunProcedure(string storedProcName, IDataParameter[] parameters, params string[] tableName)
         {

@@ -182,8 +182,7 @@ namespace quareLix {
 				
 				//SqlDataReaderオブジェクトのみ返す
 				//DataReaderを閉じるとコネクションも閉じる
-				SqlDataReader retValue = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-				return retValue;
+				return cmd.ExecuteReader(CommandBehavior.CloseConnection);
 			}
 			catch (SqlException ex)
 			{
