@@ -197,19 +197,16 @@ namespace mmp40Stl
 			return retVal;
 		}
 		public string 出力用パラメータ取得(stlSuper stlSuper){
-			string retVal = this.パラメータ;
 			string _temp = stlSuper.様式用パラメータ取得();
 			if(_temp!=null
 					&& _temp.Trim(this.trimChars).Length > 0){
 				_temp = " and " + _temp;
 			}
 
-			return string.Format(" where {0} {1} ", this.ReplaceParam(retVal, stlSuper), _temp);
+			return string.Format(" where {0} {1} ", this.ReplaceParam(this.パラメータ, stlSuper), _temp);
 		}
 		public string 出力用項目説明取得(stlSuper stlSuper){
-			string retVal = this.説明;
-
-			return this.ReplaceParam(retVal, stlSuper);
+			return this.ReplaceParam(this.説明, stlSuper);
 		}
 		protected string ReplaceParam(string target, stlSuper stlSuper){
 			target = target.Replace("__年度__", stlSuper.年度);
@@ -599,7 +596,7 @@ namespace mmp40Stl
 			}
 		}
 
-		private const string		str			= "server=(local)\\multimarker2010;uid=dbuser;pwd=<password>;database=multimarker";
+		private const string		接続文字列	= "server=(local)\\multimarker2010;uid=dbuser;pwd=<password>;database=multimarker";
 		private int					HWND_TOP	= 0;
 		private uint				SWP_NOSIZE	= 0x0001;
 		private uint				SWP_NOMOVE	= 0x0002;
@@ -686,7 +683,7 @@ namespace mmp40Stl
 		}
 		protected SqlDataReader ExecSql(ref SqlConnection con, string sql){
 			if(con == null || con.State != System.Data.ConnectionState.Open){
-				con = new SqlConnection(str);
+				con = new SqlConnection(接続文字列);
 				con.Open();
 			}
 
