@@ -126,14 +126,10 @@ namespace optRules
             {
                 LDL = (int)obj;
             }
-            cls前処理 cls前処理Obj = null;
-            cls前処理Obj = new cls前処理();
+            cls前処理 cls前処理Obj = new cls前処理();
             cls前処理Obj.LDL計算 = LDL;
 
-            ArrayList rtn = null;
-            rtn = cls前処理Obj.判定処理(tblName);
-
-            return rtn;
+            return cls前処理Obj.判定処理(tblName);
         }
         #endregion
         #region 判定対象者取

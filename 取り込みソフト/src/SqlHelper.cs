@@ -206,8 +206,7 @@ namespace 取り込みソフト
 
                 // Closing the returned reader also closes its connection, so the caller must
                 // always close the reader.
-                SqlDataReader dr = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
-                return dr;
+                return cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
             }
             catch (SqlException se)
             {
@@ -230,8 +229,7 @@ namespace 取り込みソフト
 
                 cmd.CommandTimeout = 0;
 
-                SqlDataReader dr = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
-                return dr;
+                return cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
             }
             catch (SqlException se)
             {
@@ -250,8 +248,7 @@ namespace 取り込みソフト
 
             try
             {
-                SqlDataReader dr = cmd.ExecuteReader();
-                return dr;
+                return cmd.ExecuteReader();
             }
             catch (SqlException se)
             {

@@ -319,9 +319,7 @@ namespace 取り込みソフト
         /// </summary>
         public static string replaceSQ(string pvalue)
         {
-            string ret = "";
-            ret = pvalue.Replace("'", "''");
-            return ret;
+            return pvalue.Replace("'", "''");
         }
         public static string show_dialog()
         {

@@ -376,8 +376,7 @@ namespace optRules
 
 		protected override string where条件()
 		{
-			string sql = "";
-			return sql;
+			return "";
 		}
 
         protected override string where条件(団体別テーブル tblName)

@@ -1214,8 +1214,7 @@ namespace optRules
         /// <returns></returns>
         protected override string where条件()
         {
-            string sql = "";
-            return sql;
+            return "";
         }
         protected override string where条件(団体別テーブル tblName)
         {
