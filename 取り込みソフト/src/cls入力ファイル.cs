@@ -21,7 +21,7 @@ namespace 取り込みソフト
         /// that row.
         /// </summary>
         private Hashtable data10 = new Hashtable(); //10行目
-        private const int CONST_10 = 10;                //10行目格納チェック用
+        private const int PREVIEWROWCOUNT = 10;         //10行目格納チェック用
         private const int TITLEWIDTHLIMIT = 40;         //タイトルの文字数制限
 
         public ArrayList タイトル
@@ -115,7 +115,7 @@ namespace 取り込みソフト
                                 throw new Exception("タイトルチェックにエラーデータが見つかりました。" + System.Environment.NewLine + System.Environment.NewLine + csvReadResult);
                             }
                         }
-                        else if (readRows <= CONST_10)
+                        else if (readRows <= PREVIEWROWCOUNT)
                         {
                             checkH = new Hashtable();
                             checkB = 0;
