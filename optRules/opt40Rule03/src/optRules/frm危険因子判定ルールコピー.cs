@@ -80,11 +80,11 @@ namespace optRules
             tblName = tbl; 
             ruleId = id;
             ruleName = name[idx].ToString();
-            string destTable = "0";
+            string 使用設定 = "0";
             InitializeComponent();
             InitializeListView();
 
-            使用する判定ルール = new cls危険因子判定ルール名(tblName, ruleId.ToString(), ruleName, destTable);
+            使用する判定ルール = new cls危険因子判定ルール名(tblName, ruleId.ToString(), ruleName, 使用設定);
             if (使用する判定ルール == null)
             {
             }
