@@ -485,14 +485,14 @@ namespace ZenviTra
                 if (ival >= 200)
                 {
                     //200以上の場合　シェープの横幅を考慮し、枠外にはみ出さない
-                    fval = fval - (((float)shp_egfr.Width) / 2);
+                    fval = fval - (shp_egfr.Width / 2);
                 }
-                else if (fval + (((float)shp_egfr.Width) / 2) > ((float)shp_4Layer.Left) + ((float)shp_4Layer.Width))
+                else if (fval + (shp_egfr.Width / 2) > shp_4Layer.Left + shp_4Layer.Width)
                 {
                     //値が大きい場合はグラフの領域以上に描かない。
-                    fval = ((float)(shp_4Layer.Left) + (float)(shp_4Layer.Width)) - ((float)shp_egfr.Width);
+                    fval = (shp_4Layer.Left + shp_4Layer.Width) - shp_egfr.Width;
                 }
-                else if (fval - (((float)shp_egfr.Width) / 2) < ((float)line51.X1))
+                else if (fval - (shp_egfr.Width / 2) < line51.X1)
                 {
                     // Keeps the marker's left edge on line51 instead of letting it pass the
                     // scale's left end.
@@ -500,7 +500,7 @@ namespace ZenviTra
                 }
                 else
                 {
-                    fval = fval - (((float)shp_egfr.Width) / 2);
+                    fval = fval - (shp_egfr.Width / 2);
                 }
 
                 shp_egfr.Visible = true;
@@ -557,7 +557,7 @@ namespace ZenviTra
             {
                 PointF vpotion = shp_4Layer.Location;
 
-                returnvalue = get_xCoordinates((float)(vpotion.X + shp_4Layer.Width), line23.X1, 0, 15, pvalue);
+                returnvalue = get_xCoordinates(vpotion.X + shp_4Layer.Width, line23.X1, 0, 15, pvalue);
             }
                 //15より大きく30以下
             else if (pvalue <= 30)
@@ -584,7 +584,7 @@ namespace ZenviTra
             {
                 // Above 200 the position is fixed 0.030 past line51, the left end of the scale,
                 // regardless of the value.
-                returnvalue = (float)line51.X1 - 0.030F;
+                returnvalue = line51.X1 - 0.030F;
             }
             return returnvalue;
         }
