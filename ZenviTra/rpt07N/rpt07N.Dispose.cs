@@ -3,7 +3,7 @@ using DataDynamics.ActiveReports.Document;
 namespace ZenviTra
 {
 	/// <summary>
-	/// Notice of Assessment of Real Property.
+	/// Summary description for rpt07N.
 	/// </summary>
 	public partial class rpt07N : DataDynamics.ActiveReports.ActiveReport3
 	{
