@@ -212,8 +212,7 @@ namespace ZenviTra
                             x標準体重 = clsFunc.変換45(xKaihen.ToString(), 1) + "Kg";
                         }
 
-                        String xJusho = clsFunc.sqlCstr(ds["個人_住所"]);
-                        x住所 = xJusho;
+                        x住所 = clsFunc.sqlCstr(ds["個人_住所"]);
                         eArgs.EOF = false;
                     }
                     else

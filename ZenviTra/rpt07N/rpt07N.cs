@@ -368,9 +368,7 @@ namespace ZenviTra
                         }
 
                         //住所をセット
-                        string x住所 = clsFunc.sqlCstr(ds["個人_住所"]);
-
-                        this.x住所 = x住所;
+                        this.x住所 = clsFunc.sqlCstr(ds["個人_住所"]);
 
                         if (ds["糖負荷_実施年月日"] != DBNull.Value)
                         {

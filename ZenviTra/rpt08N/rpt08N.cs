@@ -263,11 +263,10 @@ namespace ZenviTra
                             xSex = "女";
 
 
-                        string w住所 = clsFunc.sqlCstr(ds["個人_住所"]);
-                        x住所 = w住所;
+                        x住所 = clsFunc.sqlCstr(ds["個人_住所"]);
                         key = this.getPersonlKey();
 
-                        k健診日 = ((DateTime)ds.GetDateTime(ds.GetOrdinal("実施年月日"))).ToString("yyyy/MM/dd");
+                        k健診日 = ds.GetDateTime(ds.GetOrdinal("実施年月日")).ToString("yyyy/MM/dd");
 
                         this.経年データ.経年データ取得(gID, key, k健診日, xSex);
 
