@@ -1,642 +1,757 @@
+using System;
+using System.Drawing;
+using System.Collections;
 using DataDynamics.ActiveReports;
 using DataDynamics.ActiveReports.Document;
-using System.Text;
-using System.Data.Sql;
-using System.Data;
+using System.Data.SqlClient;
 
 namespace ZenviTra
 {
 	public partial class rpt02N : DataDynamics.ActiveReports.ActiveReport3
 	{
-		/// <summary>
-		/// Sizes and positions are in inches; output formats load from rpt02N resources.
-		/// </summary>
-		void InitializeComponentPart3()
+        Hashtable hs = new Hashtable();
+        private SqlDataReader ds = null;
+        private string xSex = "";					//性別
+        private String gID = "";
+        private String sqlView = "";
+        private int ageSetting = 1;
+		
+		public bool 有償サポート
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(rpt02N));
-			this.Fld_個人_年齢.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_個人_年齢.Border.LeftColor = System.Drawing.Color.Black;
-			this.Fld_個人_年齢.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_個人_年齢.Border.RightColor = System.Drawing.Color.Black;
-			this.Fld_個人_年齢.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_個人_年齢.Border.TopColor = System.Drawing.Color.Black;
-			this.Fld_個人_年齢.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_個人_年齢.Height = 0.2916667F;
-			this.Fld_個人_年齢.Left = 5.375F;
-			this.Fld_個人_年齢.Name = "Fld_個人_年齢";
-			this.Fld_個人_年齢.OutputFormat = resources.GetString("Fld_個人_年齢.OutputFormat");
-			this.Fld_個人_年齢.Style = "text-align: right; font-size: 14.5pt; font-family: ＭＳ Ｐ明朝; vertical-align: middl" +
-				"e; ";
-			this.Fld_個人_年齢.Text = "CU_Age";
-			this.Fld_個人_年齢.Top = 0.188F;
-			this.Fld_個人_年齢.Width = 0.3645833F;
-			this.Fld_個人_名前カナ.Border.BottomColor = System.Drawing.Color.Black;
-			this.Fld_個人_名前カナ.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_個人_名前カナ.Border.LeftColor = System.Drawing.Color.Black;
-			this.Fld_個人_名前カナ.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_個人_名前カナ.Border.RightColor = System.Drawing.Color.Black;
-			this.Fld_個人_名前カナ.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_個人_名前カナ.Border.TopColor = System.Drawing.Color.Black;
-			this.Fld_個人_名前カナ.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_個人_名前カナ.CanGrow = false;
-			this.Fld_個人_名前カナ.Height = 0.1875F;
-			this.Fld_個人_名前カナ.Left = 3.4375F;
-			this.Fld_個人_名前カナ.MultiLine = false;
-			this.Fld_個人_名前カナ.Name = "Fld_個人_名前カナ";
-			this.Fld_個人_名前カナ.Style = "ddo-char-set: 1; font-size: 10pt; font-family: ＭＳ Ｐ明朝; vertical-align: top; ";
-			this.Fld_個人_名前カナ.Text = "カナ";
-			this.Fld_個人_名前カナ.Top = 0.03125F;
-			this.Fld_個人_名前カナ.Width = 1.8125F;
-			this.Shape心筋梗塞.Border.BottomColor = System.Drawing.Color.Black;
-			this.Shape心筋梗塞.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape心筋梗塞.Border.LeftColor = System.Drawing.Color.Black;
-			this.Shape心筋梗塞.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape心筋梗塞.Border.RightColor = System.Drawing.Color.Black;
-			this.Shape心筋梗塞.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape心筋梗塞.Border.TopColor = System.Drawing.Color.Black;
-			this.Shape心筋梗塞.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape心筋梗塞.Height = 0.2916667F;
-			this.Shape心筋梗塞.Left = 6.66125F;
-			this.Shape心筋梗塞.LineColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-			this.Shape心筋梗塞.Name = "Shape心筋梗塞";
-			this.Shape心筋梗塞.RoundingRadius = 9.999999F;
-			this.Shape心筋梗塞.Style = DataDynamics.ActiveReports.ShapeType.RoundRect;
-			this.Shape心筋梗塞.Top = 1.99975F;
-			this.Shape心筋梗塞.Width = 0.5520833F;
-			this.Fld_CU_HbA1c.Border.BottomColor = System.Drawing.Color.Black;
-			this.Fld_CU_HbA1c.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_HbA1c.Border.LeftColor = System.Drawing.Color.Black;
-			this.Fld_CU_HbA1c.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_HbA1c.Border.RightColor = System.Drawing.Color.Black;
-			this.Fld_CU_HbA1c.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_HbA1c.Border.TopColor = System.Drawing.Color.Black;
-			this.Fld_CU_HbA1c.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_HbA1c.Height = 0.1972222F;
-			this.Fld_CU_HbA1c.Left = 2.947917F;
-			this.Fld_CU_HbA1c.MultiLine = false;
-			this.Fld_CU_HbA1c.Name = "Fld_CU_HbA1c";
-			this.Fld_CU_HbA1c.OutputFormat = resources.GetString("Fld_CU_HbA1c.OutputFormat");
-			this.Fld_CU_HbA1c.Style = "text-align: center; font-size: 9pt; font-family: MS UI Gothic; vertical-align: midd" +
-				"le; ";
-			this.Fld_CU_HbA1c.Text = "CU_HbA1c";
-			this.Fld_CU_HbA1c.Top = 5.865F;
-			this.Fld_CU_HbA1c.Width = 0.3958333F;
-			this.Fld_CU_UrinSugar.Border.BottomColor = System.Drawing.Color.Black;
-			this.Fld_CU_UrinSugar.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_UrinSugar.Border.LeftColor = System.Drawing.Color.Black;
-			this.Fld_CU_UrinSugar.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_UrinSugar.Border.RightColor = System.Drawing.Color.Black;
-			this.Fld_CU_UrinSugar.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_UrinSugar.Border.TopColor = System.Drawing.Color.Black;
-			this.Fld_CU_UrinSugar.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_UrinSugar.Height = 0.165F;
-			this.Fld_CU_UrinSugar.Left = 2.9375F;
-			this.Fld_CU_UrinSugar.MultiLine = false;
-			this.Fld_CU_UrinSugar.Name = "Fld_CU_UrinSugar";
-			this.Fld_CU_UrinSugar.Style = "text-align: center; font-size: 9pt; font-family: MS UI Gothic; vertical-align: midd" +
-				"le; ";
-			this.Fld_CU_UrinSugar.Text = "CU_UrinSugar";
-			this.Fld_CU_UrinSugar.Top = 6.114583F;
-			this.Fld_CU_UrinSugar.Width = 0.438F;
-			this.Shape4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
-			this.Shape4.Border.BottomColor = System.Drawing.Color.Black;
-			this.Shape4.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape4.Border.LeftColor = System.Drawing.Color.Black;
-			this.Shape4.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape4.Border.RightColor = System.Drawing.Color.Black;
-			this.Shape4.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape4.Border.TopColor = System.Drawing.Color.Black;
-			this.Shape4.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape4.Height = 0.39375F;
-			this.Shape4.Left = 7.480556F;
-			this.Shape4.Name = "Shape4";
-			this.Shape4.RoundingRadius = 9.999999F;
-			this.Shape4.Top = 0F;
-			this.Shape4.Visible = false;
-			this.Shape4.Width = 0.39375F;
-			this.Shape1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-			this.Shape1.Border.BottomColor = System.Drawing.Color.Black;
-			this.Shape1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape1.Border.LeftColor = System.Drawing.Color.Black;
-			this.Shape1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape1.Border.RightColor = System.Drawing.Color.Black;
-			this.Shape1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape1.Border.TopColor = System.Drawing.Color.Black;
-			this.Shape1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape1.Height = 0.39375F;
-			this.Shape1.Left = 0F;
-			this.Shape1.Name = "Shape1";
-			this.Shape1.RoundingRadius = 9.999999F;
-			this.Shape1.Top = 0F;
-			this.Shape1.Visible = false;
-			this.Shape1.Width = 0.39375F;
-			this.Label5.Border.BottomColor = System.Drawing.Color.Black;
-			this.Label5.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label5.Border.LeftColor = System.Drawing.Color.Black;
-			this.Label5.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label5.Border.RightColor = System.Drawing.Color.Black;
-			this.Label5.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label5.Border.TopColor = System.Drawing.Color.Black;
-			this.Label5.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label5.Height = 0.1965278F;
-			this.Label5.HyperLink = "";
-			this.Label5.Left = 0F;
-			this.Label5.Name = "Label5";
-			this.Label5.Style = "font-size: 12pt; ";
-			this.Label5.Text = "内臓脂肪から始まる生活習慣病を防ごう！";
-			this.Label5.Top = 0.39375F;
-			this.Label5.Width = 3.149306F;
-			this.Fld_my性別.Border.BottomColor = System.Drawing.Color.Black;
-			this.Fld_my性別.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_my性別.Border.LeftColor = System.Drawing.Color.Black;
-			this.Fld_my性別.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_my性別.Border.RightColor = System.Drawing.Color.Black;
-			this.Fld_my性別.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_my性別.Border.TopColor = System.Drawing.Color.Black;
-			this.Fld_my性別.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_my性別.Height = 0.2951389F;
-			this.Fld_my性別.Left = 5.48925F;
-			this.Fld_my性別.Name = "Fld_my性別";
-			this.Fld_my性別.Style = "text-align: center; font-size: 12pt; font-family: ＭＳ Ｐ明朝; vertical-align: middle" +
-				"; ";
-			this.Fld_my性別.Text = "CU_Sex";
-			this.Fld_my性別.Top = 0.02133334F;
-			this.Fld_my性別.Width = 0.2951389F;
-			this.Shape6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
-			this.Shape6.Border.BottomColor = System.Drawing.Color.Black;
-			this.Shape6.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape6.Border.LeftColor = System.Drawing.Color.Black;
-			this.Shape6.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape6.Border.RightColor = System.Drawing.Color.Black;
-			this.Shape6.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape6.Border.TopColor = System.Drawing.Color.Black;
-			this.Shape6.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape6.Height = 0.39375F;
-			this.Shape6.Left = 0F;
-			this.Shape6.Name = "Shape6";
-			this.Shape6.RoundingRadius = 9.999999F;
-			this.Shape6.Top = 10.925F;
-			this.Shape6.Visible = false;
-			this.Shape6.Width = 0.39375F;
-			this.Shape7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(192)))), ((int)(((byte)(255)))));
-			this.Shape7.Border.BottomColor = System.Drawing.Color.Black;
-			this.Shape7.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape7.Border.LeftColor = System.Drawing.Color.Black;
-			this.Shape7.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape7.Border.RightColor = System.Drawing.Color.Black;
-			this.Shape7.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape7.Border.TopColor = System.Drawing.Color.Black;
-			this.Shape7.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Shape7.Height = 0.39375F;
-			this.Shape7.Left = 7.480556F;
-			this.Shape7.Name = "Shape7";
-			this.Shape7.RoundingRadius = 9.999999F;
-			this.Shape7.Top = 10.925F;
-			this.Shape7.Visible = false;
-			this.Shape7.Width = 0.39375F;
-			this.Line1.Border.BottomColor = System.Drawing.Color.Black;
-			this.Line1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line1.Border.LeftColor = System.Drawing.Color.Black;
-			this.Line1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line1.Border.RightColor = System.Drawing.Color.Black;
-			this.Line1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line1.Border.TopColor = System.Drawing.Color.Black;
-			this.Line1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line1.Height = 0F;
-			this.Line1.Left = 0.09375F;
-			this.Line1.LineColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
-			this.Line1.LineWeight = 3F;
-			this.Line1.Name = "Line1";
-			this.Line1.Top = 10.04167F;
-			this.Line1.Width = 7.78125F;
-			this.Line1.X1 = 0.09375F;
-			this.Line1.X2 = 7.875F;
-			this.Line1.Y1 = 10.04167F;
-			this.Line1.Y2 = 10.04167F;
-			this.Label7.Border.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-			this.Label7.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
-			this.Label7.Border.LeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-			this.Label7.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
-			this.Label7.Border.RightColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-			this.Label7.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
-			this.Label7.Border.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-			this.Label7.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
-			this.Label7.Height = 0.42F;
-			this.Label7.HyperLink = "";
-			this.Label7.Left = 0.6875F;
-			this.Label7.Name = "Label7";
-			this.Label7.Style = "vertical-align: top; ";
-			this.Label7.Text = "職種";
-			this.Label7.Top = 10.125F;
-			this.Label7.Width = 2.063F;
-			this.Label8.Border.BottomColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-			this.Label8.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
-			this.Label8.Border.LeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-			this.Label8.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
-			this.Label8.Border.RightColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-			this.Label8.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
-			this.Label8.Border.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-			this.Label8.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
-			this.Label8.Height = 0.1979167F;
-			this.Label8.HyperLink = "";
-			this.Label8.Left = 5.427F;
-			this.Label8.Name = "Label8";
-			this.Label8.Style = "text-align: left; vertical-align: middle; ";
-			this.Label8.Text = "たばこ（\u3000\u3000\u3000\u3000\u3000 \u3000\u3000本/日）";
-			this.Label8.Top = 10.125F;
-			this.Label8.Width = 1.96875F;
-			this.Label9.Border.BottomColor = System.Drawing.Color.Black;
-			this.Label9.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label9.Border.LeftColor = System.Drawing.Color.Black;
-			this.Label9.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label9.Border.RightColor = System.Drawing.Color.Black;
-			this.Label9.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label9.Border.TopColor = System.Drawing.Color.Black;
-			this.Label9.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label9.Height = 0.1972222F;
-			this.Label9.HyperLink = "";
-			this.Label9.Left = 3.051389F;
-			this.Label9.Name = "Label9";
-			this.Label9.Style = "text-align: left; vertical-align: middle; ";
-			this.Label9.Text = "飲酒量（日本酒、ビール、焼酎）";
-			this.Label9.Top = 10.1375F;
-			this.Label9.Width = 2.066667F;
-			this.Label10.Border.BottomColor = System.Drawing.Color.Black;
-			this.Label10.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label10.Border.LeftColor = System.Drawing.Color.Black;
-			this.Label10.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label10.Border.RightColor = System.Drawing.Color.Black;
-			this.Label10.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label10.Border.TopColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-			this.Label10.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.Solid;
-			this.Label10.Height = 0.1972222F;
-			this.Label10.HyperLink = "";
-			this.Label10.Left = 3.051389F;
-			this.Label10.Name = "Label10";
-			this.Label10.Style = "text-align: left; vertical-align: middle; ";
-			this.Label10.Text = "酒の肴の種類";
-			this.Label10.Top = 10.53125F;
-			this.Label10.Width = 2.066667F;
-			this.Line2.Border.BottomColor = System.Drawing.Color.Black;
-			this.Line2.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line2.Border.LeftColor = System.Drawing.Color.Black;
-			this.Line2.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line2.Border.RightColor = System.Drawing.Color.Black;
-			this.Line2.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line2.Border.TopColor = System.Drawing.Color.Black;
-			this.Line2.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line2.Height = 0F;
-			this.Line2.Left = 0.75F;
-			this.Line2.LineWeight = 1F;
-			this.Line2.Name = "Line2";
-			this.Line2.Top = 11.03125F;
-			this.Line2.Width = 6.6875F;
-			this.Line2.X1 = 0.75F;
-			this.Line2.X2 = 7.4375F;
-			this.Line2.Y1 = 11.03125F;
-			this.Line2.Y2 = 11.03125F;
-			this.Line3.Border.BottomColor = System.Drawing.Color.Black;
-			this.Line3.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line3.Border.LeftColor = System.Drawing.Color.Black;
-			this.Line3.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line3.Border.RightColor = System.Drawing.Color.Black;
-			this.Line3.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line3.Border.TopColor = System.Drawing.Color.Black;
-			this.Line3.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line3.Height = 0.1979198F;
-			this.Line3.Left = 0.75F;
-			this.Line3.LineWeight = 1F;
-			this.Line3.Name = "Line3";
-			this.Line3.Top = 10.9375F;
-			this.Line3.Width = 0F;
-			this.Line3.X1 = 0.75F;
-			this.Line3.X2 = 0.75F;
-			this.Line3.Y1 = 10.9375F;
-			this.Line3.Y2 = 11.13542F;
-			this.Line4.Border.BottomColor = System.Drawing.Color.Black;
-			this.Line4.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line4.Border.LeftColor = System.Drawing.Color.Black;
-			this.Line4.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line4.Border.RightColor = System.Drawing.Color.Black;
-			this.Line4.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line4.Border.TopColor = System.Drawing.Color.Black;
-			this.Line4.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line4.Height = 0.1979198F;
-			this.Line4.Left = 7.4375F;
-			this.Line4.LineWeight = 1F;
-			this.Line4.Name = "Line4";
-			this.Line4.Top = 10.9375F;
-			this.Line4.Width = 0F;
-			this.Line4.X1 = 7.4375F;
-			this.Line4.X2 = 7.4375F;
-			this.Line4.Y1 = 10.9375F;
-			this.Line4.Y2 = 11.13542F;
-			this.Line5.Border.BottomColor = System.Drawing.Color.Black;
-			this.Line5.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line5.Border.LeftColor = System.Drawing.Color.Black;
-			this.Line5.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line5.Border.RightColor = System.Drawing.Color.Black;
-			this.Line5.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line5.Border.TopColor = System.Drawing.Color.Black;
-			this.Line5.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line5.Height = 0.1979198F;
-			this.Line5.Left = 4.09375F;
-			this.Line5.LineWeight = 1F;
-			this.Line5.Name = "Line5";
-			this.Line5.Top = 10.9375F;
-			this.Line5.Width = 0F;
-			this.Line5.X1 = 4.09375F;
-			this.Line5.X2 = 4.09375F;
-			this.Line5.Y1 = 10.9375F;
-			this.Line5.Y2 = 11.13542F;
-			this.Line6.Border.BottomColor = System.Drawing.Color.Black;
-			this.Line6.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line6.Border.LeftColor = System.Drawing.Color.Black;
-			this.Line6.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line6.Border.RightColor = System.Drawing.Color.Black;
-			this.Line6.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line6.Border.TopColor = System.Drawing.Color.Black;
-			this.Line6.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line6.Height = 0.1979198F;
-			this.Line6.Left = 2.416667F;
-			this.Line6.LineWeight = 1F;
-			this.Line6.Name = "Line6";
-			this.Line6.Top = 10.9375F;
-			this.Line6.Width = 0F;
-			this.Line6.X1 = 2.416667F;
-			this.Line6.X2 = 2.416667F;
-			this.Line6.Y1 = 10.9375F;
-			this.Line6.Y2 = 11.13542F;
-			this.Line7.Border.BottomColor = System.Drawing.Color.Black;
-			this.Line7.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line7.Border.LeftColor = System.Drawing.Color.Black;
-			this.Line7.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line7.Border.RightColor = System.Drawing.Color.Black;
-			this.Line7.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line7.Border.TopColor = System.Drawing.Color.Black;
-			this.Line7.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Line7.Height = 0.1979198F;
-			this.Line7.Left = 5.770833F;
-			this.Line7.LineWeight = 1F;
-			this.Line7.Name = "Line7";
-			this.Line7.Top = 10.9375F;
-			this.Line7.Width = 0F;
-			this.Line7.X1 = 5.770833F;
-			this.Line7.X2 = 5.770833F;
-			this.Line7.Y1 = 10.9375F;
-			this.Line7.Y2 = 11.13542F;
-			this.Label11.Border.BottomColor = System.Drawing.Color.Black;
-			this.Label11.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label11.Border.LeftColor = System.Drawing.Color.Black;
-			this.Label11.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label11.Border.RightColor = System.Drawing.Color.Black;
-			this.Label11.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label11.Border.TopColor = System.Drawing.Color.Black;
-			this.Label11.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label11.Height = 0.1979167F;
-			this.Label11.HyperLink = "";
-			this.Label11.Left = 0.5520833F;
-			this.Label11.Name = "Label11";
-			this.Label11.Style = "text-align: center; vertical-align: bottom; ";
-			this.Label11.Text = "0時";
-			this.Label11.Top = 10.73958F;
-			this.Label11.Width = 0.3958333F;
-			this.Label12.Border.BottomColor = System.Drawing.Color.Black;
-			this.Label12.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label12.Border.LeftColor = System.Drawing.Color.Black;
-			this.Label12.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label12.Border.RightColor = System.Drawing.Color.Black;
-			this.Label12.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label12.Border.TopColor = System.Drawing.Color.Black;
-			this.Label12.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label12.Height = 0.1979167F;
-			this.Label12.HyperLink = "";
-			this.Label12.Left = 2.21875F;
-			this.Label12.Name = "Label12";
-			this.Label12.Style = "text-align: center; vertical-align: bottom; ";
-			this.Label12.Text = "6時";
-			this.Label12.Top = 10.73958F;
-			this.Label12.Width = 0.3958333F;
-			this.Label13.Border.BottomColor = System.Drawing.Color.Black;
-			this.Label13.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label13.Border.LeftColor = System.Drawing.Color.Black;
-			this.Label13.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label13.Border.RightColor = System.Drawing.Color.Black;
-			this.Label13.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label13.Border.TopColor = System.Drawing.Color.Black;
-			this.Label13.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label13.Height = 0.1979167F;
-			this.Label13.HyperLink = "";
-			this.Label13.Left = 3.895833F;
-			this.Label13.Name = "Label13";
-			this.Label13.Style = "text-align: center; vertical-align: bottom; ";
-			this.Label13.Text = "12時";
-			this.Label13.Top = 10.73958F;
-			this.Label13.Width = 0.3958333F;
-			this.Label14.Border.BottomColor = System.Drawing.Color.Black;
-			this.Label14.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label14.Border.LeftColor = System.Drawing.Color.Black;
-			this.Label14.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label14.Border.RightColor = System.Drawing.Color.Black;
-			this.Label14.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label14.Border.TopColor = System.Drawing.Color.Black;
-			this.Label14.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label14.Height = 0.1979167F;
-			this.Label14.HyperLink = "";
-			this.Label14.Left = 5.572917F;
-			this.Label14.Name = "Label14";
-			this.Label14.Style = "text-align: center; vertical-align: bottom; ";
-			this.Label14.Text = "18時";
-			this.Label14.Top = 10.73958F;
-			this.Label14.Width = 0.3958333F;
-			this.Label15.Border.BottomColor = System.Drawing.Color.Black;
-			this.Label15.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label15.Border.LeftColor = System.Drawing.Color.Black;
-			this.Label15.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label15.Border.RightColor = System.Drawing.Color.Black;
-			this.Label15.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label15.Border.TopColor = System.Drawing.Color.Black;
-			this.Label15.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label15.Height = 0.1979167F;
-			this.Label15.HyperLink = "";
-			this.Label15.Left = 7.239583F;
-			this.Label15.Name = "Label15";
-			this.Label15.Style = "text-align: center; vertical-align: bottom; ";
-			this.Label15.Text = "24時";
-			this.Label15.Top = 10.73958F;
-			this.Label15.Width = 0.3958333F;
-			this.Label16.Border.BottomColor = System.Drawing.Color.Black;
-			this.Label16.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label16.Border.LeftColor = System.Drawing.Color.Black;
-			this.Label16.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label16.Border.RightColor = System.Drawing.Color.Black;
-			this.Label16.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label16.Border.TopColor = System.Drawing.Color.Black;
-			this.Label16.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label16.Height = 1.083333F;
-			this.Label16.HyperLink = "";
-			this.Label16.Left = 0.3125F;
-			this.Label16.Name = "Label16";
-			this.Label16.Style = "text-align: center; vertical-align: middle; ";
-			this.Label16.Text = "暮らしを";
-			this.Label16.Top = 10.13542F;
-			this.Label16.Width = 0.1979167F;
-			this.Label17.Border.BottomColor = System.Drawing.Color.Black;
-			this.Label17.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label17.Border.LeftColor = System.Drawing.Color.Black;
-			this.Label17.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label17.Border.RightColor = System.Drawing.Color.Black;
-			this.Label17.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label17.Border.TopColor = System.Drawing.Color.Black;
-			this.Label17.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Label17.Height = 1.083333F;
-			this.Label17.HyperLink = "";
-			this.Label17.Left = 0.1979166F;
-			this.Label17.Name = "Label17";
-			this.Label17.Style = "text-align: center; vertical-align: middle; ";
-			this.Label17.Text = "見つめる";
-			this.Label17.Top = 10.13542F;
-			this.Label17.Width = 0.1979167F;
-			this.Fld_CU_Crenia.Border.BottomColor = System.Drawing.Color.Black;
-			this.Fld_CU_Crenia.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_Crenia.Border.LeftColor = System.Drawing.Color.Black;
-			this.Fld_CU_Crenia.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_Crenia.Border.RightColor = System.Drawing.Color.Black;
-			this.Fld_CU_Crenia.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_Crenia.Border.TopColor = System.Drawing.Color.Black;
-			this.Fld_CU_Crenia.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_Crenia.Height = 0.12F;
-			this.Fld_CU_Crenia.Left = 0.75F;
-			this.Fld_CU_Crenia.Name = "Fld_CU_Crenia";
-			this.Fld_CU_Crenia.OutputFormat = resources.GetString("Fld_CU_Crenia.OutputFormat");
-			this.Fld_CU_Crenia.Style = "text-align: center; vertical-align: middle; ";
-			this.Fld_CU_Crenia.Text = "Crenia";
-			this.Fld_CU_Crenia.Top = 3.479167F;
-			this.Fld_CU_Crenia.Width = 0.5F;
-			this.Fld_CU_UrinProt.Border.BottomColor = System.Drawing.Color.Black;
-			this.Fld_CU_UrinProt.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_UrinProt.Border.LeftColor = System.Drawing.Color.Black;
-			this.Fld_CU_UrinProt.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_UrinProt.Border.RightColor = System.Drawing.Color.Black;
-			this.Fld_CU_UrinProt.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_UrinProt.Border.TopColor = System.Drawing.Color.Black;
-			this.Fld_CU_UrinProt.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_UrinProt.Height = 0.12F;
-			this.Fld_CU_UrinProt.Left = 1.42F;
-			this.Fld_CU_UrinProt.Name = "Fld_CU_UrinProt";
-			this.Fld_CU_UrinProt.OutputFormat = resources.GetString("Fld_CU_UrinProt.OutputFormat");
-			this.Fld_CU_UrinProt.Style = "text-align: center; font-size: 9pt; vertical-align: middle; ";
-			this.Fld_CU_UrinProt.Text = "CU_UrinProt";
-			this.Fld_CU_UrinProt.Top = 3.656F;
-			this.Fld_CU_UrinProt.Width = 0.37F;
-			this.Fld_CU_NeutFat.Border.BottomColor = System.Drawing.Color.Black;
-			this.Fld_CU_NeutFat.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_NeutFat.Border.LeftColor = System.Drawing.Color.Black;
-			this.Fld_CU_NeutFat.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_NeutFat.Border.RightColor = System.Drawing.Color.Black;
-			this.Fld_CU_NeutFat.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_NeutFat.Border.TopColor = System.Drawing.Color.Black;
-			this.Fld_CU_NeutFat.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_NeutFat.Height = 0.1875F;
-			this.Fld_CU_NeutFat.Left = 1.041667F;
-			this.Fld_CU_NeutFat.Name = "Fld_CU_NeutFat";
-			this.Fld_CU_NeutFat.Style = "text-align: center; vertical-align: middle; ";
-			this.Fld_CU_NeutFat.Text = "CU_NeutFat";
-			this.Fld_CU_NeutFat.Top = 5.427083F;
-			this.Fld_CU_NeutFat.Width = 0.5625F;
-			this.Fld_CU_HdlCholes.Border.BottomColor = System.Drawing.Color.Black;
-			this.Fld_CU_HdlCholes.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_HdlCholes.Border.LeftColor = System.Drawing.Color.Black;
-			this.Fld_CU_HdlCholes.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_HdlCholes.Border.RightColor = System.Drawing.Color.Black;
-			this.Fld_CU_HdlCholes.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_HdlCholes.Border.TopColor = System.Drawing.Color.Black;
-			this.Fld_CU_HdlCholes.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_HdlCholes.Height = 0.1875F;
-			this.Fld_CU_HdlCholes.Left = 1.041667F;
-			this.Fld_CU_HdlCholes.Name = "Fld_CU_HdlCholes";
-			this.Fld_CU_HdlCholes.Style = "text-align: center; vertical-align: middle; ";
-			this.Fld_CU_HdlCholes.Text = "CU_HdlCholes";
-			this.Fld_CU_HdlCholes.Top = 6.197917F;
-			this.Fld_CU_HdlCholes.Width = 0.5625F;
-			this.Fld_CU_LdlCholes.Border.BottomColor = System.Drawing.Color.Black;
-			this.Fld_CU_LdlCholes.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_LdlCholes.Border.LeftColor = System.Drawing.Color.Black;
-			this.Fld_CU_LdlCholes.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_LdlCholes.Border.RightColor = System.Drawing.Color.Black;
-			this.Fld_CU_LdlCholes.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_LdlCholes.Border.TopColor = System.Drawing.Color.Black;
-			this.Fld_CU_LdlCholes.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_LdlCholes.Height = 0.1979167F;
-			this.Fld_CU_LdlCholes.Left = 1.395833F;
-			this.Fld_CU_LdlCholes.Name = "Fld_CU_LdlCholes";
-			this.Fld_CU_LdlCholes.Style = "text-align: center; vertical-align: middle; ";
-			this.Fld_CU_LdlCholes.Text = "CU_LdlCholes";
-			this.Fld_CU_LdlCholes.Top = 7.895833F;
-			this.Fld_CU_LdlCholes.Width = 0.4895833F;
-			this.Fld_CU_Weight.Border.BottomColor = System.Drawing.Color.Black;
-			this.Fld_CU_Weight.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_Weight.Border.LeftColor = System.Drawing.Color.Black;
-			this.Fld_CU_Weight.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_Weight.Border.RightColor = System.Drawing.Color.Black;
-			this.Fld_CU_Weight.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_Weight.Border.TopColor = System.Drawing.Color.Black;
-			this.Fld_CU_Weight.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_Weight.Height = 0.1666667F;
-			this.Fld_CU_Weight.Left = 3.5F;
-			this.Fld_CU_Weight.MultiLine = false;
-			this.Fld_CU_Weight.Name = "Fld_CU_Weight";
-			this.Fld_CU_Weight.OutputFormat = resources.GetString("Fld_CU_Weight.OutputFormat");
-			this.Fld_CU_Weight.Style = "text-align: center; ";
-			this.Fld_CU_Weight.Text = "CU_Weight";
-			this.Fld_CU_Weight.Top = 8.30175F;
-			this.Fld_CU_Weight.Width = 0.59375F;
-			this.Fld_CU_Height.Border.BottomColor = System.Drawing.Color.Black;
-			this.Fld_CU_Height.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_Height.Border.LeftColor = System.Drawing.Color.Black;
-			this.Fld_CU_Height.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_Height.Border.RightColor = System.Drawing.Color.Black;
-			this.Fld_CU_Height.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_Height.Border.TopColor = System.Drawing.Color.Black;
-			this.Fld_CU_Height.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_Height.Height = 0.15625F;
-			this.Fld_CU_Height.Left = 4.447917F;
-			this.Fld_CU_Height.MultiLine = false;
-			this.Fld_CU_Height.Name = "Fld_CU_Height";
-			this.Fld_CU_Height.OutputFormat = resources.GetString("Fld_CU_Height.OutputFormat");
-			this.Fld_CU_Height.Style = "text-align: center; ";
-			this.Fld_CU_Height.Text = "CU_Height";
-			this.Fld_CU_Height.Top = 8.30175F;
-			this.Fld_CU_Height.Width = 0.59375F;
-			this.Fld_CU_BldPressH1.Border.BottomColor = System.Drawing.Color.Black;
-			this.Fld_CU_BldPressH1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_BldPressH1.Border.LeftColor = System.Drawing.Color.Black;
-			this.Fld_CU_BldPressH1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_BldPressH1.Border.RightColor = System.Drawing.Color.Black;
-			this.Fld_CU_BldPressH1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_BldPressH1.Border.TopColor = System.Drawing.Color.Black;
-			this.Fld_CU_BldPressH1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_BldPressH1.Height = 0.1979167F;
-			this.Fld_CU_BldPressH1.Left = 6.15625F;
-			this.Fld_CU_BldPressH1.Name = "Fld_CU_BldPressH1";
-			this.Fld_CU_BldPressH1.Style = "text-align: center; vertical-align: middle; ";
-			this.Fld_CU_BldPressH1.Text = "CU_BldPressH1";
-			this.Fld_CU_BldPressH1.Top = 5.333333F;
-			this.Fld_CU_BldPressH1.Width = 0.4479167F;
-			this.Fld_CU_BldPressL1.Border.BottomColor = System.Drawing.Color.Black;
-			this.Fld_CU_BldPressL1.Border.BottomStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_BldPressL1.Border.LeftColor = System.Drawing.Color.Black;
-			this.Fld_CU_BldPressL1.Border.LeftStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_BldPressL1.Border.RightColor = System.Drawing.Color.Black;
-			this.Fld_CU_BldPressL1.Border.RightStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_BldPressL1.Border.TopColor = System.Drawing.Color.Black;
-			this.Fld_CU_BldPressL1.Border.TopStyle = DataDynamics.ActiveReports.BorderLineStyle.None;
-			this.Fld_CU_BldPressL1.Height = 0.1979167F;
-			this.Fld_CU_BldPressL1.Left = 6.697917F;
-			this.Fld_CU_BldPressL1.Name = "Fld_CU_BldPressL1";
-			this.Fld_CU_BldPressL1.Style = "text-align: center; vertical-align: middle; ";
-			this.Fld_CU_BldPressL1.Text = "CU_BldPressL1";
-			this.Fld_CU_BldPressL1.Top = 5.333333F;
+			get{
+				return false;
+			}
 		}
-	}
+
+		//環境設定報ファイルホスト名設定
+		public String ホスト
+		{
+			set{
+				host=value;
+				SqlHelper.ホスト = value;
+			}
+		}
+
+        //Viewerからページ制御用の情報を受け取るプロパティ
+        public String ページ
+        {
+            set { mページ = int.Parse(value); }
+        }
+
+        public String 検索対象
+        {
+            set { m_検索対象 = value; }
+        }
+
+        public String 検索条件
+        {
+            get { return m_検索条件; }
+            set { m_検索条件 = value; }
+        }
+
+        public String 検索結果並び順
+        {
+            get { return m_検索結果並び順; }
+            set { m_検索結果並び順 = value; }
+        }
+
+        public String 出力開始行
+        {
+            get { return m_出力開始行; }
+            set { m_出力開始行 = value; }
+        }
+
+        public String 出力終了行
+        {
+            get { return m_出力終了行; }
+            set { m_出力終了行 = value; }
+        }
+
+        public String 印刷対象
+        {
+            get { return m_印刷対象; }
+            set { m_印刷対象 = value; }
+        }
+
+        public String 用紙サイズ
+        {
+            get { return this.m用紙サイズ; }
+        }
+
+        public String 印刷方向
+        {
+            get { return this.m印刷方向; }
+        }
+
+        public String 帳票名称
+        {	get { return this.帳票名; }	}
+
+        public String 団体ID
+        {
+            get { return gID; }
+            set { gID = value; }
+        }
+
+        public bool 項目変更 { get { return m_項目変更; } }
+
+        private void GetAgeSetting()
+        {
+            String objSql = "SELECT [年齢設定] FROM mm40_帳票共通設定 WHERE 団体番号 = ";
+            objSql += int.Parse(this.gID).ToString();
+
+            try
+            {
+                SqlDataReader ObjReader = SqlHelper.ExecuteReader(objSql);
+
+                if (ObjReader.HasRows)
+                {
+                    if (ObjReader.Read())
+                    {
+                        this.ageSetting = (int)ObjReader["年齢設定"];
+                    }
+                }
+                ObjReader.Close();
+            }
+            catch (Exception e)
+            {
+                throw new Exception(e.Message);
+            }
+        }
+
+        private String get_Sql()
+        {
+            String objStr = "";
+            int xPrnTgt = int.Parse(m_印刷対象);
+
+            objStr = "SELECT * FROM ";
+            objStr += " (SELECT ROW_NUMBER() OVER ";
+            if (String.IsNullOrEmpty(m_検索結果並び順))
+            {
+                objStr += " (ORDER BY [健診_健診データ番号]) AS 連番, * ";
+            }
+            else
+            {
+                objStr += " (" + m_検索結果並び順 + " )  AS  連番, * ";
+            }
+            objStr += " FROM " + m_検索対象;
+            if (String.IsNullOrEmpty(m_検索条件))
+            {
+
+            }
+            else
+            {
+                objStr += " " + m_検索条件 + " ";
+            }
+
+            objStr += ") AS X ";
+
+            if (xPrnTgt == 1)
+            {
+                objStr += " WHERE X.連番 = " + int.Parse(m_出力開始行).ToString();
+            }
+            else if (xPrnTgt == 2)
+            {
+                objStr += " WHERE X.連番 BETWEEN " + int.Parse(m_出力開始行).ToString() + " AND " + int.Parse(m_出力終了行).ToString();
+            }
+            else
+            {
+                objStr += " WHERE X.連番 >= 1 ";
+            }
+
+            return objStr;
+        }
+
+
+        private ArrayList 表示データ = new ArrayList();
+        private string x住所 = "";
+        private string x標準体重 = "";
+        private string 帳票名 = "生活習慣病予防のための構造図";
+
+        private String m用紙サイズ = "9";
+        private String m印刷方向 = "1";
+        private String host = "";
+
+        private int mページ = 0;
+
+        private Boolean m_項目変更 = false;
+
+        public rpt02N()
+		{
+			// 必須のデザイナ サポート コード
+			InitializeComponent();
+		}
+
+        private void rpt02N_DataInitialize(object sender, EventArgs e)
+        {
+            try
+            {
+                初期設定();
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+
+        private void rpt02N_FetchData(object sender, FetchEventArgs eArgs)
+        {
+            try
+            {
+                if (ds.HasRows)
+                    if (ds.Read())
+                    {
+                        xSex = clsFunc.sqlCstr(ds["個人_性別"]);
+                        if (xSex == "1") xSex = "男";
+                        if (xSex == "2") xSex = "女";
+
+                        x標準体重 = "";
+                        if (clsFunc.sqlF(ds["身長"]) != 0)
+                        {
+                            Decimal xKaihen = (Decimal)ds.GetSqlDecimal(ds.GetOrdinal("身長"));
+                            xKaihen = 22 * ((xKaihen / 100) * (xKaihen / 100));
+                            x標準体重 = clsFunc.変換45(xKaihen.ToString(), 1) + "Kg";
+                        }
+
+                        x住所 = clsFunc.sqlCstr(ds["個人_住所"]);
+                        eArgs.EOF = false;
+                    }
+                    else
+                    {
+                        ds.Close();
+                        eArgs.EOF = true;
+                    }
+                else
+                {
+                    eArgs.EOF = true;
+                    throw new Exception("データがありませんでした。");
+                }
+            }
+            catch (Exception ex)
+            {
+                eArgs.EOF = true;
+                throw new Exception(ex.Message);
+            }
+        }
+
+        private void rpt02N_ReportStart(object sender, EventArgs e)
+        {
+            try
+            {
+                this.Document.Printer.PrinterName = "";
+                this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
+                this.PageSettings.Orientation = PageOrientation.Portrait;
+
+                this.picture1.SendToBack();
+                this.Shape名前枠.BringToFront();
+                this.sh_血圧.Visible = false;
+                this.sh_血圧.SendToBack();
+                this.sh_跛行_ari.Visible = false;
+                this.sh_跛行_nashi.Visible = false;
+                this.GetAgeSetting();		//年齢区分 ageSetting を取得
+                sqlView = get_Sql();
+                ds = SqlHelper.ExecuteReader(sqlView);
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+
+        private void reset()
+        {
+            this.lblColor4.BackColor = System.Drawing.Color.FromArgb(204, 255, 0);
+            this.lblColor5.BackColor = System.Drawing.Color.FromArgb(255, 255, 0);
+            this.lblColor6.BackColor = System.Drawing.Color.FromArgb(255, 204, 0);
+            this.lblColor7.BackColor = System.Drawing.Color.FromArgb(255, 153, 0);
+            this.lblColor8.BackColor = System.Drawing.Color.FromArgb(255, 102, 0);
+            this.lblColor9.BackColor = System.Drawing.Color.FromArgb(255, 0, 0);
+            this.lblColor8.ForeColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.lblColor9.ForeColor = System.Drawing.Color.FromArgb(255, 255, 255);
+
+            this.picture1.SendToBack();
+            this.Shape名前枠.BringToFront();
+            this.sh_血圧.Visible = false;
+            this.sh_血圧.SendToBack();
+            this.sh_跛行_ari.Visible = false;
+            this.sh_跛行_nashi.Visible = false;
+        }
+
+        private void detail_Format(object sender, EventArgs e)
+        {
+            try
+            {
+                this.reset();
+                this.個人情報層設定();
+                this.第一層設定();
+                this.第二層設定();
+                this.第三層設定();
+                this.第四層設定();
+                this.第五層設定();
+                this.色設定();
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+
+        #region プロパティ設定・Formatイベント
+
+        private void 初期設定()
+        {
+            SqlDataReader ObjReader;
+            String objStr = "";
+            String 基準値 = "";
+            String 基準値_以下表記 = "";
+            表示データ.Add("クレアチニン_男性");
+            表示データ.Add("クレアチニン_女性");
+            表示データ.Add("ｅＧＦＲ");
+            表示データ.Add("尿蛋白");
+            表示データ.Add("微量アルブミン尿");
+            表示データ.Add("眼底Ｈ");
+            表示データ.Add("眼底Ｓ");
+            表示データ.Add("尿糖");
+            表示データ.Add("体脂肪率_男性");
+            表示データ.Add("体脂肪率_女性");
+            表示データ.Add("収縮期血圧");
+            表示データ.Add("拡張期血圧");
+            表示データ.Add("総コレステロール");
+            表示データ.Add("中性脂肪");
+            表示データ.Add("血糖_空腹時");
+            表示データ.Add("血糖_随時");
+            表示データ.Add("腹囲_男性");
+            表示データ.Add("腹囲_女性");
+            表示データ.Add("尿酸");
+            表示データ.Add("ＡＳＴ");
+            表示データ.Add("ＡＬＴ");
+            表示データ.Add("γ－ＧＴ");
+            表示データ.Add("ＬＤＬコレステロール");
+            表示データ.Add("ＨＤＬコレステロール");
+            表示データ.Add("ＨｂＡ１ｃ");
+            表示データ.Add("ＢＭＩ");
+
+            for (int i = 0; i < 表示データ.Count; i++)
+            {
+                objStr = "Select 基準値,基準値_以下表記 From mm40_d"
+                        + int.Parse(gID).ToString("000")
+                        + "_危険因子判定_基準値_v Where  ルール名 like '%" + 表示データ[i].ToString() + "%'";
+
+                ObjReader = SqlHelper.ExecuteReader(objStr);
+                if (ObjReader.HasRows)
+                {
+                    ObjReader.Read();
+                    基準値 = clsFunc.sqlCstr(ObjReader["基準値"]);
+                    基準値_以下表記 = clsFunc.sqlCstr(ObjReader["基準値_以下表記"]);
+                    if (表示データ[i].ToString().Contains("腹囲") ||
+                        表示データ[i].ToString() == "ＢＭＩ" ||
+                        表示データ[i].ToString() == "ｅＧＦＲ" ||
+                        表示データ[i].ToString() == "微量アルブミン尿" ||
+                        表示データ[i].ToString() == "体脂肪率_男性" ||
+                        表示データ[i].ToString() == "体脂肪率_女性" ||
+                        表示データ[i].ToString() == "ＨＤＬコレステロール"
+                        )
+                        hs.Add(表示データ[i].ToString(), 基準値);
+                    else
+                    {
+                        if (表示データ[i].ToString().Contains("尿蛋白"))
+                        {
+                            hs.Add(表示データ[i].ToString(), clsFunc.尿糖尿蛋白変換(基準値_以下表記));
+                        }
+                        else if (表示データ[i].ToString().Contains("眼底Ｈ") || 表示データ[i].ToString().Contains("眼底Ｓ"))
+                        {
+                            hs.Add(表示データ[i].ToString(), clsFunc.眼底変換(基準値_以下表記));
+                        }
+						else if (表示データ[i].ToString().Contains("尿糖"))
+                        {
+                            hs.Add(表示データ[i].ToString(), clsFunc.尿糖尿蛋白変換(基準値_以下表記));
+                        }						
+                        else
+                        {
+                            hs.Add(表示データ[i].ToString(), 基準値_以下表記);
+                        }
+                    }
+
+                    if (表示データ[i].ToString() == "ＢＭＩ") hs.Add("ＢＭＩ２", 基準値_以下表記);
+                    if (表示データ[i].ToString() == "体脂肪率_男性") hs.Add("体脂肪率_男性２", 基準値_以下表記);
+                    if (表示データ[i].ToString() == "体脂肪率_女性") hs.Add("体脂肪率_女性２", 基準値_以下表記);
+                }
+                else
+                {
+                    hs.Add(表示データ[i].ToString(), "");
+                }
+
+                ObjReader.Close();
+
+            }
+            this.lblColor4.BackColor = System.Drawing.Color.FromArgb(204, 255, 0);
+            this.lblColor5.BackColor = System.Drawing.Color.FromArgb(255, 255, 0);
+            this.lblColor6.BackColor = System.Drawing.Color.FromArgb(255, 204, 0);
+            this.lblColor7.BackColor = System.Drawing.Color.FromArgb(255, 153, 0);
+            this.lblColor8.BackColor = System.Drawing.Color.FromArgb(255, 102, 0);
+            this.lblColor9.BackColor = System.Drawing.Color.FromArgb(255, 0, 0);
+            this.lblColor8.ForeColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.lblColor9.ForeColor = System.Drawing.Color.FromArgb(255, 255, 255);
+        }
+
+        private void 判定値色設定(DataDynamics.ActiveReports.TextBox lbl, String pvalue)
+        {
+            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            lbl.ForeColor = System.Drawing.Color.Black;
+
+            if (pvalue != "")
+            {
+                if (clsFunc.IsNumeric(pvalue))
+                {
+                    switch (pvalue)
+                    {
+                        case "0":
+                            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                            lbl.ForeColor = System.Drawing.Color.Black;
+                            break;
+                        case "1":
+                            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                            lbl.ForeColor = System.Drawing.Color.Black;
+                            break;
+                        case "2":
+                            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                            lbl.ForeColor = System.Drawing.Color.Black;
+                            break;
+                        case "3":
+                            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                            lbl.ForeColor = System.Drawing.Color.Black;
+                            break;
+                        case "4":
+                            lbl.BackColor = this.lblColor4.BackColor;
+                            lbl.ForeColor = this.lblColor4.ForeColor;
+                            break;
+                        case "5":
+                            lbl.BackColor = this.lblColor5.BackColor;
+                            lbl.ForeColor = this.lblColor5.ForeColor;
+                            break;
+                        case "6":
+                            lbl.BackColor = this.lblColor6.BackColor;
+                            lbl.ForeColor = this.lblColor6.ForeColor;
+                            break;
+                        case "7":
+                            lbl.BackColor = this.lblColor7.BackColor;
+                            lbl.ForeColor = this.lblColor7.ForeColor;
+                            break;
+                        case "8":
+                            lbl.ForeColor = this.lblColor8.ForeColor;
+                            lbl.BackColor = this.lblColor8.BackColor;
+                            break;
+                        case "9":
+                            lbl.ForeColor = this.lblColor9.ForeColor;
+                            lbl.BackColor = this.lblColor9.BackColor;
+                            break;
+                        case "10":
+                            lbl.ForeColor = this.lblColor9.ForeColor;
+                            lbl.BackColor = this.lblColor9.BackColor;
+                            break;
+                    }
+                }
+            }
+        }
+
+        private void 色設定()
+        {
+            String xStr = "";
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_収縮期血圧判定"]);
+            判定値色設定(this.Fld_CU_BldPressH1, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_拡張期血圧判定"]);
+            判定値色設定(this.Fld_CU_BldPressL1, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_ＡＳＴ判定"]);
+            判定値色設定(this.Fld_CU_Got, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_ＡＬＴ判定"]);
+            判定値色設定(this.Fld_CU_Gpt, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_γ－ＧＴ判定"]);
+            判定値色設定(this.Fld_CU_R_Gtp, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_ＬＤＬコレステロール判定"]);
+            判定値色設定(this.Fld_CU_LdlCholes, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_ＨＤＬコレステロール判定"]);
+            判定値色設定(this.Fld_CU_HdlCholes, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_中性脂肪判定"]);
+            判定値色設定(this.Fld_CU_NeutFat, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_血糖判定"]);
+            判定値色設定(this.Fld_CU_BldSugar, xStr);
+            判定値色設定(this.Fld_CU_BldSugarOver, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_ＨｂＡ１ｃ判定"]);
+            判定値色設定(this.Fld_CU_HbA1c, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_腹囲判定"]);
+            判定値色設定(this.Fld_CU_Belly, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_ＢＭＩ判定"]);
+            判定値色設定(this.Fld_CU_Bmi, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_尿酸判定"]);
+            判定値色設定(this.Fld_CU_UrinAcid, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_クレアチニン判定"]);
+            判定値色設定(this.Fld_CU_Crenia, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_ｅＧＦＲ判定"]);
+            判定値色設定(this.Fld_eGFR, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_尿蛋白判定"]);
+            判定値色設定(this.Fld_CU_UrinProt, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_微量アルブミン尿判定"]);
+            判定値色設定(this.Fld_微量アルビミン尿, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_微量アルブミン尿判定"]);
+            判定値色設定(this.Fld_微量アルビミン尿, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_尿糖判定"]);
+            判定値色設定(this.Fld_CU_UrinSugar, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_体脂肪率判定"]);
+            判定値色設定(this.Fld_CU_FatRatio, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_眼底Ｈ判定"]);
+            判定値色設定(this.Fld_眼底検査_H, xStr);
+
+            xStr = clsFunc.sqlCstr(ds["危険因子_眼底Ｓ判定"]);
+            判定値色設定(this.Fld_眼底検査_S, xStr);
+        }
+
+        #endregion
+
+        #region レコード設定
+
+        private void 第五層設定()
+        {
+            string xStr = "";
+            string xH = "";
+            xStr = clsFunc.sqlCstr(ds["飲酒"]);
+            switch (xStr)
+            {
+                case "1":
+                    xH = "毎日";
+                    break;
+                case "2":
+                    xH = "時々";
+                    break;
+                case "3":
+                    xH = "ほとんど飲まない";
+                    break;
+            }
+            if (string.IsNullOrEmpty(xH)) xH = xStr;
+            this.Fld_酒量.Text = xH;
+
+            xH = "";
+            xStr = clsFunc.sqlCstr(ds["飲酒量"]);
+            switch (xStr)
+            {
+                case "1":
+                    xH = "１合未満";
+                    break;
+                case "2":
+                    xH = "１～２合未満";
+                    break;
+                case "3":
+                    xH = "２～３合未満";
+                    break;
+                case "4":
+                    xH = "３合以上";
+                    break;
+            }
+            if (string.IsNullOrEmpty(xH)) xH = xStr;
+            this.Fld_酒量.Text += " " + xH;
+
+            this.Fld_CU_Post.Text = clsFunc.sqlCstr(ds["職種"]);
+            this.Fld_CU_Cigarette.Text = clsFunc.sqlCstr(ds["喫煙数"]);
+        }
+
+        private void 第四層設定()
+        {
+            ArrayList alT = new ArrayList();
+            String ret = "";
+
+            this.Fld_CU_LdlCholes.Text = clsFunc.sqlCstr(ds["ＬＤＬコレステロール"]);
+            alT.Clear();
+            alT.Add(clsFunc.sqlCstr(ds["服薬中_高ＬＤＬコレステロール血症"]));
+            alT.Add(clsFunc.sqlCstr(ds["服薬３_脂質"]));
+            this.治療中判定共通処理(this.LabelLDLコレ, alT);
+
+            this.基準値共通処理(this.lbl_LDL, "ＬＤＬコレステロール");
+
+            this.Fld_CU_Got.Text = clsFunc.sqlCstr(ds["ＡＳＴ"]);
+            this.Fld_CU_Gpt.Text = clsFunc.sqlCstr(ds["ＡＬＴ"]);
+            this.Fld_CU_R_Gtp.Text = clsFunc.sqlCstr(ds["γ－ＧＴ"]);
+            alT.Clear();
+            alT.Add(clsFunc.sqlCstr(ds["治療中_肝臓病"]));
+            alT.Add(clsFunc.sqlCstr(ds["服薬中_肝臓病"]));
+            this.治療中判定共通処理(this.Label肝臓, alT);
+            this.基準値共通処理(this.lbl_GOT, "ＡＳＴ");
+            this.基準値共通処理(this.lbl_GPT, "ＡＬＴ");
+            this.基準値共通処理(this.lbl_GTP, "γ－ＧＴ");
+
+            if (clsFunc.sqlCstr(ds["メタボ_内臓脂肪"]) == "1")
+                this.Label内臓肥満.BackColor = System.Drawing.Color.FromArgb(255, 192, 128);
+            else
+                this.Label内臓肥満.BackColor = System.Drawing.Color.Transparent;
+
+            this.Fld_CU_Bmi.Text = this.chg45("ＢＭＩ");
+            this.Fld_CU_Weight.Text = this.chg45("体重") + "Kg";
+            this.Fld_CU_Height.Text = this.chg45("身長") + "cm";
+
+            this.Fld_CU_Belly.Text = clsFunc.sqlCstr(ds["腹囲"]);
+
+            this.Fld_CU_FatRatio.Text = clsFunc.変換45k(this.chg45("体脂肪率"), 1);
+            this.Fld_問診_体重20歳.Text = this.chg45("２０歳時体重");
+            this.Fld_問診_体重最高.Text = this.chg45("重体重・ｋｇ");
+            this.Fld_重年齢.Text = clsFunc.sqlCstr(ds["重体重・年齢"]);
+
+            this.基準値共通処理(this.lbl_BMI, "ＢＭＩ");
+            this.基準値共通処理(this.lbl_BMI2, "ＢＭＩ２");
+            this.基準値共通処理(this.lbl_腹囲, "腹囲_" + xSex + "性");
+
+            String 体脂肪率基準値 = "";
+            String 体脂肪率基準値Ｐ = "";
+            ret = "";
+
+            if (xSex == "男")
+            {
+                if (hs.ContainsKey("体脂肪率_男性")) 体脂肪率基準値 = hs["体脂肪率_男性"].ToString();
+                if (hs.ContainsKey("体脂肪率_男性２")) 体脂肪率基準値Ｐ = hs["体脂肪率_男性２"].ToString();
+                if (!String.IsNullOrEmpty(体脂肪率基準値) && !String.IsNullOrEmpty(体脂肪率基準値Ｐ))
+                {
+                    ret = "基準" + Environment.NewLine + "肥満 "
+                        + clsFunc.桁数変換(体脂肪率基準値, 1) + "%以上"
+                        + Environment.NewLine + "普通 15.0%～"
+                        + clsFunc.桁数変換(体脂肪率基準値Ｐ, 1)
+                        + "%" + Environment.NewLine + "痩せ 14.9%以下";
+                }
+            }
+            if (xSex == "女")
+            {
+                if (hs.ContainsKey("体脂肪率_女性")) 体脂肪率基準値 = hs["体脂肪率_女性"].ToString();
+                if (hs.ContainsKey("体脂肪率_女性２")) 体脂肪率基準値Ｐ = hs["体脂肪率_女性２"].ToString();
+                if (!String.IsNullOrEmpty(体脂肪率基準値) && !String.IsNullOrEmpty(体脂肪率基準値Ｐ))
+                {
+                    ret = "基準" + Environment.NewLine + "肥満 "
+                        + clsFunc.桁数変換(体脂肪率基準値, 1) + "%以上"
+                        + Environment.NewLine + "普通 20.0%～"
+                        + clsFunc.桁数変換(体脂肪率基準値Ｐ, 1)
+                        + "%" + Environment.NewLine + "痩せ 19.9%以下";
+                }
+
+            }
+
+            this.lbl体脂肪率基準.Text = ret;
+
+            this.Fld_my標準体重.Text = this.x標準体重;
+        }
+
+        private void 第三層設定()
+        {
+
+            ArrayList alT = new ArrayList();
+            String ret = "";
+
+            this.Fld_CU_NeutFat.Text = clsFunc.sqlCstr(ds["中性脂肪"]);
+            alT.Clear();
+            alT.Add(clsFunc.sqlCstr(ds["服薬中_高中性脂肪血症"]));
+            alT.Add(clsFunc.sqlCstr(ds["服薬３_脂質"]));
+            this.治療中判定共通処理(this.Label中性脂肪, alT);
+
+            this.基準値共通処理(this.lbl_中性脂肪, "中性脂肪");
+
+            this.Fld_CU_HdlCholes.Text = clsFunc.sqlCstr(ds["ＨＤＬコレステロール"]);
+            alT.Clear();
+            alT.Add(clsFunc.sqlCstr(ds["服薬中_低ＨＤＬコレステロール血症"]));
+            alT.Add(clsFunc.sqlCstr(ds["服薬３_脂質"]));
+            this.治療中判定共通処理(this.LabelHDLコレ, alT);
+            this.基準値共通処理(this.lbl_HDL, "ＨＤＬコレステロール");
+
+            this.Fld_CU_BldSugar.Text = clsFunc.sqlCstr(ds["空腹時血糖"]);
+            this.Fld_CU_BldSugarOver.Text = clsFunc.sqlCstr(ds["随時血糖"]);
+            alT.Clear();
+            alT.Add(clsFunc.sqlCstr(ds["服薬中_糖尿病"]));
+            alT.Add(clsFunc.sqlCstr(ds["服薬中_インスリン"]));
+            alT.Add(clsFunc.sqlCstr(ds["服薬２_血糖"]));
+            this.治療中判定共通処理(this.Label血糖, alT);
+
+            this.Fld_CU_HbA1c.Value = clsFunc.sqlCstr(ds["ＨｂＡ１ｃ"]);
+                        
+            this.基準値共通処理(this.lbl_血糖_空腹時, "血糖_空腹時");
+            this.基準値共通処理(this.lbl_血糖_随時, "血糖_随時");
+            this.基準値共通処理(this.lbl_HbA1c, "ＨｂＡ１ｃ");
+            this.基準値共通処理(this.lbl_UrinSugar_k, "尿糖");
+            this.lbl_UrinSugar_k.Text = "(" + this.lbl_UrinSugar_k.Text.ToString().Trim() + ")";
+
+            this.Fld_CU_UrinSugar.Text = clsFunc.尿糖尿蛋白変換(clsFunc.sqlCstr(ds["尿糖"]));
+
+            this.Fld_CU_UrinAcid.Text = clsFunc.変換45k(clsFunc.sqlCstr(ds["血清尿酸"]), 1);
+
+            this.shapeUijyuuni.Visible = false;
+            this.shapeMijyuuni.Visible = false;
+
+            if (clsFunc.sqlCstr(ds["胃・十二指腸手術有無"]) == "1") this.shapeUijyuuni.Visible = true;
+            if (clsFunc.sqlCstr(ds["胃・十二指腸手術有無"]) == "2") this.shapeMijyuuni.Visible = true;
+
+            this.sh_nishi_ari.Visible = false;
+            this.sh_nishi_nashi.Visible = false;
+            if (clsFunc.sqlCstr(ds["妊娠時_尿糖"]) == "1") this.sh_nishi_ari.Visible = true;
+            if (clsFunc.sqlCstr(ds["妊娠時_尿糖"]) == "2") this.sh_nishi_nashi.Visible = true;
+
+            alT.Clear();
+            alT.Add(clsFunc.sqlCstr(ds["家族歴_糖尿病"]));
+            this.遺伝既往共通処理(this.Label遺伝血糖, alT);
+            alT.Clear();
+            alT.Add(clsFunc.sqlCstr(ds["服薬中_高尿酸血症"]));
+            alT.Add(clsFunc.sqlCstr(ds["服薬中_痛風関節炎"]));
+            alT.Add(clsFunc.sqlCstr(ds["服薬中_痛風"]));
+            this.治療中判定共通処理(this.Label高尿酸, alT);
+            this.基準値共通処理(this.lbl_尿酸, "尿酸");
+            alT.Clear();
+            alT.Add(clsFunc.sqlCstr(ds["家族歴_高尿酸血症"]));
+            alT.Add(clsFunc.sqlCstr(ds["家族歴_痛風関節炎"]));
+            alT.Add(clsFunc.sqlCstr(ds["家族歴_痛風"]));
+            this.遺伝既往共通処理(this.Label遺伝高尿酸, alT);
+
+            this.Fld_CU_BldPressH1.Text = clsFunc.sqlCstr(ds["収縮期血圧"]);
+            this.Fld_CU_BldPressL1.Text = clsFunc.sqlCstr(ds["拡張期血圧"]);
+            alT.Clear();
+            alT.Add(clsFunc.sqlCstr(ds["服薬１_血圧"]));
+            alT.Add(clsFunc.sqlCstr(ds["服薬中_高血圧症"]));
+            this.治療中判定共通処理(this.Label血圧, alT);
+
+            alT.Clear();
+            alT.Add(clsFunc.sqlCstr(ds["家族歴_高血圧症"]));
+            this.遺伝既往共通処理(this.Label遺伝血圧, alT);
+
+            if (String.IsNullOrEmpty(clsFunc.sqlCstr(ds["糖負荷_実施年月日"])))
+                this.Label受診済.Text = "未受診";
+            else
+                this.Label受診済.Text = "受診済";
+
+            if (this.Label受診済.Text == "受診済")
+            {
+                ret = clsFunc.chg和暦(ds["糖負荷_実施年月日"].ToString());
+                ret = ret.Replace("年", ".");
+                ret = ret.Replace("月", ".");
+                ret = ret.Replace("日", "");
+                this.Fld_糖負荷_健診日.Text = ret;
+            }
+            else
+            {
+                this.Fld_糖負荷_健診日.Text = "";
+            }
+            this.Fld_糖負荷_判定結果.Text = clsFunc.sqlCstr(ds["糖負荷_判定結果"]);
+        }
+
+        #endregion
+    }
 }

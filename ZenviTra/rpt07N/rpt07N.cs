@@ -1,873 +1,994 @@
+using System;
+using DataDynamics.ActiveReports;
+using DataDynamics.ActiveReports.Document;
+
 namespace ZenviTra
 {
     /// <summary>
-    /// rptTest07 の概要の説明です。
+    /// rpt07N の概要の説明です。
     /// </summary>
     public partial class rpt07N : DataDynamics.ActiveReports.ActiveReport3
     {
+        #region プロパティ
         /// <summary>
-        /// The controls below are private, so only code inside rpt07N can reach them. Because the
-        /// class is partial, that includes every part of it. A rename has to reach each place that
-        /// names the field, or that part stops compiling.
+        /// ホスト名
         /// </summary>
-        private DataDynamics.ActiveReports.Detail detail;
-        /// <summary>
-        /// C# names are case-sensitive. Shape1, Shape4 and Shape6 are capitalized while shape2 and
-        /// the later shapeNN are not, so a reference has to match each name's casing exactly.
-        /// </summary>
-        private DataDynamics.ActiveReports.Shape Shape1;
-        private DataDynamics.ActiveReports.Shape Shape4;
-        private DataDynamics.ActiveReports.Shape Shape6;
-        private DataDynamics.ActiveReports.Shape shape2;
-        private DataDynamics.ActiveReports.Label Label4;
-        private DataDynamics.ActiveReports.Label Label5;
-        private DataDynamics.ActiveReports.Shape Shape名前枠;
-        /// <summary>
-        /// Fields with the Fld_ prefix are declared as TextBox, not Label. Code that sets a
-        /// property only Label or TextBox has must go by the declared type.
-        /// </summary>
-        private DataDynamics.ActiveReports.TextBox Fld_個人_名前カナ;
-        private DataDynamics.ActiveReports.TextBox Fld_個人_名前漢字;
-        private DataDynamics.ActiveReports.Label Label196;
-        /// <summary>
-        /// This field is a TextBox even though it carries the lbl_ prefix used elsewhere for Label
-        /// fields. The same holds for lbl_住所 on the next line, so a cast to Label would fail for
-        /// both.
-        /// </summary>
-        private DataDynamics.ActiveReports.TextBox lbl_受診券整理番号;
-        /// <summary>
-        /// Declared as TextBox like lbl_受診券整理番号, not as Label.
-        /// </summary>
-        private DataDynamics.ActiveReports.TextBox lbl_住所;
-        private DataDynamics.ActiveReports.Label Label32;
-        private DataDynamics.ActiveReports.Label Label25;
-        private DataDynamics.ActiveReports.TextBox Fld_個人_年齢;
-        /// <summary>
-        /// The name Fld_my性別 is used as it stands. It is a TextBox like the other Fld_ fields.
-        /// </summary>
-        private DataDynamics.ActiveReports.TextBox Fld_my性別;
-        private DataDynamics.ActiveReports.TextBox Fld_検査日;
-        private DataDynamics.ActiveReports.Label Label26;
-        private DataDynamics.ActiveReports.Shape shp_top;
-        private DataDynamics.ActiveReports.Shape shp_bottom;
-        private DataDynamics.ActiveReports.Line line1;
-        private DataDynamics.ActiveReports.Label label2;
-        private DataDynamics.ActiveReports.Line line2;
-        private DataDynamics.ActiveReports.Line line3;
-        private DataDynamics.ActiveReports.Line line5;
-        private DataDynamics.ActiveReports.Line line6;
-        private DataDynamics.ActiveReports.Line line7;
-        private DataDynamics.ActiveReports.Line line8;
-        private DataDynamics.ActiveReports.Label label3;
-        private DataDynamics.ActiveReports.Line line9;
-        private DataDynamics.ActiveReports.Label label6;
-        private DataDynamics.ActiveReports.Label lbl_タバコ;
-        private DataDynamics.ActiveReports.Label label7;
-        private DataDynamics.ActiveReports.Label lbl_タバコ本数;
-        private DataDynamics.ActiveReports.Label label9;
-        private DataDynamics.ActiveReports.Label label10;
-        private DataDynamics.ActiveReports.Label label11;
-        /// <summary>
-        /// shp_タバコ_無 and shp_タバコ_有 are two separate Shape fields, declared apart from each other.
-        /// Whatever code sets one of them does not by that alone change the other.
-        /// </summary>
-        private DataDynamics.ActiveReports.Shape shp_タバコ_無;
-        private DataDynamics.ActiveReports.Label label12;
-        private DataDynamics.ActiveReports.Label lbl_酒;
-        private DataDynamics.ActiveReports.Label label14;
-        private DataDynamics.ActiveReports.Label lbl_酒量;
-        private DataDynamics.ActiveReports.Line line10;
-        private DataDynamics.ActiveReports.Line line11;
-        private DataDynamics.ActiveReports.Label label16;
-        private DataDynamics.ActiveReports.Label label18;
-        private DataDynamics.ActiveReports.Label label17;
-        private DataDynamics.ActiveReports.Label label19;
-        private DataDynamics.ActiveReports.Line line12;
-        private DataDynamics.ActiveReports.Label label21;
-        private DataDynamics.ActiveReports.Label label27;
-        private DataDynamics.ActiveReports.Label label28;
-        private DataDynamics.ActiveReports.Label label29;
-        private DataDynamics.ActiveReports.Label label31;
-        private DataDynamics.ActiveReports.Label label33;
-        private DataDynamics.ActiveReports.Label label34;
-        private DataDynamics.ActiveReports.Label label35;
-        private DataDynamics.ActiveReports.Shape shape8;
-        private DataDynamics.ActiveReports.Label label39;
-        private DataDynamics.ActiveReports.Label label40;
-        private DataDynamics.ActiveReports.Label lbl_腎疾患家族暦;
-        private DataDynamics.ActiveReports.Label label42;
-        private DataDynamics.ActiveReports.Shape shp_タバコ_有;
-        private DataDynamics.ActiveReports.Shape shape10;
-        private DataDynamics.ActiveReports.Shape shape11;
-        private DataDynamics.ActiveReports.Shape shape12;
-        private DataDynamics.ActiveReports.Shape shape13;
-        private DataDynamics.ActiveReports.Shape shape14;
-        private DataDynamics.ActiveReports.Shape shape15;
-        private DataDynamics.ActiveReports.Shape shape16;
-        private DataDynamics.ActiveReports.Shape shape17;
-        private DataDynamics.ActiveReports.Shape shape18;
-        private DataDynamics.ActiveReports.Shape shape19;
-        private DataDynamics.ActiveReports.Shape shape20;
-        private DataDynamics.ActiveReports.Shape shape21;
-        private DataDynamics.ActiveReports.Shape shape22;
-        private DataDynamics.ActiveReports.Shape shape23;
-        private DataDynamics.ActiveReports.Shape shp_尿路結石;
-        private DataDynamics.ActiveReports.Label label30;
-        private DataDynamics.ActiveReports.Label label36;
-        private DataDynamics.ActiveReports.Label label37;
-        private DataDynamics.ActiveReports.Label label38;
-        private DataDynamics.ActiveReports.Label label43;
-        private DataDynamics.ActiveReports.Label label44;
-        private DataDynamics.ActiveReports.Label label45;
-        private DataDynamics.ActiveReports.Label label46;
-        private DataDynamics.ActiveReports.Label label47;
-        private DataDynamics.ActiveReports.Label label48;
-        private DataDynamics.ActiveReports.Label label49;
-        private DataDynamics.ActiveReports.Label label50;
-        private DataDynamics.ActiveReports.Label label51;
-        private DataDynamics.ActiveReports.Label label52;
-        private DataDynamics.ActiveReports.Label label53;
-        private DataDynamics.ActiveReports.Label label54;
-        private DataDynamics.ActiveReports.Line line18;
-        private DataDynamics.ActiveReports.Line line25;
-        private DataDynamics.ActiveReports.Line line31;
-        private DataDynamics.ActiveReports.Line line38;
-        private DataDynamics.ActiveReports.Label label56;
-        private DataDynamics.ActiveReports.Label label55;
-        private DataDynamics.ActiveReports.Label label57;
-        private DataDynamics.ActiveReports.Label label58;
-        private DataDynamics.ActiveReports.Label label59;
-        private DataDynamics.ActiveReports.Label label60;
-        private DataDynamics.ActiveReports.Label label61;
-        private DataDynamics.ActiveReports.Label label62;
-        private DataDynamics.ActiveReports.Shape shp_高血圧;
-        private DataDynamics.ActiveReports.Shape shape26;
-        private DataDynamics.ActiveReports.Label label63;
-        private DataDynamics.ActiveReports.Label label64;
-        private DataDynamics.ActiveReports.Shape shape27;
-        private DataDynamics.ActiveReports.Label label65;
-        private DataDynamics.ActiveReports.Shape shape28;
-        private DataDynamics.ActiveReports.Label label66;
-        private DataDynamics.ActiveReports.Shape shape29;
-        private DataDynamics.ActiveReports.Shape shape30;
-        private DataDynamics.ActiveReports.Label label68;
-        private DataDynamics.ActiveReports.Shape shape31;
-        private DataDynamics.ActiveReports.Label label69;
-        private DataDynamics.ActiveReports.Shape shape32;
-        private DataDynamics.ActiveReports.Label label70;
-        private DataDynamics.ActiveReports.Shape shape33;
-        private DataDynamics.ActiveReports.Label label67;
-        private DataDynamics.ActiveReports.Label label73;
-        private DataDynamics.ActiveReports.Shape shp_服薬中_有;
-        private DataDynamics.ActiveReports.Shape shp_服薬中_無;
-        private DataDynamics.ActiveReports.Label label74;
-        private DataDynamics.ActiveReports.Shape shape36;
-        private DataDynamics.ActiveReports.Label label75;
-        private DataDynamics.ActiveReports.Label label76;
-        private DataDynamics.ActiveReports.Shape shape37;
-        private DataDynamics.ActiveReports.Label label77;
-        private DataDynamics.ActiveReports.Shape shape38;
-        private DataDynamics.ActiveReports.Label label78;
-        private DataDynamics.ActiveReports.Shape shape39;
-        private DataDynamics.ActiveReports.Label label79;
-        private DataDynamics.ActiveReports.Shape shape40;
-        private DataDynamics.ActiveReports.Label label80;
-        private DataDynamics.ActiveReports.Shape shape41;
-        private DataDynamics.ActiveReports.Shape shp_低出生;
-        private DataDynamics.ActiveReports.Label label20;
-        private DataDynamics.ActiveReports.Label label22;
-        private DataDynamics.ActiveReports.Label label23;
-        private DataDynamics.ActiveReports.Label label24;
-        private DataDynamics.ActiveReports.Label label81;
-        /// <summary>
-        /// This is a Label. shp_尿蛋白年齢, declared near the end, is a separate Shape with the same
-        /// stem, so a change to one field's type or name does not carry over to the other.
-        /// </summary>
-        private DataDynamics.ActiveReports.Label lbl_尿蛋白年齢;
-        private DataDynamics.ActiveReports.Label label83;
-        private DataDynamics.ActiveReports.Label label84;
-        private DataDynamics.ActiveReports.Label label85;
-        /// <summary>
-        /// lbl_クレアチニン is a Label and shp_クレアチニン two lines down is a Shape. They are distinct
-        /// controls that share a stem.
-        /// </summary>
-        private DataDynamics.ActiveReports.Label lbl_クレアチニン;
-        private DataDynamics.ActiveReports.Line line4;
-        private DataDynamics.ActiveReports.Shape shp_クレアチニン;
-        private DataDynamics.ActiveReports.Label label87;
-        private DataDynamics.ActiveReports.Line line13;
-        private DataDynamics.ActiveReports.Line line14;
-        private DataDynamics.ActiveReports.Line line16;
-        private DataDynamics.ActiveReports.Label label88;
-        /// <summary>
-        /// lbl_egfr, lbl_dispegfr and shp_egfr are three different fields. The first two are Labels
-        /// and the last is a Shape, and none is an alias of another.
-        /// </summary>
-        private DataDynamics.ActiveReports.Label lbl_egfr;
-        private DataDynamics.ActiveReports.Picture picture1;
-        private DataDynamics.ActiveReports.Line line20;
-        private DataDynamics.ActiveReports.Line line21;
-        private DataDynamics.ActiveReports.Line line22;
-        private DataDynamics.ActiveReports.Line line23;
-        private DataDynamics.ActiveReports.Line line24;
-        private DataDynamics.ActiveReports.Line line26;
-        private DataDynamics.ActiveReports.Line line27;
-        private DataDynamics.ActiveReports.Line line28;
-        private DataDynamics.ActiveReports.Line line29;
-        private DataDynamics.ActiveReports.Line line30;
-        private DataDynamics.ActiveReports.Line line32;
-        private DataDynamics.ActiveReports.Line line33;
-        private DataDynamics.ActiveReports.Line line34;
-        private DataDynamics.ActiveReports.Line line35;
-        private DataDynamics.ActiveReports.Line line36;
-        private DataDynamics.ActiveReports.Line line37;
-        private DataDynamics.ActiveReports.Line line39;
-        private DataDynamics.ActiveReports.Line line40;
-        private DataDynamics.ActiveReports.Line line41;
-        private DataDynamics.ActiveReports.Line line42;
-        private DataDynamics.ActiveReports.Line line43;
-        private DataDynamics.ActiveReports.Line line44;
-        private DataDynamics.ActiveReports.Line line45;
-        private DataDynamics.ActiveReports.Line line46;
-        private DataDynamics.ActiveReports.Line line47;
-        private DataDynamics.ActiveReports.Line line48;
-        private DataDynamics.ActiveReports.Line line49;
-        private DataDynamics.ActiveReports.Line line50;
-        private DataDynamics.ActiveReports.Line line51;
-        private DataDynamics.ActiveReports.Line line52;
-        private DataDynamics.ActiveReports.Line line53;
-        private DataDynamics.ActiveReports.Line line54;
-        private DataDynamics.ActiveReports.Line line55;
-        private DataDynamics.ActiveReports.Line line57;
-        private DataDynamics.ActiveReports.Line line58;
-        private DataDynamics.ActiveReports.Line line59;
-        private DataDynamics.ActiveReports.Line line60;
-        private DataDynamics.ActiveReports.Line line61;
-        private DataDynamics.ActiveReports.Line line62;
-        private DataDynamics.ActiveReports.Line line63;
-        private DataDynamics.ActiveReports.Line line64;
-        private DataDynamics.ActiveReports.Line line65;
-        private DataDynamics.ActiveReports.Line line66;
-        private DataDynamics.ActiveReports.Line line67;
-        private DataDynamics.ActiveReports.Line line68;
-        private DataDynamics.ActiveReports.Line line69;
-        private DataDynamics.ActiveReports.Line line70;
-        private DataDynamics.ActiveReports.Line line71;
-        private DataDynamics.ActiveReports.Line line72;
-        private DataDynamics.ActiveReports.Line line73;
-        private DataDynamics.ActiveReports.Line line74;
-        private DataDynamics.ActiveReports.Line line75;
-        private DataDynamics.ActiveReports.Line line76;
-        private DataDynamics.ActiveReports.Line line77;
-        private DataDynamics.ActiveReports.Line line78;
-        private DataDynamics.ActiveReports.Line line79;
-        private DataDynamics.ActiveReports.Line line80;
-        private DataDynamics.ActiveReports.Line line81;
-        private DataDynamics.ActiveReports.Line line82;
-        private DataDynamics.ActiveReports.Line line83;
-        private DataDynamics.ActiveReports.Line line84;
-        private DataDynamics.ActiveReports.Line line85;
-        private DataDynamics.ActiveReports.Line line86;
-        private DataDynamics.ActiveReports.Line line87;
-        private DataDynamics.ActiveReports.Line line88;
-        private DataDynamics.ActiveReports.Line line89;
-        private DataDynamics.ActiveReports.Line line90;
-        private DataDynamics.ActiveReports.Line line91;
-        private DataDynamics.ActiveReports.Line line92;
-        private DataDynamics.ActiveReports.Line line93;
-        private DataDynamics.ActiveReports.Line line94;
-        private DataDynamics.ActiveReports.Line line95;
-        private DataDynamics.ActiveReports.Line line96;
-        private DataDynamics.ActiveReports.Line line97;
-        private DataDynamics.ActiveReports.Line line98;
-        private DataDynamics.ActiveReports.Line line99;
-        private DataDynamics.ActiveReports.Line line100;
-        private DataDynamics.ActiveReports.Line line101;
-        private DataDynamics.ActiveReports.Line line102;
-        private DataDynamics.ActiveReports.Line line103;
-        private DataDynamics.ActiveReports.Line line104;
-        private DataDynamics.ActiveReports.Line line105;
-        private DataDynamics.ActiveReports.Line line106;
-        private DataDynamics.ActiveReports.Line line107;
-        private DataDynamics.ActiveReports.Line line108;
-        private DataDynamics.ActiveReports.Line line109;
-        private DataDynamics.ActiveReports.Line line110;
-        private DataDynamics.ActiveReports.Line line111;
-        private DataDynamics.ActiveReports.Line line112;
-        private DataDynamics.ActiveReports.Line line113;
-        private DataDynamics.ActiveReports.Line line114;
-        private DataDynamics.ActiveReports.Line line117;
-        private DataDynamics.ActiveReports.Line line118;
-        private DataDynamics.ActiveReports.Line line119;
-        private DataDynamics.ActiveReports.Line line120;
-        private DataDynamics.ActiveReports.Line line121;
-        private DataDynamics.ActiveReports.Line line122;
-        private DataDynamics.ActiveReports.Line line123;
-        private DataDynamics.ActiveReports.Line line124;
-        private DataDynamics.ActiveReports.Line line125;
-        private DataDynamics.ActiveReports.Line line126;
-        private DataDynamics.ActiveReports.Line line127;
-        private DataDynamics.ActiveReports.Line line128;
-        private DataDynamics.ActiveReports.Line line129;
-        private DataDynamics.ActiveReports.Line line130;
-        private DataDynamics.ActiveReports.Line line131;
-        private DataDynamics.ActiveReports.Line line132;
-        private DataDynamics.ActiveReports.Line line133;
-        private DataDynamics.ActiveReports.Line line134;
-        private DataDynamics.ActiveReports.Line line135;
-        private DataDynamics.ActiveReports.Line line136;
-        private DataDynamics.ActiveReports.Line line137;
-        private DataDynamics.ActiveReports.Line line138;
-        private DataDynamics.ActiveReports.Line line139;
-        private DataDynamics.ActiveReports.Line line140;
-        private DataDynamics.ActiveReports.Line line141;
-        private DataDynamics.ActiveReports.Line line142;
-        private DataDynamics.ActiveReports.Line line143;
-        private DataDynamics.ActiveReports.Line line144;
-        private DataDynamics.ActiveReports.Line line145;
-        private DataDynamics.ActiveReports.Line line146;
-        private DataDynamics.ActiveReports.Line line147;
-        private DataDynamics.ActiveReports.Line line148;
-        private DataDynamics.ActiveReports.Line line151;
-        private DataDynamics.ActiveReports.Line line152;
-        private DataDynamics.ActiveReports.Line line153;
-        private DataDynamics.ActiveReports.Line line154;
-        private DataDynamics.ActiveReports.Line line155;
-        private DataDynamics.ActiveReports.Line line156;
-        private DataDynamics.ActiveReports.Line line157;
-        private DataDynamics.ActiveReports.Line line158;
-        private DataDynamics.ActiveReports.Line line159;
-        private DataDynamics.ActiveReports.Line line160;
-        private DataDynamics.ActiveReports.Line line161;
-        private DataDynamics.ActiveReports.Line line162;
-        private DataDynamics.ActiveReports.Line line163;
-        private DataDynamics.ActiveReports.Line line164;
-        private DataDynamics.ActiveReports.Line line165;
-        private DataDynamics.ActiveReports.Line line166;
-        private DataDynamics.ActiveReports.Line line167;
-        private DataDynamics.ActiveReports.Line line168;
-        private DataDynamics.ActiveReports.Line line169;
-        private DataDynamics.ActiveReports.Line line170;
-        private DataDynamics.ActiveReports.Line line171;
-        private DataDynamics.ActiveReports.Line line172;
-        private DataDynamics.ActiveReports.Line line173;
-        private DataDynamics.ActiveReports.Line line174;
-        private DataDynamics.ActiveReports.Line line175;
-        private DataDynamics.ActiveReports.Line line176;
-        private DataDynamics.ActiveReports.Line line177;
-        private DataDynamics.ActiveReports.Line line178;
-        private DataDynamics.ActiveReports.Line line179;
-        private DataDynamics.ActiveReports.Line line180;
-        private DataDynamics.ActiveReports.Line line181;
-        private DataDynamics.ActiveReports.Line line182;
-        private DataDynamics.ActiveReports.Line line183;
-        private DataDynamics.ActiveReports.Line line185;
-        /// <summary>
-        /// The line_NN fields sit every fifth declaration in this run, with suffixes from 10 to 90
-        /// in steps of 5. Four lineNNN fields lie between each pair. Code that picks these fields
-        /// out by their underscore name would skip the lineNNN ones.
-        /// </summary>
-        private DataDynamics.ActiveReports.Line line_10;
-        private DataDynamics.ActiveReports.Line line187;
-        private DataDynamics.ActiveReports.Line line188;
-        private DataDynamics.ActiveReports.Line line189;
-        private DataDynamics.ActiveReports.Line line190;
-        private DataDynamics.ActiveReports.Line line_15;
-        private DataDynamics.ActiveReports.Line line192;
-        private DataDynamics.ActiveReports.Line line193;
-        private DataDynamics.ActiveReports.Line line194;
-        private DataDynamics.ActiveReports.Line line195;
-        private DataDynamics.ActiveReports.Line line_20;
-        private DataDynamics.ActiveReports.Line line197;
-        private DataDynamics.ActiveReports.Line line198;
-        private DataDynamics.ActiveReports.Line line199;
-        private DataDynamics.ActiveReports.Line line200;
-        private DataDynamics.ActiveReports.Line line_25;
-        private DataDynamics.ActiveReports.Line line202;
-        private DataDynamics.ActiveReports.Line line203;
-        private DataDynamics.ActiveReports.Line line204;
-        private DataDynamics.ActiveReports.Line line205;
-        private DataDynamics.ActiveReports.Line line_30;
-        private DataDynamics.ActiveReports.Line line207;
-        private DataDynamics.ActiveReports.Line line208;
-        private DataDynamics.ActiveReports.Line line209;
-        private DataDynamics.ActiveReports.Line line210;
-        private DataDynamics.ActiveReports.Line line_35;
-        private DataDynamics.ActiveReports.Line line212;
-        private DataDynamics.ActiveReports.Line line213;
-        private DataDynamics.ActiveReports.Line line214;
-        private DataDynamics.ActiveReports.Line line215;
-        private DataDynamics.ActiveReports.Line line_40;
-        private DataDynamics.ActiveReports.Line line56;
-        private DataDynamics.ActiveReports.Line line115;
-        private DataDynamics.ActiveReports.Line line218;
-        private DataDynamics.ActiveReports.Line line_45;
-        private DataDynamics.ActiveReports.Line line220;
-        private DataDynamics.ActiveReports.Line line221;
-        private DataDynamics.ActiveReports.Line line222;
-        private DataDynamics.ActiveReports.Line line223;
-        private DataDynamics.ActiveReports.Line line_50;
-        private DataDynamics.ActiveReports.Line line225;
-        private DataDynamics.ActiveReports.Line line226;
-        private DataDynamics.ActiveReports.Line line227;
-        private DataDynamics.ActiveReports.Line line228;
-        private DataDynamics.ActiveReports.Line line_55;
-        private DataDynamics.ActiveReports.Line line230;
-        private DataDynamics.ActiveReports.Line line231;
-        private DataDynamics.ActiveReports.Line line232;
-        private DataDynamics.ActiveReports.Line line233;
-        private DataDynamics.ActiveReports.Line line_60;
-        private DataDynamics.ActiveReports.Line line235;
-        private DataDynamics.ActiveReports.Line line236;
-        private DataDynamics.ActiveReports.Line line237;
-        private DataDynamics.ActiveReports.Line line238;
-        private DataDynamics.ActiveReports.Line line_65;
-        private DataDynamics.ActiveReports.Line line240;
-        private DataDynamics.ActiveReports.Line line241;
-        private DataDynamics.ActiveReports.Line line242;
-        private DataDynamics.ActiveReports.Line line243;
-        private DataDynamics.ActiveReports.Line line_70;
-        private DataDynamics.ActiveReports.Line line245;
-        private DataDynamics.ActiveReports.Line line246;
-        private DataDynamics.ActiveReports.Line line247;
-        private DataDynamics.ActiveReports.Line line248;
-        private DataDynamics.ActiveReports.Line line_75;
-        private DataDynamics.ActiveReports.Line line250;
-        private DataDynamics.ActiveReports.Line line251;
-        private DataDynamics.ActiveReports.Line line252;
-        private DataDynamics.ActiveReports.Line line253;
-        private DataDynamics.ActiveReports.Line line_80;
-        private DataDynamics.ActiveReports.Line line255;
-        private DataDynamics.ActiveReports.Line line256;
-        private DataDynamics.ActiveReports.Line line257;
-        private DataDynamics.ActiveReports.Line line258;
-        private DataDynamics.ActiveReports.Line line_85;
-        private DataDynamics.ActiveReports.Line line260;
-        private DataDynamics.ActiveReports.Line line261;
-        private DataDynamics.ActiveReports.Line line262;
-        private DataDynamics.ActiveReports.Line line263;
-        private DataDynamics.ActiveReports.Line line_90;
-        private DataDynamics.ActiveReports.Line line265;
-        private DataDynamics.ActiveReports.Line line266;
-        private DataDynamics.ActiveReports.Line line267;
-        private DataDynamics.ActiveReports.Line line268;
-        /// <summary>
-        /// line_90 is the last of the line_NN fields. The lineNNN fields after it do not continue
-        /// the step-of-5 pattern.
-        /// </summary>
-        private DataDynamics.ActiveReports.Line line269;
-        private DataDynamics.ActiveReports.Line line270;
-        private DataDynamics.ActiveReports.Line line271;
-        private DataDynamics.ActiveReports.Line line272;
-        private DataDynamics.ActiveReports.Line line273;
-        private DataDynamics.ActiveReports.Label label91;
-        private DataDynamics.ActiveReports.Label label92;
-        private DataDynamics.ActiveReports.Label label93;
-        private DataDynamics.ActiveReports.Label label94;
-        private DataDynamics.ActiveReports.Label label95;
-        private DataDynamics.ActiveReports.Label label96;
-        private DataDynamics.ActiveReports.Label label97;
-        private DataDynamics.ActiveReports.Label label98;
-        private DataDynamics.ActiveReports.Label label99;
-        private DataDynamics.ActiveReports.Label label100;
-        private DataDynamics.ActiveReports.Label label101;
-        private DataDynamics.ActiveReports.Label label103;
-        private DataDynamics.ActiveReports.Label label104;
-        private DataDynamics.ActiveReports.Label label105;
-        private DataDynamics.ActiveReports.Label label106;
-        private DataDynamics.ActiveReports.Shape shape44;
-        private DataDynamics.ActiveReports.Shape shape45;
-        private DataDynamics.ActiveReports.Shape shape47;
-        private DataDynamics.ActiveReports.Shape shape48;
-        private DataDynamics.ActiveReports.Shape shape49;
-        private DataDynamics.ActiveReports.Label label107;
-        private DataDynamics.ActiveReports.Label label108;
-        private DataDynamics.ActiveReports.Label label109;
-        private DataDynamics.ActiveReports.Label label110;
-        private DataDynamics.ActiveReports.Label label111;
-        private DataDynamics.ActiveReports.Label label112;
-        private DataDynamics.ActiveReports.Label label113;
-        private DataDynamics.ActiveReports.Label label114;
-        private DataDynamics.ActiveReports.Label label115;
-        private DataDynamics.ActiveReports.Label label116;
-        private DataDynamics.ActiveReports.Shape shape50;
-        private DataDynamics.ActiveReports.Shape shape51;
-        private DataDynamics.ActiveReports.Label label117;
-        private DataDynamics.ActiveReports.Shape shp_人工透析;
-        private DataDynamics.ActiveReports.Label label118;
-        private DataDynamics.ActiveReports.Label label119;
-        private DataDynamics.ActiveReports.Shape shape54;
-        private DataDynamics.ActiveReports.Label label120;
-        private DataDynamics.ActiveReports.Shape shape55;
-        private DataDynamics.ActiveReports.Shape shape56;
-        private DataDynamics.ActiveReports.Label label121;
-        private DataDynamics.ActiveReports.Label label122;
-        private DataDynamics.ActiveReports.Label label123;
-        private DataDynamics.ActiveReports.Label label124;
-        private DataDynamics.ActiveReports.Line line274;
-        private DataDynamics.ActiveReports.Label label125;
-        private DataDynamics.ActiveReports.Shape shape57;
-        private DataDynamics.ActiveReports.Shape shape58;
-        private DataDynamics.ActiveReports.Label label126;
-        private DataDynamics.ActiveReports.Label label127;
-        private DataDynamics.ActiveReports.Label label128;
-        private DataDynamics.ActiveReports.Label label129;
-        private DataDynamics.ActiveReports.Line line275;
-        private DataDynamics.ActiveReports.Label label130;
-        private DataDynamics.ActiveReports.Shape shape59;
-        private DataDynamics.ActiveReports.Shape shape60;
-        private DataDynamics.ActiveReports.Label label131;
-        private DataDynamics.ActiveReports.Line line276;
-        private DataDynamics.ActiveReports.Label label132;
-        private DataDynamics.ActiveReports.Shape shape61;
-        private DataDynamics.ActiveReports.Shape shape62;
-        private DataDynamics.ActiveReports.Label label133;
-        private DataDynamics.ActiveReports.Label label134;
-        private DataDynamics.ActiveReports.Label label135;
-        private DataDynamics.ActiveReports.Label label136;
-        private DataDynamics.ActiveReports.Label label137;
-        private DataDynamics.ActiveReports.Label label138;
-        private DataDynamics.ActiveReports.Shape shape63;
-        private DataDynamics.ActiveReports.Shape shape64;
-        private DataDynamics.ActiveReports.Label label139;
-        private DataDynamics.ActiveReports.Shape shape65;
-        private DataDynamics.ActiveReports.Shape shape66;
-        private DataDynamics.ActiveReports.Label label140;
-        private DataDynamics.ActiveReports.Label label141;
-        private DataDynamics.ActiveReports.Shape shape67;
-        private DataDynamics.ActiveReports.Label label143;
-        private DataDynamics.ActiveReports.Label label144;
-        private DataDynamics.ActiveReports.Shape shape68;
-        private DataDynamics.ActiveReports.Label label145;
-        private DataDynamics.ActiveReports.Shape shape69;
-        private DataDynamics.ActiveReports.Label label146;
-        private DataDynamics.ActiveReports.Shape shape70;
-        private DataDynamics.ActiveReports.Label label147;
-        private DataDynamics.ActiveReports.Shape shape71;
-        private DataDynamics.ActiveReports.Label label148;
-        private DataDynamics.ActiveReports.Picture picture4;
-        private DataDynamics.ActiveReports.Picture picture5;
-        /// <summary>
-        /// shp_肝 is a Shape. The liver-related Labels lbl_GOT, lbl_GPT, lbl_GT and lbl_肝遺伝 are
-        /// separate fields declared further down.
-        /// </summary>
-        private DataDynamics.ActiveReports.Shape shp_肝;
-        private DataDynamics.ActiveReports.Shape shape75;
-        private DataDynamics.ActiveReports.Label label149;
-        private DataDynamics.ActiveReports.Label label150;
-        private DataDynamics.ActiveReports.Label label151;
-        private DataDynamics.ActiveReports.Label label152;
-        private DataDynamics.ActiveReports.Label label153;
-        private DataDynamics.ActiveReports.Label label154;
-        private DataDynamics.ActiveReports.Label label155;
-        private DataDynamics.ActiveReports.Label label156;
-        private DataDynamics.ActiveReports.Shape shape76;
-        private DataDynamics.ActiveReports.Label label157;
-        private DataDynamics.ActiveReports.Label label158;
-        private DataDynamics.ActiveReports.Shape shape77;
-        private DataDynamics.ActiveReports.Label label159;
-        private DataDynamics.ActiveReports.Label label160;
-        private DataDynamics.ActiveReports.Label label161;
-        private DataDynamics.ActiveReports.Label label162;
-        private DataDynamics.ActiveReports.Label label163;
-        private DataDynamics.ActiveReports.Shape shape78;
-        private DataDynamics.ActiveReports.Label label164;
-        private DataDynamics.ActiveReports.Label label165;
-        private DataDynamics.ActiveReports.Label label166;
-        private DataDynamics.ActiveReports.Label label167;
-        private DataDynamics.ActiveReports.Label label168;
-        private DataDynamics.ActiveReports.Label label169;
-        private DataDynamics.ActiveReports.Label label170;
-        private DataDynamics.ActiveReports.Label label171;
-        private DataDynamics.ActiveReports.Line line277;
-        private DataDynamics.ActiveReports.Label label172;
-        private DataDynamics.ActiveReports.Label label173;
-        private DataDynamics.ActiveReports.Shape shape79;
-        private DataDynamics.ActiveReports.Line line278;
-        private DataDynamics.ActiveReports.Label label174;
-        private DataDynamics.ActiveReports.Shape shape80;
-        private DataDynamics.ActiveReports.Label label175;
-        private DataDynamics.ActiveReports.Label label176;
-        private DataDynamics.ActiveReports.Label label177;
-        private DataDynamics.ActiveReports.Label label178;
-        private DataDynamics.ActiveReports.Label label179;
-        private DataDynamics.ActiveReports.Label label180;
-        private DataDynamics.ActiveReports.Label label181;
-        private DataDynamics.ActiveReports.Shape shape82;
-        /// <summary>
-        /// A Label named lbl, left as it stands.
-        /// </summary>
-        private DataDynamics.ActiveReports.Label lbl;
-        private DataDynamics.ActiveReports.Line line279;
-        private DataDynamics.ActiveReports.Label label183;
-        private DataDynamics.ActiveReports.Label label184;
-        private DataDynamics.ActiveReports.Label label185;
-        private DataDynamics.ActiveReports.Label label186;
-        private DataDynamics.ActiveReports.Label label187;
-        private DataDynamics.ActiveReports.Label label188;
-        private DataDynamics.ActiveReports.Label label189;
-        private DataDynamics.ActiveReports.Label label190;
-        private DataDynamics.ActiveReports.Shape shape83;
-        private DataDynamics.ActiveReports.Label label191;
-        private DataDynamics.ActiveReports.Label label192;
-        /// <summary>
-        /// shp_糖負荷未 is a Shape. The Labels lbl_糖負荷時間 and lbl_糖負荷結果 further down are separate
-        /// fields, so setting one does not touch the others.
-        /// </summary>
-        private DataDynamics.ActiveReports.Shape shp_糖負荷未;
-        private DataDynamics.ActiveReports.Label label193;
-        private DataDynamics.ActiveReports.Shape shape85;
-        private DataDynamics.ActiveReports.Shape shape86;
-        private DataDynamics.ActiveReports.Label label194;
-        private DataDynamics.ActiveReports.Label label195;
-        private DataDynamics.ActiveReports.Line line280;
-        private DataDynamics.ActiveReports.Label label197;
-        private DataDynamics.ActiveReports.Line line281;
-        private DataDynamics.ActiveReports.Label label198;
-        private DataDynamics.ActiveReports.Shape shape87;
-        private DataDynamics.ActiveReports.Label label199;
-        private DataDynamics.ActiveReports.Shape shape88;
-        private DataDynamics.ActiveReports.Shape shape89;
-        private DataDynamics.ActiveReports.Label label200;
-        private DataDynamics.ActiveReports.Label label201;
-        private DataDynamics.ActiveReports.Line line282;
-        private DataDynamics.ActiveReports.Shape shape90;
-        private DataDynamics.ActiveReports.Label label202;
-        private DataDynamics.ActiveReports.Label label203;
-        private DataDynamics.ActiveReports.Line line283;
-        private DataDynamics.ActiveReports.Label label204;
-        private DataDynamics.ActiveReports.Label label205;
-        private DataDynamics.ActiveReports.Shape shape91;
-        private DataDynamics.ActiveReports.Label label206;
-        private DataDynamics.ActiveReports.Shape shape92;
-        private DataDynamics.ActiveReports.Label label207;
-        private DataDynamics.ActiveReports.Label label208;
-        private DataDynamics.ActiveReports.Label label209;
-        private DataDynamics.ActiveReports.Label label210;
-        private DataDynamics.ActiveReports.Shape shape93;
-        private DataDynamics.ActiveReports.Line line284;
-        private DataDynamics.ActiveReports.Label label211;
-        private DataDynamics.ActiveReports.Label label212;
-        /// <summary>
-        /// The three shp_アルブミン fields are declared out of suffix order: _2, then the unsuffixed
-        /// one, then _1. Nothing in this class makes declaration order matter, since none of them
-        /// has an initializer.
-        /// </summary>
-        private DataDynamics.ActiveReports.Shape shp_アルブミン_2;
-        private DataDynamics.ActiveReports.Line line285;
-        private DataDynamics.ActiveReports.Shape shp_アルブミン;
-        private DataDynamics.ActiveReports.Label label213;
-        private DataDynamics.ActiveReports.Shape shp_アルブミン_1;
-        private DataDynamics.ActiveReports.Shape shape97;
-        private DataDynamics.ActiveReports.Label label214;
-        private DataDynamics.ActiveReports.Shape shape98;
-        private DataDynamics.ActiveReports.Shape shape99;
-        private DataDynamics.ActiveReports.Line line286;
-        private DataDynamics.ActiveReports.Line line287;
-        private DataDynamics.ActiveReports.Label label215;
-        /// <summary>
-        /// shp_尿蛋白 and shp_血尿 have no numeric suffix. They are separate from the numbered shp_尿蛋白_N
-        /// and shp_血尿_N fields declared below.
-        /// </summary>
-        private DataDynamics.ActiveReports.Shape shp_尿蛋白;
-        private DataDynamics.ActiveReports.Shape shp_血尿;
-        private DataDynamics.ActiveReports.Label label216;
-        private DataDynamics.ActiveReports.Label label217;
-        private DataDynamics.ActiveReports.Label label218;
-        private DataDynamics.ActiveReports.Label label219;
-        private DataDynamics.ActiveReports.Label label220;
-        private DataDynamics.ActiveReports.Label label221;
-        private DataDynamics.ActiveReports.Label label222;
-        private DataDynamics.ActiveReports.Label label223;
-        private DataDynamics.ActiveReports.Label label224;
-        private DataDynamics.ActiveReports.Label label225;
-        private DataDynamics.ActiveReports.Label label226;
-        private DataDynamics.ActiveReports.Label label227;
-        private DataDynamics.ActiveReports.Label label228;
-        private DataDynamics.ActiveReports.Label label229;
-        private DataDynamics.ActiveReports.Label label230;
-        private DataDynamics.ActiveReports.Label label231;
-        private DataDynamics.ActiveReports.Label label232;
-        private DataDynamics.ActiveReports.Label label233;
-        private DataDynamics.ActiveReports.Label label234;
-        private DataDynamics.ActiveReports.Label label235;
-        private DataDynamics.ActiveReports.Label label236;
-        private DataDynamics.ActiveReports.Label label237;
-        /// <summary>
-        /// The numbered shapes are declared from _5 down to _1, and _6 for both sets appears only
-        /// at the end of the field list. Declaration order has no effect here because none of them
-        /// has an initializer.
-        /// </summary>
-        private DataDynamics.ActiveReports.Shape shp_尿蛋白_5;
-        private DataDynamics.ActiveReports.Shape shp_尿蛋白_4;
-        private DataDynamics.ActiveReports.Shape shp_尿蛋白_3;
-        private DataDynamics.ActiveReports.Shape shp_尿蛋白_2;
-        private DataDynamics.ActiveReports.Shape shp_尿蛋白_1;
-        private DataDynamics.ActiveReports.Shape shp_血尿_5;
-        private DataDynamics.ActiveReports.Shape shp_血尿_4;
-        private DataDynamics.ActiveReports.Shape shp_血尿_3;
-        private DataDynamics.ActiveReports.Shape shp_血尿_2;
-        private DataDynamics.ActiveReports.Shape shp_血尿_1;
-        private DataDynamics.ActiveReports.Picture picture6;
-        private DataDynamics.ActiveReports.Picture picture2;
-        private DataDynamics.ActiveReports.Shape shape81;
-        private DataDynamics.ActiveReports.Shape shape113;
-        private DataDynamics.ActiveReports.Shape shape112;
-        private DataDynamics.ActiveReports.Label label238;
-        private DataDynamics.ActiveReports.Label label239;
-        private DataDynamics.ActiveReports.Picture picture3;
-        private DataDynamics.ActiveReports.Line line184;
-        /// <summary>
-        /// Thirteen Label fields here share the _治療中 suffix. Code that walks them by that suffix
-        /// needs all thirteen names to keep it.
-        /// </summary>
-        private DataDynamics.ActiveReports.Label lbl_心疾患_治療中;
-        private DataDynamics.ActiveReports.Label lbl_脳血管_治療中;
-        private DataDynamics.ActiveReports.Label lbl_動脈硬化_治療中;
-        private DataDynamics.ActiveReports.Label lbl_貧血_治療中;
-        private DataDynamics.ActiveReports.Label lbl_糖尿病腎症_治療中;
-        private DataDynamics.ActiveReports.Label lbl_神経症_治療中;
-        private DataDynamics.ActiveReports.Label lbl_網膜症_治療中;
-        private DataDynamics.ActiveReports.Label lbl_腎症_治療中;
-        private DataDynamics.ActiveReports.Label lbl_血圧_治療中;
-        private DataDynamics.ActiveReports.Label lbl_尿酸_治療中;
-        private DataDynamics.ActiveReports.Label lbl_脂質_治療中;
-        private DataDynamics.ActiveReports.Label lbl_血糖_治療中;
-        private DataDynamics.ActiveReports.Label lbl_肝機能_治療中;
-        private DataDynamics.ActiveReports.Line line_gfr;
-        /// <summary>
-        /// The lblColor fields run from lblColor4 to lblColor9.
-        /// </summary>
-        private DataDynamics.ActiveReports.Label lblColor4;
-        private DataDynamics.ActiveReports.Label lblColor5;
-        private DataDynamics.ActiveReports.Label lblColor6;
-        private DataDynamics.ActiveReports.Label lblColor7;
-        private DataDynamics.ActiveReports.Label lblColor8;
-        private DataDynamics.ActiveReports.Label lblColor9;
-        private DataDynamics.ActiveReports.Label label102;
-        private DataDynamics.ActiveReports.Label lbl_GOT;
-        private DataDynamics.ActiveReports.Label lbl_GPT;
-        private DataDynamics.ActiveReports.Label lbl_GT;
-        /// <summary>
-        /// lbl_肝遺伝 has no underscore before 遺伝, unlike the seven _遺伝 labels that follow. A lookup
-        /// by the suffix _遺伝 would match those seven but not this one.
-        /// </summary>
-        private DataDynamics.ActiveReports.Label lbl_肝遺伝;
-        private DataDynamics.ActiveReports.Label lbl_心疾患_遺伝;
-        private DataDynamics.ActiveReports.Label lbl_脳血管_遺伝;
-        private DataDynamics.ActiveReports.Label lbl_動脈硬化_遺伝;
-        private DataDynamics.ActiveReports.Label lbl_血圧_遺伝;
-        private DataDynamics.ActiveReports.Label lbl_尿酸_遺伝;
-        private DataDynamics.ActiveReports.Label lbl_血糖_遺伝;
-        private DataDynamics.ActiveReports.Label lbl_脂質_遺伝;
-        private DataDynamics.ActiveReports.Label lbl_ヘマトクリット;
-        private DataDynamics.ActiveReports.Label lbl_血色素;
-        private DataDynamics.ActiveReports.Label lbl_赤血球;
-        private DataDynamics.ActiveReports.Label lbl_心電図所見;
-        private DataDynamics.ActiveReports.Label lbl_眼底所見;
-        private DataDynamics.ActiveReports.Label lbl_眼底H;
-        private DataDynamics.ActiveReports.Label lbl_眼底S;
-        /// <summary>
-        /// lbl_高血圧 and lbl_低血圧 are Labels. shp_高血圧 higher up is a separate Shape with the same
-        /// stem.
-        /// </summary>
-        private DataDynamics.ActiveReports.Label lbl_高血圧;
-        private DataDynamics.ActiveReports.Label lbl_低血圧;
-        private DataDynamics.ActiveReports.Label lbl_尿酸;
-        private DataDynamics.ActiveReports.Label lbl_糖負荷時間;
-        private DataDynamics.ActiveReports.Label lbl_糖負荷結果;
-        private DataDynamics.ActiveReports.Label lbl_空腹血糖;
-        private DataDynamics.ActiveReports.Label lbl_随時血糖;
-        /// <summary>
-        /// Fld_HbA1c is declared as TextBox while the neighboring lab-value fields are Labels. Code
-        /// that treats this block as all Labels would fail a cast on this one.
-        /// </summary>
-        private DataDynamics.ActiveReports.TextBox Fld_HbA1c;
-        private DataDynamics.ActiveReports.Label lbl_中性脂肪;
-        private DataDynamics.ActiveReports.Label lbl_HDL;
-        private DataDynamics.ActiveReports.Label lbl_LDL;
-        private DataDynamics.ActiveReports.Label lbl_内臓脂肪面積;
-        /// <summary>
-        /// This field ends in 治療中 like the _治療中 Labels above, but it is a Shape with no underscore
-        /// before the suffix. A search over Labels or over the _治療中 suffix would not find it.
-        /// </summary>
-        private DataDynamics.ActiveReports.Shape shp_インスリン治療中;
-        private DataDynamics.ActiveReports.Label lbl_腹囲;
-        private DataDynamics.ActiveReports.Label lbl_BMI;
-        private DataDynamics.ActiveReports.Label lbl_メタボー;
-        private DataDynamics.ActiveReports.Label lbl_過去体重;
-        private DataDynamics.ActiveReports.Label lbl_20歳体重;
-        /// <summary>
-        /// shp_メタボー_該当 and shp_メタボー_予備群 are two independent Shape fields. Setting one does not
-        /// touch the other.
-        /// </summary>
-        private DataDynamics.ActiveReports.Shape shp_メタボー_該当;
-        private DataDynamics.ActiveReports.Shape shp_メタボー_予備群;
-        private DataDynamics.ActiveReports.Shape shape24;
-        private DataDynamics.ActiveReports.Label label8;
-        private DataDynamics.ActiveReports.Label label13;
-        private DataDynamics.ActiveReports.Shape shp_egfr;
-        private DataDynamics.ActiveReports.Label lbl_dispegfr;
-        private DataDynamics.ActiveReports.Shape shp_尿蛋白年齢;
-        /// <summary>
-        /// shp_尿蛋白_6 and shp_血尿_6 belong with the numbered sets declared earlier, so a loop over 1
-        /// to 6 has to include these two.
-        /// </summary>
-        private DataDynamics.ActiveReports.Shape shp_尿蛋白_6;
-        private DataDynamics.ActiveReports.Shape shp_血尿_6;
-
-        #region グローバル領域
-
-        #region DataMember
-
-        //宣言
-        private System.Data.SqlClient.SqlDataReader ds;
-        //紙面内のページ
-        private int mページ;
-
-        //出力パラメータ変数
-        private string m_検索対象;
-        /// <summary>
-        /// This string field defaults to null until assigned. string.IsNullOrEmpty treats the
-        /// never-set case and a blank value the same way.
-        /// </summary>
-        private string m_検索条件;
-        /// <summary>
-        /// Also a string that stays null until assigned.
-        /// </summary>
-        private string m_検索結果並び順;
-        /// <summary>
-        /// The start and end rows are held as strings, so comparing them as text gives the wrong
-        /// order. For example, an ordinal comparison puts "10" before "9". Parse both to numbers
-        /// before comparing or doing arithmetic.
-        /// </summary>
-        private string m_出力開始行;
-        /// <summary>
-        /// Holds the other end of the row range. It has the same string rules as m_出力開始行: parse it
-        /// before use, and expect null if it was never set.
-        /// </summary>
-        private string m_出力終了行;
-        /// <summary>
-        /// A string that stays null until assigned.
-        /// </summary>
-        private string m_印刷対象;
-        /// <summary>
-        /// A bool field, so it reads false until something sets it to true.
-        /// </summary>
-        private bool m_項目変更;
+        public string ホスト
+        {
+            set
+            {
+                this.host = value;
+                SqlHelper.ホスト = value;
+            }
+        }
 
         /// <summary>
-        /// Defaults to false, so any branch guarded by this flag stays off unless the field is
-        /// assigned true.
+        /// ページ数
         /// </summary>
-        private bool m_有償サポート;
-        /// <summary>
-        /// An int that reads 0 until assigned, so 0 is the value any reader of this setting sees by
-        /// default.
-        /// </summary>
-        private int m_int年齢表示設定;
+        public string ページ
+        {
+            set
+            {
+                this.mページ = int.Parse(value);
+            }
+        }
 
+        /// <summary>
+        /// 帳票サイズ
+        /// </summary>
+        public string 用紙サイズ
+        {
+            get
+            {
+                return m用紙サイズ;
+            }
+        }
+
+        /// <summary>
+        /// 印刷方向
+        /// </summary>
+        public string 印刷方向
+        {
+            get
+            {
+                return m印刷方向;
+            }
+        }
+
+        /// <summary>
+        /// 帳票名称
+        /// </summary>
+        public string 帳票名称
+        {
+            get
+            {
+                return this.帳票名;
+            }
+        }
+
+        /// <summary>
+        /// 検索対象
+        /// </summary>
+        public string 検索対象
+        {
+            set
+            {
+                this.m_検索対象 = value;
+            }
+        }
+
+        /// <summary>
+        /// 検索条件
+        /// </summary>
+        public string 検索条件
+        {
+            get
+            {
+                return m_検索条件;
+            }
+            set
+            {
+                this.m_検索条件 = value;
+            }
+        }
+
+        /// <summary>
+        /// 検索結果並び順
+        /// </summary>
+        public string 検索結果並び順
+        {
+            get
+            {
+                return m_検索結果並び順;
+            }
+            set
+            {
+                this.m_検索結果並び順 = value;
+            }
+        }
+
+        /// <summary>
+        /// 出力開始行
+        /// </summary>
+        public string 出力開始行
+        {
+            get
+            {
+                return this.m_出力開始行;
+            }
+            set
+            {
+                this.m_出力開始行 = value;
+            }
+        }
+
+        /// <summary>
+        /// 出力終了行
+        /// </summary>
+        public string 出力終了行
+        {
+            get
+            {
+                return this.m_出力終了行;
+            }
+            set
+            {
+                this.m_出力終了行 = value;
+            }
+        }
+
+        /// <summary>
+        /// 印刷対象
+        /// </summary>
+        public string 印刷対象
+        {
+            get
+            {
+                return m_印刷対象;
+            }
+            set
+            {
+                this.m_印刷対象 = value;
+            }
+        }
+
+        /// <summary>
+        /// 団体ID
+        /// </summary>
+        public string 団体ID
+        {
+            get
+            {
+                return this.gID;
+            }
+            set
+            {
+                this.gID = value;
+            }
+        }
+
+        /// <summary>
+        /// 項目変更
+        /// </summary>
+        public bool 項目変更
+        {
+            get
+            {
+                return m_項目変更;
+            }
+        }
+
+        /// <summary>
+        /// 有償サポート契約
+        /// </summary>
+        public bool 有償サポート
+        {
+            get
+            {
+                return m_有償サポート;
+            }
+        }
         #endregion
-        #endregion
+
+        private string xSex = "";
+        private string gID = "";
+        private string sqlView = "";
+        private string x住所 = "";
+        private string 糖負荷日時 = "";
+        private string 糖負荷結果 = "";
+        private string 帳票名 = "慢性腎臓病（ＣＫＤ）の予防のために";
+        private string m用紙サイズ = "9";
+        private string m印刷方向 = "1";
+        private string host = "";
+        private readonly string ConnectionString = "server=(local)\\multimarker2010;uid=checkup;pwd=YOUR_PASSWORD;database=multimarker";
+        private readonly int c_int年度末年齢 = 1;
+        private readonly int c_int検診日年齢 = 2;
+
+        /// <summary>
+        /// [帳票共通設定]テーブル名 20150319メタボ追加
+        /// </summary>
+        private readonly string p_strTable = "dbo.[mm40_帳票共通設定]";
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public rpt07N()
+        {
+            //
+            // 必要なコンストラクタ呼び出しです。
+            //
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// ReportStartイベント
+        /// </summary>
+        private void rpt07N_ReportStart(object sender, System.EventArgs e)
+        {
+            try
+            {
+                this.Document.Printer.PrinterName = "";
+                base.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
+                base.PageSettings.Orientation = DataDynamics.ActiveReports.Document.PageOrientation.Portrait;
+
+                //年齢設定取得
+                get年齢設定();
+                int k = int.Parse(this.m_印刷対象);
+                sqlView = "SELECT * FROM ";
+                sqlView += " (SELECT ROW_NUMBER() OVER ";
+                if (String.IsNullOrEmpty(this.m_検索結果並び順))
+                {
+                    sqlView += " (ORDER BY [健診_健診データ番号]) AS 連番, * ";
+                }
+                else
+                {
+                    sqlView = sqlView + " (" + this.m_検索結果並び順 + " )  AS  連番, * ";
+                }
+                sqlView = sqlView + " FROM " + this.m_検索対象;
+
+                //SQLに条件式がある場合
+                if (!String.IsNullOrEmpty(this.m_検索条件))
+                {
+                    sqlView = sqlView + " " + this.m_検索条件 + " ";
+                }
+                sqlView += ") AS X ";
+
+                if (k == 1)
+                {
+                    sqlView = sqlView + " WHERE X.連番 = " + int.Parse(this.m_出力開始行);
+                }
+                else if (k == 2)
+                {
+                    sqlView = sqlView + " WHERE X.連番 BETWEEN " + int.Parse(this.m_出力開始行) + " AND " + int.Parse(this.m_出力終了行);
+                }
+                else
+                {
+                    sqlView += " WHERE X.連番 >= 1 ";
+                }
+
+                ds = SqlHelper.ExecuteReader(sqlView);
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+
+
+        /// <summary>
+        /// DataInitializeイベント
+        /// </summary>
+        private void rpt07N_DataInitialize(object sender, System.EventArgs e)
+        {
+            try
+            {
+                doReportInit();
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// 帳票初期化処理
+        /// </summary>
+        private void doReportInit()
+        {
+            this.lblColor4.BackColor = System.Drawing.Color.FromArgb(204, 255, 0);
+            this.lblColor5.BackColor = System.Drawing.Color.FromArgb(255, 255, 0);
+            this.lblColor6.BackColor = System.Drawing.Color.FromArgb(255, 204, 0);
+            this.lblColor7.BackColor = System.Drawing.Color.FromArgb(255, 153, 000);
+            this.lblColor8.BackColor = System.Drawing.Color.FromArgb(255, 102, 0);
+            this.lblColor9.BackColor = System.Drawing.Color.FromArgb(255, 0, 0);
+            this.lblColor8.ForeColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            this.lblColor9.ForeColor = System.Drawing.Color.FromArgb(255, 255, 255);
+
+            this.shp_top.BringToFront();
+            this.Shape名前枠.BringToFront();
+            this.shp_bottom.BringToFront();
+            this.shp_肝.BringToFront();
+            this.shape99.SendToBack();
+            //表示になるまで非表示とする。
+            this.shp_アルブミン_1.Visible = false;
+            this.shp_アルブミン_2.Visible = false;
+            this.shp_タバコ_無.Visible = false;
+            this.shp_タバコ_有.Visible = false;
+            this.shp_メタボー_該当.Visible = false;
+            this.shp_メタボー_予備群.Visible = false;
+            this.shp_血尿_1.Visible = false;
+            this.shp_血尿_2.Visible = false;
+            this.shp_血尿_3.Visible = false;
+            this.shp_血尿_4.Visible = false;
+            this.shp_血尿_5.Visible = false;
+            this.shp_血尿_6.Visible = false;
+            this.shp_高血圧.Visible = false;
+            this.shp_糖負荷未.Visible = false;
+            this.shp_尿蛋白_1.Visible = false;
+            this.shp_尿蛋白_2.Visible = false;
+            this.shp_尿蛋白_3.Visible = false;
+            this.shp_尿蛋白_4.Visible = false;
+            this.shp_尿蛋白_5.Visible = false;
+            this.shp_尿蛋白_6.Visible = false;
+            this.shp_服薬中_無.Visible = false;
+            this.shp_服薬中_有.Visible = false;
+            this.shp_尿蛋白年齢.Visible = false;
+        }
+
+        /// <summary> 
+        /// FetchDataイベント
+        /// </summary>
+        private void rpt07N_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport3.FetchEventArgs eArgs)
+        {
+            string pkenID;
+            string pdate;
+            string pNendo;
+            糖負荷日時 = "";
+            糖負荷結果 = "";
+
+            try
+            {
+                if (ds.HasRows)
+                {
+                    //データのポインタを進める
+                    if (ds.Read())
+                    {
+                        //性別を取得
+                        xSex = clsFunc.sqlCstr(ds["個人_性別"]);
+
+                        //男性をセット
+                        if (xSex == "1")
+                        {
+                            xSex = "男";
+                        }
+                        //女性をセット
+                        if (xSex == "2")
+                        {
+                            xSex = "女";
+                        }
+
+                        //住所をセット
+                        this.x住所 = clsFunc.sqlCstr(ds["個人_住所"]);
+
+                        if (ds["糖負荷_実施年月日"] != DBNull.Value)
+                        {
+                           糖負荷日時 = clsFunc.get和暦h(ds.GetDateTime(ds.GetOrdinal("糖負荷_実施年月日")).ToString("yyyy/MM/dd"), "gyy年MM月");
+                        }
+                        else
+                        {
+                            糖負荷日時 = "";
+                        }
+                        if (ds["糖負荷_判定結果"] != DBNull.Value)
+                        {
+                            糖負荷結果 = clsFunc.sqlCstr(ds["糖負荷_判定結果"]);
+                        }
+                        else
+                        {
+                            糖負荷結果 = "";
+                        }
+                        if (String.IsNullOrEmpty(糖負荷日時) && String.IsNullOrEmpty(糖負荷結果))
+                        {
+                            cls個人経年 k個人経年 = new cls個人経年();
+                            pkenID = getPersonlKey();
+                            pdate = ds.GetDateTime(ds.GetOrdinal("実施年月日")).ToString("yyyy/MM/dd");
+                            pNendo = clsFunc.sqlCstr(ds["年度"]);
+
+                            if (!string.IsNullOrEmpty(pkenID))
+                            {
+                                k個人経年.経年データ取得(gID, pkenID, pdate, pNendo);
+                            }
+                            糖負荷日時 = k個人経年.糖負荷月;
+                            糖負荷結果 = k個人経年.糖負荷結果;
+                        }
+                        eArgs.EOF = false;
+                    }
+                    else
+                    {
+                        ds.Close();
+                        eArgs.EOF = true;
+                    }
+                }
+                else
+                {
+                    eArgs.EOF = true;  //ループを抜け出す
+
+                    throw new Exception("データがありませんでした。");
+                }
+            }
+            catch (Exception ex)
+            {
+                eArgs.EOF = true;
+                throw new Exception(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// 判定値色設定
+        /// </summary>
+        /// <param name="lbl"></param>
+        /// <param name="pvalue"></param>
+        private void 判定値色設定(Label lbl, string pvalue)
+        {
+            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            lbl.ForeColor = System.Drawing.Color.Black;
+            if (pvalue != "")
+            {
+                if (clsFunc.IsNumeric(pvalue))
+                {
+                    switch (pvalue)
+                    {
+                        case "0":
+                            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                            lbl.ForeColor = System.Drawing.Color.Black;
+                            break;
+                        case "1":
+                            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                            lbl.ForeColor = System.Drawing.Color.Black;
+                            break;
+                        case "2":
+                            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                            lbl.ForeColor = System.Drawing.Color.Black;
+                            break;
+                        case "3":
+                            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                            lbl.ForeColor = System.Drawing.Color.Black;
+                            break;
+                        case "4":
+                            lbl.BackColor = this.lblColor4.BackColor;
+                            lbl.ForeColor = this.lblColor4.ForeColor;
+                            break;
+                        case "5":
+                            lbl.BackColor = this.lblColor5.BackColor;
+                            lbl.ForeColor = this.lblColor5.ForeColor;
+                            break;
+                        case "6":
+                            lbl.BackColor = this.lblColor6.BackColor;
+                            lbl.ForeColor = this.lblColor6.ForeColor;
+                            break;
+                        case "7":
+                            lbl.BackColor = this.lblColor7.BackColor;
+                            lbl.ForeColor = this.lblColor7.ForeColor;
+                            break;
+                        case "8":
+                            lbl.ForeColor = this.lblColor8.ForeColor;
+                            lbl.BackColor = this.lblColor8.BackColor;
+                            break;
+                        case "9":
+                            lbl.ForeColor = this.lblColor9.ForeColor;
+                            lbl.BackColor = this.lblColor9.BackColor;
+                            break;
+                        case "10":
+                            lbl.ForeColor = this.lblColor9.ForeColor;
+                            lbl.BackColor = this.lblColor9.BackColor;
+                            break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// 判定文字編集色設定
+        /// </summary>
+        /// <param name="lbl"></param>
+        /// <param name="pvalue"></param>
+        private void 判定値色設定HbA1c(TextBox lbl, string pvalue)
+        {
+            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            lbl.ForeColor = System.Drawing.Color.Black;
+            if (pvalue != "")
+            {
+                if (clsFunc.IsNumeric(pvalue))
+                {
+                    switch (pvalue)
+                    {
+                        case "0":
+                            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                            lbl.ForeColor = System.Drawing.Color.Black;
+                            break;
+                        case "1":
+                            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                            lbl.ForeColor = System.Drawing.Color.Black;
+                            break;
+                        case "2":
+                            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                            lbl.ForeColor = System.Drawing.Color.Black;
+                            break;
+                        case "3":
+                            lbl.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+                            lbl.ForeColor = System.Drawing.Color.Black;
+                            break;
+                        case "4":
+                            lbl.BackColor = this.lblColor4.BackColor;
+                            lbl.ForeColor = this.lblColor4.ForeColor;
+                            break;
+                        case "5":
+                            lbl.BackColor = this.lblColor5.BackColor;
+                            lbl.ForeColor = this.lblColor5.ForeColor;
+                            break;
+                        case "6":
+                            lbl.BackColor = this.lblColor6.BackColor;
+                            lbl.ForeColor = this.lblColor6.ForeColor;
+                            break;
+                        case "7":
+                            lbl.BackColor = this.lblColor7.BackColor;
+                            lbl.ForeColor = this.lblColor7.ForeColor;
+                            break;
+                        case "8":
+                            lbl.ForeColor = this.lblColor8.ForeColor;
+                            lbl.BackColor = this.lblColor8.BackColor;
+                            break;
+                        case "9":
+                            lbl.ForeColor = this.lblColor9.ForeColor;
+                            lbl.BackColor = this.lblColor9.BackColor;
+                            break;
+                        case "10":
+                            lbl.ForeColor = this.lblColor9.ForeColor;
+                            lbl.BackColor = this.lblColor9.BackColor;
+                            break;
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// 治療中の赤丸 共通処理
+        /// </summary>
+        /// <param name="shp">Shape</param>
+        /// <param name="pfield">判定するfield</param>
+        private void 治療中シェイプ共通処理(Shape shp, string pfield)
+        {
+            string 疑;
+            疑 = pfield == "" ? "" : clsFunc.sqlCstr(ds[pfield]);
+            if (疑 == "1")
+            {
+                shp.BackColor = System.Drawing.Color.Black;
+            }
+            else
+            {
+                shp.BackColor = System.Drawing.Color.Transparent;
+            }
+        }
+        /// <summary>
+        /// 治療中の赤丸 共通処理 値指定
+        /// </summary>
+        /// <param name="shp">Shape</param>
+        /// <param name="pvalue">判定する値</param>
+        private void 治療中シェイプ共通処理ByValue(Shape shp, string pvalue)
+        {
+            if (pvalue == "1")
+            {
+                shp.BackColor = System.Drawing.Color.Black;
+            }
+            else
+            {
+                shp.BackColor = System.Drawing.Color.Transparent;
+            }
+        }
+        /// <summary>
+        /// 治療中判定共通処理
+        /// </summary>
+        /// <param name="plabel">表示するlabel</param>
+        /// <param name="pFields">確認するfield</param>
+        private void 治療中判定共通処理(Label plabel, System.Collections.ArrayList pFields)
+        {
+            plabel.Visible = false;
+
+            for (int i = 0; i < pFields.Count; i++)
+            {
+                if (pFields[i].ToString() == "1")
+                {
+                    plabel.Visible = true;
+                    break;
+                }
+            }
+
+            if (plabel.Visible == false)
+            {
+                plabel.Visible = false;
+            }
+        }
+        private void 遺伝既往共通処理(Label plabel, System.Collections.ArrayList pFields)
+        {
+            for (int i = 0; i < pFields.Count; i++)
+            {
+                if (pFields[i].ToString() == "1")
+                {
+                    plabel.Text = "有";
+                    plabel.Visible = true;
+                    return;
+                }
+            }
+            plabel.Text = "";
+            plabel.Visible = false;
+        }
+
+        /// <summary>
+        /// egfr判定位置算出
+        /// </summary>
+        /// <param name="pvalue"></param>
+        /// <returns></returns>
+        private float get_egfr_Coordinates(float pvalue)
+        {
+            float result = 0.0f;
+
+            //10以下
+            if (pvalue <= 10)
+            {
+                //gif座標枠のtop位置を取得する。
+                System.Drawing.PointF topCoordinate = this.shp_top.Location;
+                result = get_xCoordinates(float.Parse(topCoordinate.Y.ToString()), this.line_10.Y1, 0.0f, 10.0f, pvalue);
+            }
+            //11~15
+            else if (pvalue <= 15)
+            {
+                result = get_xCoordinates(this.line_10.Y1, this.line_15.Y1, 10.0f, 15.0f, pvalue);
+            }
+            //16~20
+            else if (pvalue <= 20)
+            {
+                result = get_xCoordinates(this.line_15.Y1, this.line_20.Y1, 15.0f, 20.0f, pvalue);
+            }
+            //21~25
+            else if (pvalue <= 25)
+            {
+                result = get_xCoordinates(this.line_20.Y1, this.line_25.Y1, 20.0f, 25.0f, pvalue);
+            }
+            //26~30
+            else if (pvalue <= 30)
+            {
+                result = get_xCoordinates(this.line_25.Y1, this.line_30.Y1, 25.0f, 30.0f, pvalue);
+            }
+            //31~35
+            else if (pvalue <= 35)
+            {
+                result = get_xCoordinates(this.line_30.Y1, this.line_35.Y1, 30.0f, 35.0f, pvalue);
+            }
+            //36-40
+            else if (pvalue <= 40)
+            {
+                result = get_xCoordinates(this.line_35.Y1, this.line_40.Y1, 35.0f, 40.0f, pvalue);
+            }
+            //41-45
+            else if (pvalue <= 45)
+            {
+                result = get_xCoordinates(this.line_40.Y1, this.line_45.Y1, 40.0f, 45.0f, pvalue);
+            }
+            //46-50
+            else if (pvalue <= 50)
+            {
+                result = get_xCoordinates(this.line_45.Y1, this.line_50.Y1, 45.0f, 50.0f, pvalue);
+            }
+            //51-55
+            else if (pvalue <= 55)
+            {
+                result = get_xCoordinates(this.line_50.Y1, this.line_55.Y1, 50.0f, 55.0f, pvalue);
+            }
+            //56-60
+            else if (pvalue <= 60)
+            {
+                result = get_xCoordinates(this.line_55.Y1, this.line_60.Y1, 55.0f, 60.0f, pvalue);
+            }
+            //61-65
+            else if (pvalue <= 65)
+            {
+                result = get_xCoordinates(this.line_60.Y1, this.line_65.Y1, 60.0f, 65.0f, pvalue);
+            }
+            //66-70
+            else if (pvalue <= 70)
+            {
+                result = get_xCoordinates(this.line_65.Y1, this.line_70.Y1, 65.0f, 70.0f, pvalue);
+            }
+            //71-75
+            else if (pvalue <= 75)
+            {
+                result = get_xCoordinates(this.line_70.Y1, this.line_75.Y1, 70.0f, 75.0f, pvalue);
+            }
+            //76-80
+            else if (pvalue <= 80)
+            {
+                result = get_xCoordinates(this.line_75.Y1, this.line_80.Y1, 75.0f, 80.0f, pvalue);
+            }
+            //81-85
+            else if (pvalue <= 85)
+            {
+                result = get_xCoordinates(this.line_80.Y1, this.line_85.Y1, 80.0f, 85.0f, pvalue);
+            }
+            //86-90
+            else if (pvalue <= 90)
+            {
+                result = get_xCoordinates(this.line_85.Y1, this.line_90.Y1, 85.0f, 90.0f, pvalue);
+            }
+            //91-100
+            else if (pvalue <= 100)
+            {
+                result = get_xCoordinates(this.line_90.Y1, this.shp_bottom.Top, 90.0f, 100.0f, pvalue);
+            }
+            //101以上
+            else if (pvalue > 100)
+            {
+                //gif座標枠のbottom位置を取得する。
+                System.Drawing.PointF bottomCoordinate = this.shp_bottom.Location;
+                result = float.Parse(bottomCoordinate.Y.ToString()) - 0.01f;
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// 予測位置算出 eGFR用
+        /// </summary>
+        /// <param name="ptop"></param>
+        /// <param name="pbottom"></param>
+        /// <param name="ptopGfr"></param>
+        /// <param name="pbottomGfr"></param>
+        /// <param name="pvalue"></param>
+        /// <returns></returns>
+        private float get_xCoordinates(float ptop, float pbottom, float ptopGfr, float pbottomGfr, float pvalue)
+        {
+            float result = 0.0f;
+            float differenceCoordinate = 0.0f;
+            float distance = 0.0f;
+            float pvalueFloat = float.Parse(pvalue.ToString());
+
+            //topもしくはbottomの値を超えたとき。
+            if (ptopGfr == pvalueFloat)
+            {
+                result = pbottom - 0.001f;
+            
+            }
+            else
+            {
+
+                //座標1px辺りの値を算出。
+                differenceCoordinate = (pbottom - ptop) / (pbottomGfr - ptopGfr);
+                distance = differenceCoordinate * (pvalueFloat - ptopGfr);
+                distance = (float)System.Math.Round(distance, 3, MidpointRounding.AwayFromZero);
+                result = ptop + distance;
+
+                if (result >= pbottom)
+                {
+                    result = pbottom - 0.001f;
+                }
+
+                if (result < ptop)
+                {
+                    result = ptop + 0.001f;
+                }
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Detail Formatイベント
+        /// </summary>
+        private void detail_Format(object sender, System.EventArgs e)
+        {
+            try
+            {
+                doReportInit();
+                doSetFirstlayer();
+                doSetSecondlayer();
+                doSetThirdlayerLeft();
+                doSetThirdlayerMiddle();
+                doSetThirdlayerRight();
+                doSetFourthlayer();
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+
+        private void doSetFirstlayer()
+        {
+
+           
+                Fld_個人_名前カナ.Text = clsFunc.sqlCstr(ds["個人_名前カナ"]);
+                Fld_個人_名前漢字.Text = clsFunc.sqlCstr(ds["個人_名前漢字"]);
+
+                if (this.m_int年齢表示設定 == this.c_int年度末年齢)
+                {
+                    Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_年度末年齢"]);
+                }
+                else if (this.m_int年齢表示設定 == this.c_int検診日年齢)
+                {
+                    Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_健診日年齢"]);
+                }
+                else
+                {
+                    Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_年度末年齢"]);
+                }
+
+                Fld_my性別.Text = xSex;
+                lbl_受診券整理番号.Text = clsFunc.sqlCstr(ds["個人番号"]);
+                Fld_検査日.Text = clsFunc.chg和暦(clsFunc.sqlCstr(ds["実施年月日"]));//20150319メタボ対応
+                lbl_住所.Text = x住所;
+            
+        }
+
+        private void doSetSecondlayer()
+        {
+            System.Collections.ArrayList list = new System.Collections.ArrayList();
+            float egfr判定結果;
+            float position;
+
+            egfr判定結果 = clsFunc.sqlF(ds["腎機能_ｅＧＦＲ"]);
+
+            //EGFR初期化
+            shp_egfr.Visible = false;
+            line_gfr.Visible = false;
+            this.lbl_dispegfr.Text = clsFunc.sqlCstr(ds["腎機能_ｅＧＦＲ"]);
+            if (ds["腎機能_ｅＧＦＲ"] != DBNull.Value)
+            {
+                //位置座標算出
+                position = this.get_egfr_Coordinates(egfr判定結果);
+
+                //eGFRが線の下
+                if (((position + (this.shp_egfr.Height / 2))) > this.shp_bottom.Top)
+                {
+                    position = this.shp_bottom.Top - this.shp_egfr.Height;
+                }
+                //eGFRが線の上
+                else if (((position - (this.shp_egfr.Height / 2))) < this.shp_top.Top)
+                {
+                    position = this.shp_top.Top;
+                }
+                //eGFRが線の中央
+                else
+                {
+                    position = position - this.shp_egfr.Height / 2;
+                }
+
+                //判定結果の位置 ( 描画位置 + アイコン自身の半分の高さ ) - ラベルの高さの半分。
+                this.shp_egfr.Visible = true;
+                shp_egfr.Top = position;
+                this.lbl_dispegfr.Top = position + (this.shp_egfr.Height / 4);
+                //判定結果の文字列色を変更する
+                if (egfr判定結果 >= 90)
+                {
+                    this.shp_egfr.BackColor = System.Drawing.Color.White;
+                    this.lbl_dispegfr.ForeColor = System.Drawing.Color.Black;
+                }
+                else if (egfr判定結果 >= 60)
+                {
+                    this.shp_egfr.BackColor = this.label108.BackColor;
+                    this.lbl_dispegfr.ForeColor = System.Drawing.Color.Black;
+                }
+                else if (egfr判定結果 >= 30)
+                {
+                    this.shp_egfr.BackColor = this.label109.BackColor;
+                    this.lbl_dispegfr.ForeColor = System.Drawing.Color.Black;
+                }
+                else if (egfr判定結果 >= 15)
+                {
+                    this.shp_egfr.BackColor = this.label110.BackColor;
+                    this.lbl_dispegfr.ForeColor = System.Drawing.Color.Black;
+                }
+                else if (egfr判定結果 >= 0)
+                {
+                    this.shp_egfr.BackColor = this.label111.BackColor;
+                    this.lbl_dispegfr.ForeColor = System.Drawing.Color.White;
+                }
+            }
+            else
+            {
+                line_gfr.Visible = false;
+            }
+
+            //治療中で赤になるものを列挙
+            治療中シェイプ共通処理(this.shp_人工透析, "");
+            list.Clear();
+            list.Add(clsFunc.sqlCstr(ds["治療中_心臓病"]));
+            list.Add(clsFunc.sqlCstr(ds["治療中_心不全"]));
+            list.Add(clsFunc.sqlCstr(ds["治療中_心筋梗塞・狭心症"]));
+            list.Add(clsFunc.sqlCstr(ds["服薬中_心臓病"]));
+            list.Add(clsFunc.sqlCstr(ds["服薬中_心不全"]));
+            list.Add(clsFunc.sqlCstr(ds["服薬中_心筋梗塞・狭心症"]));
+            治療中判定共通処理(this.lbl_心疾患_治療中, list);
+            //既往を処理
+            list.Clear();
+            list.Add(clsFunc.sqlCstr(ds["家族歴_心臓病"]));
+            list.Add(clsFunc.sqlCstr(ds["家族歴_心不全"]));
+            list.Add(clsFunc.sqlCstr(ds["家族歴_心筋梗塞・狭心症"]));
+            遺伝既往共通処理(this.lbl_心疾患_遺伝, list);
+
+            //治療中で赤になるものを列挙
+            list.Clear();
+            list.Add(clsFunc.sqlCstr(ds["治療中_脳卒中"]));
+            list.Add(clsFunc.sqlCstr(ds["治療中_脳出血"]));
+            list.Add(clsFunc.sqlCstr(ds["治療中_脳梗塞"]));
+            list.Add(clsFunc.sqlCstr(ds["服薬中_脳卒中"]));
+            list.Add(clsFunc.sqlCstr(ds["服薬中_脳出血"]));
+            list.Add(clsFunc.sqlCstr(ds["服薬中_脳梗塞"]));
+            治療中判定共通処理(this.lbl_脳血管_治療中, list);
+            
+            //既往を処理
+            list.Clear();
+            list.Add(clsFunc.sqlCstr(ds["家族歴_脳卒中"]));
+            list.Add(clsFunc.sqlCstr(ds["家族歴_脳出血"]));
+            list.Add(clsFunc.sqlCstr(ds["家族歴_脳梗塞"]));
+            遺伝既往共通処理(this.lbl_脳血管_遺伝, list);
+
+
+            //治療中で赤になるものを列挙
+            this.lbl_腎症_治療中.Visible = false;
+
+            //治療中で赤になるものを列挙
+            this.lbl_動脈硬化_治療中.Visible = false;
+
+            //家族歴で赤になるものを列挙
+            this.lbl_動脈硬化_遺伝.Visible = false;
+
+            //貧血
+            this.lbl_貧血_治療中.Visible = false;
+            this.lbl_ヘマトクリット.Text = clsFunc.sqlCstr(ds["ヘマトクリット値"]);
+            this.lbl_血色素.Text = clsFunc.sqlCstr(ds["血色素量"]);
+            this.lbl_赤血球.Text = clsFunc.sqlCstr(ds["赤血球数"]);
+            //判定色設定
+            string 判定値;
+            判定値 = clsFunc.sqlCstr(ds["危険因子_ヘマトクリット判定"]);
+            判定値色設定(this.lbl_ヘマトクリット, 判定値);
+            判定値 = clsFunc.sqlCstr(ds["危険因子_血色素判定"]);
+            判定値色設定(this.lbl_血色素, 判定値);
+            判定値 = clsFunc.sqlCstr(ds["危険因子_赤血球判定"]);
+            判定値色設定(this.lbl_赤血球, 判定値);
+            //治療中初期化
+            this.lbl_糖尿病腎症_治療中.Visible = false;
+
+            //治療中で赤になるものを列挙
+            list.Clear();
+            list.Add(clsFunc.sqlCstr(ds["治療中_精神疾患"]));
+            list.Add(clsFunc.sqlCstr(ds["服薬中_精神疾患"]));
+            治療中判定共通処理(this.lbl_神経症_治療中, list);
+
+            //治療中初期化
+            this.lbl_網膜症_治療中.Visible = false;
+
+            //心電図所見を表示(所見＋判定)
+            lbl_心電図所見.Text = clsFunc.sqlCstr(ds["心電図所見１"]) + System.Environment.NewLine + clsFunc.sqlCstr(ds["心電図判定"]);
+            lbl_眼底H.Text = clsFunc.眼底変換(clsFunc.sqlCstr(ds["眼底検査_シェイエ分類Ｈ"]));
+            lbl_眼底S.Text = clsFunc.眼底変換(clsFunc.sqlCstr(ds["眼底検査_シェイエ分類Ｓ"]));
+            lbl_眼底所見.Text = clsFunc.sqlCstr(ds["眼底検査_その他の所見"]);
+            判定値 = clsFunc.sqlCstr(ds["危険因子_眼底Ｈ判定"]);
+            判定値色設定(lbl_眼底H, 判定値);
+            判定値 = clsFunc.sqlCstr(ds["危険因子_眼底Ｓ判定"]);
+            判定値色設定(lbl_眼底S, 判定値);
+            if (String.IsNullOrEmpty(lbl_眼底H.Text))
+            {
+                label161.Visible = false;
+            }
+            else
+            {
+                label161.Visible = true;
+            }
+            if (String.IsNullOrEmpty(lbl_眼底S.Text))
+            {
+                label162.Visible = false;
+            }
+            else
+            {
+                label162.Visible = true;
+            }
+        }
     }
 }

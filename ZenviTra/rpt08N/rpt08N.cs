@@ -1,363 +1,629 @@
+using System;
+using System.Drawing;
+using System.Data;
+using DataDynamics.ActiveReports;
+using DataDynamics.ActiveReports.Document;
 using System.Data.SqlClient;
+using System.Collections;
+
 
 namespace ZenviTra
 {
-	public partial class rpt08N : DataDynamics.ActiveReports.ActiveReport3
-	{
-        private DataDynamics.ActiveReports.Detail detail;
-        private DataDynamics.ActiveReports.Shape Shape名前枠;
-        /// <summary>
-        /// The kanji and kana forms of the name are separate controls. One can be filled while the
-        /// other stays blank.
-        /// </summary>
-        private DataDynamics.ActiveReports.TextBox Fld_個人_名前漢字, Fld_個人_名前カナ;
-        private DataDynamics.ActiveReports.TextBox lbl_個人番号;
-        private DataDynamics.ActiveReports.TextBox lbl_住所;
-        private DataDynamics.ActiveReports.TextBox Fld_my性別;
-        private DataDynamics.ActiveReports.Label Label32;
-        private DataDynamics.ActiveReports.TextBox Fld_個人_年齢;
-        private DataDynamics.ActiveReports.Label Label25;
-        private DataDynamics.ActiveReports.TextBox Fld_検査日;
-        private DataDynamics.ActiveReports.Shape Shape4;
-        private DataDynamics.ActiveReports.Shape shape1;
-        private DataDynamics.ActiveReports.Shape shape2;
-        private DataDynamics.ActiveReports.Shape shape3;
-        private DataDynamics.ActiveReports.Label Label196;
-        private DataDynamics.ActiveReports.Shape shape5;
-        private DataDynamics.ActiveReports.Shape shape6;
-        private DataDynamics.ActiveReports.Label label4;
-        private DataDynamics.ActiveReports.Label label5;
-        private DataDynamics.ActiveReports.Label label6;
-        private DataDynamics.ActiveReports.Label label7;
-        private DataDynamics.ActiveReports.Label label8;
-        private DataDynamics.ActiveReports.Line line1;
-        private DataDynamics.ActiveReports.Line line2;
-        private DataDynamics.ActiveReports.Line line3;
-        private DataDynamics.ActiveReports.Line line4;
-        private DataDynamics.ActiveReports.Line line5;
-        private DataDynamics.ActiveReports.Label label10;
-        private DataDynamics.ActiveReports.Label label31;
-        private DataDynamics.ActiveReports.Shape shape8;
-        private DataDynamics.ActiveReports.Line line19;
-        private DataDynamics.ActiveReports.Line line20;
-        private DataDynamics.ActiveReports.Line line21;
-        private DataDynamics.ActiveReports.Line line22;
-        private DataDynamics.ActiveReports.Line line23;
-        private DataDynamics.ActiveReports.Line line24;
-        private DataDynamics.ActiveReports.Line line25;
-        private DataDynamics.ActiveReports.Line line26;
-        private DataDynamics.ActiveReports.Line line27;
-        private DataDynamics.ActiveReports.Line line28;
-        private DataDynamics.ActiveReports.Line line29;
-        private DataDynamics.ActiveReports.Line line30;
-        private DataDynamics.ActiveReports.Line line31;
-        private DataDynamics.ActiveReports.Line line32;
-        private DataDynamics.ActiveReports.Line line33;
-        private DataDynamics.ActiveReports.Line line34;
-        private DataDynamics.ActiveReports.Line line35;
-        private DataDynamics.ActiveReports.Line line36;
-        private DataDynamics.ActiveReports.Line line37;
-        private DataDynamics.ActiveReports.Line line39;
-        private DataDynamics.ActiveReports.Label label40;
-        private DataDynamics.ActiveReports.Label label41;
-        private DataDynamics.ActiveReports.Label label42;
-        private DataDynamics.ActiveReports.Label label43;
-        private DataDynamics.ActiveReports.Label label48;
-        private DataDynamics.ActiveReports.Label label50;
-        private DataDynamics.ActiveReports.Label label51;
-        private DataDynamics.ActiveReports.Label label53;
-        private DataDynamics.ActiveReports.Label label56;
-        private DataDynamics.ActiveReports.Label label57;
-        private DataDynamics.ActiveReports.Label label58;
-        private DataDynamics.ActiveReports.Line line41;
-        private DataDynamics.ActiveReports.Label label62;
-        private DataDynamics.ActiveReports.Line line42;
-        private DataDynamics.ActiveReports.Line line43;
-        private DataDynamics.ActiveReports.Line line44;
-        private DataDynamics.ActiveReports.Line line45;
-        private DataDynamics.ActiveReports.Line line46;
-        private DataDynamics.ActiveReports.Label label63;
-        private DataDynamics.ActiveReports.Label label64;
-        private DataDynamics.ActiveReports.Label label65;
-        private DataDynamics.ActiveReports.Label label66;
-        private DataDynamics.ActiveReports.Label label67;
-        private DataDynamics.ActiveReports.Label label68;
-        private DataDynamics.ActiveReports.Label label70;
-        private DataDynamics.ActiveReports.Label label71;
-        private DataDynamics.ActiveReports.Label label73;
-        private DataDynamics.ActiveReports.ChartControl cc;
-        private DataDynamics.ActiveReports.Label label72;
-        private DataDynamics.ActiveReports.Label label74;
-        private DataDynamics.ActiveReports.Label label76;
-        private DataDynamics.ActiveReports.Label label77;
-        private DataDynamics.ActiveReports.Label label78;
-        private DataDynamics.ActiveReports.Label label80;
-        private DataDynamics.ActiveReports.Label label81;
-        private DataDynamics.ActiveReports.Label label82;
-        private DataDynamics.ActiveReports.Label label83;
-        private DataDynamics.ActiveReports.Label label3;
-        /// <summary>
-        /// Columns 1 to 10 hold one check-up year each, and every per-year row below uses the same
-        /// numbering. Column n of each row therefore refers to the same year as lbl_年度_n. A new
-        /// per-year row needs all ten controls, or that year's column will have a gap.
-        /// </summary>
-        private DataDynamics.ActiveReports.Label lbl_高血圧_1;
-        private DataDynamics.ActiveReports.Label lbl_高血圧_2;
-        private DataDynamics.ActiveReports.Label lbl_高血圧_3;
-        private DataDynamics.ActiveReports.Label lbl_高血圧_4;
-        private DataDynamics.ActiveReports.Label lbl_高血圧_5;
-        private DataDynamics.ActiveReports.Label lbl_高血圧_6;
-        private DataDynamics.ActiveReports.Label lbl_高血圧_7;
-        private DataDynamics.ActiveReports.Label lbl_高血圧_8;
-        private DataDynamics.ActiveReports.Label lbl_高血圧_9;
-        private DataDynamics.ActiveReports.Label lbl_高血圧_10;
-        /// <summary>
-        /// This is the second blood-pressure figure for each year. Suffix n pairs with lbl_高血圧_n,
-        /// so the two readings in one column come from the same check-up.
-        /// </summary>
-        private DataDynamics.ActiveReports.Label lbl_低血圧_1;
-        private DataDynamics.ActiveReports.Label lbl_低血圧_2;
-        private DataDynamics.ActiveReports.Label lbl_低血圧_3;
-        private DataDynamics.ActiveReports.Label lbl_低血圧_4;
-        private DataDynamics.ActiveReports.Label lbl_低血圧_5;
-        private DataDynamics.ActiveReports.Label lbl_低血圧_6;
-        private DataDynamics.ActiveReports.Label lbl_低血圧_7;
-        /// <summary>
-        /// The _9 control is declared before _8, but field order has no effect on where a control
-        /// prints. Each control is matched by its name and suffix, not by its position in this
-        /// list.
-        /// </summary>
-        private DataDynamics.ActiveReports.Label lbl_低血圧_9;
-        private DataDynamics.ActiveReports.Label lbl_低血圧_8;
-        private DataDynamics.ActiveReports.Label lbl_低血圧_10;
-        /// <summary>
-        /// Unlike the neighbouring per-year rows, HbA1c cells are TextBox controls, not Label. In
-        /// ActiveReports a TextBox can carry a data field and an output format, and a Label cannot.
-        /// Changing these to Label would lose that.
-        /// </summary>
-        private DataDynamics.ActiveReports.TextBox Fld_HbA1c_1;
-        private DataDynamics.ActiveReports.TextBox Fld_HbA1c_2;
-        private DataDynamics.ActiveReports.TextBox Fld_HbA1c_3;
-        private DataDynamics.ActiveReports.TextBox Fld_HbA1c_4;
-        private DataDynamics.ActiveReports.TextBox Fld_HbA1c_5;
-        private DataDynamics.ActiveReports.TextBox Fld_HbA1c_6;
-        private DataDynamics.ActiveReports.TextBox Fld_HbA1c_7;
-        private DataDynamics.ActiveReports.TextBox Fld_HbA1c_8;
-        private DataDynamics.ActiveReports.TextBox Fld_HbA1c_9;
-        private DataDynamics.ActiveReports.TextBox Fld_HbA1c_10;
-        private DataDynamics.ActiveReports.Label lbl_血色素_1;
-        private DataDynamics.ActiveReports.Label lbl_血色素_2;
-        private DataDynamics.ActiveReports.Label lbl_血色素_3;
-        private DataDynamics.ActiveReports.Label lbl_血色素_4;
-        private DataDynamics.ActiveReports.Label lbl_血色素_5;
-        private DataDynamics.ActiveReports.Label lbl_血色素_6;
-        private DataDynamics.ActiveReports.Label lbl_血色素_7;
-        private DataDynamics.ActiveReports.Label lbl_血色素_8;
-        private DataDynamics.ActiveReports.Label lbl_血色素_9;
-        private DataDynamics.ActiveReports.Label lbl_血色素_10;
-        private DataDynamics.ActiveReports.Label label84;
-        private DataDynamics.ActiveReports.Shape shape9;
-        private DataDynamics.ActiveReports.Label label87;
-        private DataDynamics.ActiveReports.Label label88;
-        private DataDynamics.ActiveReports.Label lblColor4;
-        private DataDynamics.ActiveReports.Label lblColor5;
-        private DataDynamics.ActiveReports.Label lblColor6;
-        private DataDynamics.ActiveReports.Label lblColor7;
-        private DataDynamics.ActiveReports.Label lblColor8;
-        private DataDynamics.ActiveReports.Label lblColor9;
-        private DataDynamics.ActiveReports.Label label89, label2, label9, label11, label12, label1;
-        private DataDynamics.ActiveReports.Shape shape7;
-        /// <summary>
-        /// The age row shares its index with the year row, so lbl_年齢_3 and lbl_年度_3 describe the
-        /// same column. The declarations here are interleaved (lbl_年度_2 and ages 9 and 6 come
-        /// early), which does not change the pairing.
-        /// </summary>
-        private DataDynamics.ActiveReports.Label lbl_年齢_1;
-        private DataDynamics.ActiveReports.Label lbl_年度_2;
-        private DataDynamics.ActiveReports.Label lbl_年齢_9;
-        private DataDynamics.ActiveReports.Label lbl_年齢_6;
-        private DataDynamics.ActiveReports.Line line7;
-        private DataDynamics.ActiveReports.Line line6;
-        private DataDynamics.ActiveReports.Line line8;
-        private DataDynamics.ActiveReports.Line line9;
-        private DataDynamics.ActiveReports.Line line10;
-        private DataDynamics.ActiveReports.Line line11;
-        private DataDynamics.ActiveReports.Line line12;
-        private DataDynamics.ActiveReports.Line line13;
-        private DataDynamics.ActiveReports.Line line14;
-        private DataDynamics.ActiveReports.Line line15;
-        private DataDynamics.ActiveReports.Line line16;
-        private DataDynamics.ActiveReports.Line line17;
-        private DataDynamics.ActiveReports.Line line18;
-        private DataDynamics.ActiveReports.Label label20;
-        private DataDynamics.ActiveReports.Label label21;
-        private DataDynamics.ActiveReports.Label label22;
-        private DataDynamics.ActiveReports.Label label23;
-        private DataDynamics.ActiveReports.Label label24;
-        private DataDynamics.ActiveReports.Label label26;
-        private DataDynamics.ActiveReports.Label label27;
-        private DataDynamics.ActiveReports.Label label28;
-        private DataDynamics.ActiveReports.Label label29;
-        private DataDynamics.ActiveReports.Label label30;
-        private DataDynamics.ActiveReports.Label lbl_年度_1;
-        private DataDynamics.ActiveReports.Label lbl_年度_3;
-        private DataDynamics.ActiveReports.Label lbl_年度_4;
-        private DataDynamics.ActiveReports.Label lbl_年度_5;
-        private DataDynamics.ActiveReports.Label lbl_年度_6;
-        private DataDynamics.ActiveReports.Label lbl_年度_7;
-        private DataDynamics.ActiveReports.Label lbl_年度_8;
-        private DataDynamics.ActiveReports.Label lbl_年度_9;
-        private DataDynamics.ActiveReports.Label lbl_年度_10;
-        private DataDynamics.ActiveReports.Label lbl_年齢_2;
-        private DataDynamics.ActiveReports.Label lbl_年齢_3;
-        private DataDynamics.ActiveReports.Label lbl_年齢_4;
-        private DataDynamics.ActiveReports.Label lbl_年齢_5;
-        private DataDynamics.ActiveReports.Label lbl_年齢_7;
-        private DataDynamics.ActiveReports.Label lbl_年齢_8;
-        private DataDynamics.ActiveReports.Label lbl_年齢_10;
-        private DataDynamics.ActiveReports.Label lbl_尿蛋白_1;
-        private DataDynamics.ActiveReports.Label lbl_尿蛋白_2;
-        private DataDynamics.ActiveReports.Label lbl_尿蛋白_3;
-        private DataDynamics.ActiveReports.Label lbl_尿蛋白_4;
-        private DataDynamics.ActiveReports.Label lbl_尿蛋白_5;
-        private DataDynamics.ActiveReports.Label lbl_尿蛋白_6;
-        private DataDynamics.ActiveReports.Label lbl_尿蛋白_7;
-        private DataDynamics.ActiveReports.Label lbl_尿蛋白_8;
-        private DataDynamics.ActiveReports.Label lbl_尿蛋白_9;
-        private DataDynamics.ActiveReports.Label lbl_尿蛋白_10;
-        private DataDynamics.ActiveReports.Label lbl_クレアチニン_1;
-        private DataDynamics.ActiveReports.Label lbl_クレアチニン_2;
-        private DataDynamics.ActiveReports.Label lbl_クレアチニン_3;
-        private DataDynamics.ActiveReports.Label lbl_クレアチニン_4;
-        private DataDynamics.ActiveReports.Label lbl_クレアチニン_5;
-        private DataDynamics.ActiveReports.Label lbl_クレアチニン_6;
-        private DataDynamics.ActiveReports.Label lbl_クレアチニン_7;
-        private DataDynamics.ActiveReports.Label lbl_クレアチニン_8;
-        private DataDynamics.ActiveReports.Label lbl_クレアチニン_9;
-        private DataDynamics.ActiveReports.Label lbl_クレアチニン_10;
-        /// <summary>
-        /// The eGFR value sits in the same column as lbl_クレアチニン_n for that year. Keep the suffixes
-        /// aligned if columns are ever reordered.
-        /// </summary>
-        private DataDynamics.ActiveReports.Label lbl_GFR_1;
-        private DataDynamics.ActiveReports.Label lbl_GFR_2;
-        private DataDynamics.ActiveReports.Label lbl_GFR_3;
-        private DataDynamics.ActiveReports.Label lbl_GFR_4;
-        private DataDynamics.ActiveReports.Label lbl_GFR_5;
-        private DataDynamics.ActiveReports.Label lbl_GFR_6;
-        private DataDynamics.ActiveReports.Label lbl_GFR_7;
-        private DataDynamics.ActiveReports.Label lbl_GFR_8;
-        private DataDynamics.ActiveReports.Label lbl_GFR_9;
-        private DataDynamics.ActiveReports.Label lbl_GFR_10;
-        private DataDynamics.ActiveReports.Line line47;
-        private DataDynamics.ActiveReports.Label label13;
-        private DataDynamics.ActiveReports.Label label14;
-        private DataDynamics.ActiveReports.Label label15;
-        private DataDynamics.ActiveReports.Line line48;
-        private DataDynamics.ActiveReports.Line line49;
-        private DataDynamics.ActiveReports.Line line50;
-        private DataDynamics.ActiveReports.Line line51;
-        private DataDynamics.ActiveReports.Label lbl_尿潜血_1;
-        private DataDynamics.ActiveReports.Label lbl_尿潜血_2;
-        private DataDynamics.ActiveReports.Label lbl_尿潜血_3;
-        private DataDynamics.ActiveReports.Label lbl_尿潜血_4;
-        private DataDynamics.ActiveReports.Label lbl_尿潜血_5;
-        private DataDynamics.ActiveReports.Label lbl_尿潜血_6;
-        private DataDynamics.ActiveReports.Label lbl_尿潜血_7;
-        private DataDynamics.ActiveReports.Label lbl_尿潜血_8;
-        private DataDynamics.ActiveReports.Label lbl_尿潜血_9;
-        private DataDynamics.ActiveReports.Label lbl_尿潜血_10;
-        /// <summary>
-        /// The testing facility is recorded per year and may differ from column to column. Each
-        /// column is labelled on its own, never with a single facility for the whole report.
-        /// </summary>
-        private DataDynamics.ActiveReports.Label lbl_検査機関_1;
-        private DataDynamics.ActiveReports.Label lbl_検査機関_2;
-        private DataDynamics.ActiveReports.Label lbl_検査機関_3;
-        private DataDynamics.ActiveReports.Label lbl_検査機関_4;
-        private DataDynamics.ActiveReports.Label lbl_検査機関_5;
-        private DataDynamics.ActiveReports.Label lbl_検査機関_6;
-        private DataDynamics.ActiveReports.Label lbl_検査機関_7;
-        private DataDynamics.ActiveReports.Label lbl_検査機関_8;
-        private DataDynamics.ActiveReports.Label lbl_検査機関_9;
-        private DataDynamics.ActiveReports.Label lbl_検査機関_10;
-        private DataDynamics.ActiveReports.Line line52;
-        private DataDynamics.ActiveReports.Label lbl_アルブミン_1;
-        private DataDynamics.ActiveReports.Label lbl_アルブミン_2;
-        private DataDynamics.ActiveReports.Label lbl_アルブミン_3;
-        private DataDynamics.ActiveReports.Label lbl_アルブミン_4;
-        private DataDynamics.ActiveReports.Label lbl_アルブミン_5;
-        private DataDynamics.ActiveReports.Label lbl_アルブミン_6;
-        private DataDynamics.ActiveReports.Label lbl_アルブミン_7;
-        private DataDynamics.ActiveReports.Label lbl_アルブミン_8;
-        private DataDynamics.ActiveReports.Label lbl_アルブミン_9;
-        private DataDynamics.ActiveReports.Label lbl_アルブミン_10;
-        private DataDynamics.ActiveReports.Label label16;
-        private DataDynamics.ActiveReports.Label label17;
-        private DataDynamics.ActiveReports.Label lbl_尿酸_1;
-        private DataDynamics.ActiveReports.Label lbl_尿酸_2;
-        private DataDynamics.ActiveReports.Label lbl_尿酸_3;
-        private DataDynamics.ActiveReports.Label lbl_尿酸_4;
-        private DataDynamics.ActiveReports.Label lbl_尿酸_5;
-        private DataDynamics.ActiveReports.Label lbl_尿酸_6;
-        private DataDynamics.ActiveReports.Label lbl_尿酸_7;
-        private DataDynamics.ActiveReports.Label lbl_尿酸_8;
-        private DataDynamics.ActiveReports.Label lbl_尿酸_9;
-        private DataDynamics.ActiveReports.Label lbl_尿酸_10;
-        private DataDynamics.ActiveReports.Label lbl_体重_1;
-        private DataDynamics.ActiveReports.Label lbl_体重_2;
-        private DataDynamics.ActiveReports.Label lbl_体重_3;
-        private DataDynamics.ActiveReports.Label lbl_体重_4;
-        private DataDynamics.ActiveReports.Label lbl_体重_5;
-        private DataDynamics.ActiveReports.Label lbl_体重_6;
-        private DataDynamics.ActiveReports.Label lbl_体重_7;
-        private DataDynamics.ActiveReports.Label lbl_体重_8;
-        private DataDynamics.ActiveReports.Label lbl_体重_9;
-        private DataDynamics.ActiveReports.Label lbl_体重_10;
-        private DataDynamics.ActiveReports.Line line38;
-        private DataDynamics.ActiveReports.Label label18;
-        private DataDynamics.ActiveReports.Label label19;
-        /// <summary>
-        /// Search target, condition and sort order are kept as plain text exactly as supplied.
-        /// Nothing here parses or checks them, so an empty string is stored as is.
-        /// </summary>
-        private string m_検索対象;
-        private string m_検索条件;
-        private string m_検索結果並び順;
-        
-        #region ActiveReports デザイナで生成されたコード
-        
-        /// <summary>
-        /// The first and last output rows are strings, not numbers. A blank value, a non-numeric
-        /// value, or a start greater than the end (for example "5" and "3") is accepted when stored
-        /// here. Whatever reads these values has to convert them and deal with a failed conversion.
-        /// </summary>
-        private string m_出力開始行;
-        private string m_出力終了行;
-        /// <summary>
-        /// The print target is also held as text, alongside the row range above. It is stored
-        /// unchecked in the same way.
-        /// </summary>
-        private string m_印刷対象;
+    public partial class rpt08N : DataDynamics.ActiveReports.ActiveReport3
+    {
+        private Hashtable hs = new Hashtable();
+        public string ホスト
+        {
+            set
+            {
+                host = value;
+                SqlHelper.ホスト = value;
+            }
+        }
 
-        /// <summary>
-        /// 使用されているすべてのリソースをクリーンアップします。
-        /// </summary>
-        protected override void Dispose( bool disposing )
-		{
-			// disposing is true only on an explicit Dispose call. On the finalizer path other
-			// managed objects may already be collected, so any release of managed members belongs
-			// inside this branch.
-			if(disposing)
-			{
-			}
-			// The base call must run on both paths and after this class's own cleanup. It lets
-			// ActiveReport3 release the sections and controls it owns, and skipping it would leave
-			// them held.
-			base.Dispose( disposing );
-		}
+        public string ページ
+        {
+            set
+            {
+                mページ = int.Parse(value);
+            }
 
-		#endregion
+        }
 
-	}
+        public string 用紙サイズ
+        {
+            get
+            {
+                return m用紙サイズ;
+            }
+        }
+
+        public string 印刷方向
+        {
+            get
+            {
+                return m印刷方向;
+            }
+        }
+
+        public string 帳票名称
+        {
+            get
+            {
+                return 帳票名;
+            }
+        }
+
+        public string 検索対象
+        {
+            set
+            {
+                m_検索対象 = value;
+            }
+        }
+
+        public string 検索条件
+        {
+            set
+            {
+                m_検索条件 = value;
+            }
+            get
+            {
+                return m_検索条件;
+            }
+        }
+
+        public string 検索結果並び順
+        {
+            set
+            {
+                m_検索結果並び順 = value;
+            }
+            get
+            {
+                return m_検索結果並び順;
+            }
+        }
+
+        public string 出力開始行
+        {
+            set
+            {
+                m_出力開始行 = value;
+            }
+            get
+            {
+                return m_出力開始行;
+            }
+        }
+
+        public string 出力終了行
+        {
+            set
+            {
+                m_出力終了行 = value;
+            }
+            get
+            {
+                return m_出力終了行;
+            }
+        }
+
+        public string 印刷対象
+        {
+            get
+            {
+                return m_印刷対象;
+            }
+            set
+            {
+                m_印刷対象 = value;
+            }
+        }
+
+        public bool 項目変更
+        {
+            get
+            {
+                return m_項目変更;
+            }
+        }
+
+        public bool 有償サポート
+        {
+            get
+            {
+                return m_有償サポート;
+            }
+        }
+
+        public string 団体ID
+        {
+            get { return gID; }
+            set { gID = value; }
+        }
+
+        private clsArGraph xAr = new clsArGraph();
+
+        private SqlDataReader ds = null;
+
+        private string xSex = "";
+
+        private string gID = "";
+
+        private string sqlView = "";
+
+        private ArrayList 部品名 = new ArrayList();
+
+        private Hashtable 部品名2列名 = new Hashtable();
+
+        private cls個人経年08N 経年データ = new cls個人経年08N();
+
+        private ArrayList 表示データ = new ArrayList();
+
+        private string x住所 = "";
+
+        private string 帳票名 = "通院・治療中の方が使用するeGFRの変化と他の検査記録";
+        private string m用紙サイズ = "9";
+        private string m印刷方向 = "1";
+
+        private string host = "";
+
+        private int mページ = 0;
+        private bool m_項目変更 = false;
+        private bool m_有償サポート = false;
+
+        private int m_int年齢表示設定 = 0; // 年齢設定 画面からの値 0:検診日 1:年度末
+
+        public rpt08N()
+        {
+            InitializeComponent();
+        }
+
+        private void rpt08N_ReportStart(object sender, System.EventArgs e)
+        {
+            try
+            {
+                this.Document.Printer.PrinterName = "";
+                this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
+                this.PageSettings.Orientation = DataDynamics.ActiveReports.Document.PageOrientation.Portrait;
+
+                this.shape7.BringToFront(); //20100326クレアチニン順序違うので修正
+                this.shape8.BringToFront();
+
+                xAr.折り線 = cc;
+                xAr.軸最大値 = 98;
+                xAr.軸最小値 = 0;
+                xAr.軸ステプ = 10;
+                xAr.doGraphInit();
+
+                // 年齢表示設定をセット 20130111
+                cls年齢設定 xcls年齢設定 = new cls年齢設定();
+                m_int年齢表示設定 = xcls年齢設定.get年齢設定(gID);
+
+                int 印刷対象です = int.Parse(m_印刷対象);
+                sqlView = "SELECT * FROM ";
+                sqlView += " (SELECT ROW_NUMBER() OVER ";
+                if (string.IsNullOrEmpty(m_検索結果並び順))
+                {
+                    sqlView += " (ORDER BY [健診_健診データ番号]) AS 連番, * ";
+                }
+                else
+                {
+                    sqlView += " (" + m_検索結果並び順 + " )  AS 連番, * ";
+                }
+                sqlView += " FROM " + m_検索対象;
+
+                if (string.IsNullOrEmpty(m_検索条件))
+                {
+                }
+                else
+                {
+                    sqlView += " " + m_検索条件 + " ";
+                }
+                sqlView += ") AS X ";
+                if (印刷対象です == 1)
+                {
+                    sqlView += " WHERE X.連番 = " + int.Parse(m_出力開始行);
+                }
+                else if (印刷対象です == 2)
+                {
+                    sqlView += " WHERE X.連番 BETWEEN " + int.Parse(m_出力開始行) + " AND " + int.Parse(m_出力終了行);
+                }
+                else
+                {
+                    sqlView += " WHERE X.連番 >= 1 ";
+                }
+                ds = SqlHelper.ExecuteReader(sqlView);
+            }
+            catch (System.Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+
+        private void rpt08N_FetchData(object sender, DataDynamics.ActiveReports.ActiveReport3.FetchEventArgs eArgs)
+        {
+            string key = "";
+            string k健診日 = "";
+
+            try
+            {
+                //対象者分だけループする
+                if (ds.HasRows)
+                {
+                    if (ds.Read())
+                    {
+                        xSex = clsFunc.sqlCstr(ds["個人_性別"]);
+
+                        if (xSex == "1")
+                            xSex = "男";
+                        if (xSex == "2")
+                            xSex = "女";
+
+
+                        x住所 = clsFunc.sqlCstr(ds["個人_住所"]);
+                        key = this.getPersonlKey();
+
+                        k健診日 = ds.GetDateTime(ds.GetOrdinal("実施年月日")).ToString("yyyy/MM/dd");
+
+                        this.経年データ.経年データ取得(gID, key, k健診日, xSex);
+
+                        eArgs.EOF = false;
+                    }
+                    else
+                    {
+                        ds.Close();
+                        eArgs.EOF = true;
+                    }
+
+                }
+                else
+                {
+                    eArgs.EOF = true;
+                    throw new Exception("データがありませんでした。");
+                }
+            }
+            catch (System.Exception ex)
+            {
+                eArgs.EOF = true;
+                throw new Exception(ex.Message);
+            }
+
+        }
+
+        private void rpt08N_DataInitialize(object sender, System.EventArgs e)
+        {
+            try
+            {
+                this.部品対応設定();
+            }
+            catch (System.Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+
+        }
+
+        private void detail_Format(object sender, System.EventArgs e)
+        {
+            try
+            {
+                this.部品初期設定();
+
+                this.個人情報設定();
+
+                this.経年データ表示();
+
+            }
+            catch (System.Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+
+        }
+
+        private void 部品対応設定()
+        {
+            this.部品名.Clear();
+
+            this.部品名.Add("lbl_年度_");
+            this.部品名.Add("lbl_年齢_");
+            this.部品名.Add("lbl_尿蛋白_");
+            this.部品名.Add("lbl_クレアチニン_");
+            this.部品名.Add("lbl_GFR_");
+            this.部品名.Add("lbl_高血圧_");
+            this.部品名.Add("lbl_低血圧_");
+            this.部品名.Add("Fld_HbA1c_");
+            this.部品名.Add("lbl_尿酸_");
+            this.部品名.Add("lbl_尿潜血_");
+            this.部品名.Add("lbl_アルブミン_");
+            this.部品名.Add("lbl_検査機関_");
+            this.部品名.Add("lbl_血色素_");
+            this.部品名.Add("lbl_体重_");
+
+
+            部品名2列名を作る("lbl_年度_", "実施年月日");
+            // 20130111 年齢設定による変更
+            if (m_int年齢表示設定 == cls年齢設定.g_年度末年齢)
+            {
+                部品名2列名を作る("lbl_年齢_", "個人_年度末年齢");
+            }
+            else if (m_int年齢表示設定 == cls年齢設定.g_検診日年齢)
+            {
+                部品名2列名を作る("lbl_年齢_", "個人_健診日年齢");
+            }
+            else
+            {
+                部品名2列名を作る("lbl_年齢_", "個人_年度末年齢");
+            }
+            部品名2列名を作る("lbl_尿蛋白_", "尿蛋白");
+            部品名2列名を作る("lbl_クレアチニン_", "血清クレアチニン");
+            部品名2列名を作る("lbl_GFR_", "腎機能_ｅＧＦＲ");
+            部品名2列名を作る("lbl_高血圧_", "収縮期血圧");
+            部品名2列名を作る("lbl_低血圧_", "拡張期血圧");
+            部品名2列名を作る("Fld_HbA1c_", "ＨｂＡ１ｃ");
+            部品名2列名を作る("lbl_尿酸_", "血清尿酸");
+            部品名2列名を作る("lbl_尿潜血_", "尿潜血");
+            部品名2列名を作る("lbl_アルブミン_", "尿中アルブミン");
+            部品名2列名を作る("lbl_検査機関_", "健診機関_名称");
+            部品名2列名を作る("lbl_血色素_", "血色素量");
+            部品名2列名を作る("lbl_体重_", "体重");
+
+
+
+            this.部品初期設定();
+
+        }
+
+        private void 部品初期設定()
+        {
+            DataDynamics.ActiveReports.Label l = null;
+            DataDynamics.ActiveReports.TextBox t = null;
+
+            for (int i = 1; i <= 10; i++)
+            {
+                for (int j = 0; j < this.部品名.Count; j++)
+                {
+                    if (this.部品名[j].ToString().Contains("lbl"))
+                    {
+                        l = (Label)this.detail.Controls[this.部品名[j].ToString() + i.ToString()];
+                        l.BackColor = Color.Transparent;
+                        l.ForeColor = Color.Black;
+                        l.SendToBack();
+
+                        l.Text = "";
+                    }
+                    else
+                    {
+                        t = (TextBox)this.detail.Controls[this.部品名[j].ToString() + i.ToString()];
+                        t.BackColor = Color.Transparent;
+                        t.ForeColor = Color.Black;
+                        t.SendToBack();
+
+                        t.Text = "";
+                        t.Value = "";
+                    }
+                }
+            }
+        }
+
+        private void 部品名2列名を作る(string plbl, string pField)
+        {
+
+            this.部品名.Add(plbl);
+            this.部品名2列名.Add(plbl, pField);
+
+        }
+
+        private void 個人情報設定()
+        {
+            this.Fld_個人_名前カナ.Text = clsFunc.sqlCstr(ds["個人_名前カナ"]);
+            this.Fld_個人_名前漢字.Text = clsFunc.sqlCstr(ds["個人_名前漢字"]);
+            this.lbl_個人番号.Text = clsFunc.sqlCstr(ds["個人番号"]);
+            this.lbl_住所.Text = x住所;
+
+            // 20130111 表示年齢設定
+            if (m_int年齢表示設定 == cls年齢設定.g_年度末年齢)
+            {
+                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_年度末年齢"].ToString());
+            }
+            else if (m_int年齢表示設定 == cls年齢設定.g_検診日年齢)
+            {
+                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_健診日年齢"].ToString());
+            }
+            else
+            {
+                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_年度末年齢"].ToString());
+            }
+
+            this.Fld_my性別.Text = xSex;
+
+            this.Fld_検査日.Text = clsFunc.chg和暦(ds["実施年月日"].ToString());
+        }
+
+        private void 経年データ表示()
+        {
+
+            DataDynamics.ActiveReports.Label l = null;
+            DataDynamics.ActiveReports.TextBox t = null;
+
+            string w値 = "";
+            string w色 = "";
+            int k = 0;
+            int w表示列 = 0;
+            Hashtable wHash = null;
+            string w部品名 = "";
+            xAr.値０ = -1;
+            xAr.値１ = -1;
+            xAr.値２ = -1;
+            xAr.値３ = -1;
+            xAr.値４ = -1;
+            xAr.値５ = -1;
+            xAr.値６ = -1;
+            xAr.値７ = -1;
+            xAr.値８ = -1;
+            xAr.値９ = -1;
+
+            float w変換値;
+
+            k = 1;
+            for (int i = 0; i < this.経年データ.mc_健診日.Count; i++)
+            {
+                wHash = (Hashtable)this.経年データ.mdic_判定値取得[this.経年データ.mc_健診日[i].ToString()];
+
+                w表示列 = i + k;
+                for (int j = 0; j < this.部品名.Count; j++)
+                {
+                    string w判定値名 = "";
+                    w判定値名 = this.部品名[j].ToString();
+
+                    if (this.部品名2列名.ContainsKey(w判定値名))
+                        w判定値名 = 部品名2列名[w判定値名].ToString();
+
+                    w値 = "";
+
+                    if (!String.IsNullOrEmpty(w判定値名))
+                        if (wHash.ContainsKey(w判定値名))
+                            w値 = wHash[w判定値名].ToString();
+
+                    w色 = "";
+                    if (wHash.ContainsKey(w判定値名 + "_色"))
+                        w色 = wHash[w判定値名 + "_色"].ToString();
+
+                    w部品名 = this.部品名[j].ToString();
+                    if (w部品名.Contains("lbl"))
+                    {
+                        l = (Label)this.detail.Controls[w部品名 + w表示列.ToString()];
+
+                        l.Text = w値;
+
+                        if (w色 == "1")
+                            l.BackColor = this.lblColor7.BackColor;
+                    }
+                    else
+                    {
+                        t = (TextBox)this.detail.Controls[w部品名 + w表示列.ToString()];
+
+                        t.Value = w値;
+
+                        if (w色 == "1")
+                            t.BackColor = this.lblColor7.BackColor;
+
+                    }
+
+                    if (w判定値名 == "腎機能_ｅＧＦＲ")
+                    {
+                        if (w値 == "-1")
+                            l.Text = "";
+
+                        w変換値 = clsFunc.egfrグラフ表示用整理(w値);
+                        set_graph(w表示列, w変換値);
+
+                    }
+
+                }
+
+                xAr.doHandle();
+
+            }
+
+
+        }
+
+        private void set_graph(int pindex, float pvalue)
+        {
+            if (pindex == 1)
+            {
+                xAr.値０ = pvalue;
+            }
+            else if (pindex == 2)
+            {
+                xAr.値１ = pvalue;
+            }
+            else if (pindex == 3)
+            {
+                xAr.値２ = pvalue;
+            }
+            else if (pindex == 4)
+            {
+                xAr.値３ = pvalue;
+            }
+            else if (pindex == 5)
+            {
+                xAr.値４ = pvalue;
+            }
+            else if (pindex == 6)
+            {
+                xAr.値５ = pvalue;
+            }
+            else if (pindex == 7)
+            {
+                xAr.値６ = pvalue;
+            }
+            else if (pindex == 8)
+            {
+                xAr.値７ = pvalue;
+            }
+            else if (pindex == 9)
+            {
+                xAr.値８ = pvalue;
+            }
+            else if (pindex == 10)
+            {
+                xAr.値９ = pvalue;
+            }
+
+        }
+
+        private string getPersonlKey()
+        {
+            string key = "";
+            string w健診日条件 = "";
+            string sql = "Select 団体_個人識別キー From mm40_団体 where [団体番号] = " + int.Parse(gID);
+
+            System.Data.SqlClient.SqlDataReader w_ds = SqlHelper.ExecuteReader(sql);
+
+            if (w_ds.HasRows)
+            {
+                while (w_ds.Read())
+                {
+                    key = w_ds[w_ds.GetOrdinal("団体_個人識別キー")].ToString();
+                }
+                w_ds.Close();
+            }
+
+            if (String.IsNullOrEmpty(key))
+            {
+                key = "健診_健診データ番号";   // 個人識別キーが無ければその回の健診だけ
+            }
+
+            // ""に入って来たらテーブルから個別キーを取って来てそれから生成する
+            string w条件 = "";
+
+            foreach (string item in key.Split('+'))
+            {
+                if (!String.IsNullOrEmpty(w条件))
+                {
+                    w条件 += " and ";
+                }
+                w条件 += "[" + item + "]";
+
+                Type fldType = ds.GetFieldType(ds.GetOrdinal(item));
+
+                if (fldType.Name.Equals("String") || fldType.Name.Equals("DateTime"))
+                {
+                    w条件 += " = " + "'" + ds[ds.GetOrdinal(item)].ToString().Replace("'", "''") + "'";
+                }
+                else
+                {
+                    w条件 += " = " + ds[ds.GetOrdinal(item)].ToString();
+                }
+            }
+            w健診日条件 = w条件;
+
+            return w健診日条件;
+        }
+    }
 }
