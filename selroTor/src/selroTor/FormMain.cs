@@ -494,8 +494,8 @@ namespace selroTor
 
         private void button2_Click(object sender, EventArgs e)
         {
-            test.nCount++;
-            Debug.WriteLine("##" + test.nCount.ToString());
+            debugCounter.nCount++;
+            Debug.WriteLine("##" + debugCounter.nCount.ToString());
 
         }
 

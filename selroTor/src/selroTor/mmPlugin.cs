@@ -46,8 +46,8 @@ namespace selroTor
 
         public void doShow(PluginParameter pa)
         {
-            test.nCount++;
-            Debug.WriteLine("# count " + test.nCount.ToString());
+            debugCounter.nCount++;
+            Debug.WriteLine("# count " + debugCounter.nCount.ToString());
 
             Form form = (Form)pa.親フォーム;
             this.xActive団体 = pa.団体;
