@@ -78,6 +78,7 @@ namespace mm40PlgHgSheets.共通
         private void combo健診年度_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             // Unboxing to int assumes the year column is integer-typed.
+            if (!(combo健診年度.SelectedValue is int)) return;
             int n = (int)combo健診年度.SelectedValue;
             Debug.WriteLine("## onChange" + n);
             try
