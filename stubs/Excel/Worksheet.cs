@@ -1,7 +1,6 @@
 // Stand-in for Microsoft.Office.Interop.Excel's Worksheet, Range, Interior and Hyperlink: the cells
 // of a sheet in memory (value, R1C1 formula, number format, fill, hyperlink).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
@@ -272,12 +271,12 @@ namespace Microsoft.Office.Interop.Excel
         }
     }
 
-    public class Hyperlinks : IEnumerable
+    public class Hyperlinks
     {
         readonly Worksheet sheet;
         internal Hyperlinks(Worksheet sheet) { this.sheet = sheet; }
 
-        public IEnumerator GetEnumerator()
+        List<Hyperlink> Links()
         {
             var links = new List<Hyperlink>();
             foreach (var kv in sheet.cells)
@@ -286,8 +285,12 @@ namespace Microsoft.Office.Interop.Excel
                     int r = (int)(kv.Key / (Worksheet.MaxCol + 1)), c = (int)(kv.Key % (Worksheet.MaxCol + 1));
                     links.Add(new Hyperlink(new Range(sheet, r, c, r, c)));
                 }
-            return links.GetEnumerator();
+            return links;
         }
+
+        public int Count => Links().Count;
+        /// <summary>Index counts from 1.</summary>
+        public Hyperlink this[object Index] => Links()[Convert.ToInt32(Index) - 1];
     }
 
     public class Hyperlink

@@ -10,7 +10,8 @@ namespace cylefen
         /// <summary>
         /// Opens the file in a hidden Excel instance and copies its used range into a new workbook,
         /// keeping the same top-left cell position. It then closes the source file and makes Excel
-        /// visible to the user; the app is never quit, because the user takes it over.
+        /// visible to the user; the app is quit only when an error comes before that, because
+        /// otherwise the user takes it over.
         /// </summary>
         public static void doOpen(string path)
         {
@@ -57,8 +58,9 @@ namespace cylefen
                         // Hyperlinks are removed but each cell's fill colour is restored, because
                         // deleting a link can reset formatting; a thin border is added in its
                         // place.
-                        foreach (Excel.Hyperlink hl in workSheet.Hyperlinks)
+                        for (int h = workSheet.Hyperlinks.Count; h > 0; h--)
                         {
+                            Excel.Hyperlink hl = workSheet.Hyperlinks[h];
                             Excel.Range r = hl.Range;
                             int orgColor = (int)r.Interior.ColorIndex;
                             hl.Delete();
@@ -177,6 +179,15 @@ namespace cylefen
             }
             finally
             {
+                if (null != excelApp)
+                {
+                    if (!excelApp.Visible)
+                    {
+                        excelApp.DisplayAlerts = false;
+                        excelApp.Quit();
+                    }
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(excelApp)) System.Runtime.InteropServices.Marshal.ReleaseComObject(excelApp);
+                }
             }
         }
 
