@@ -47,9 +47,9 @@ namespace selroTor
                 get
                 {
                     string sql = "";
-                    // An empty 服薬列名 means the item has no medication flag; a null one also takes
-                    // this branch.
-                    if (this.服薬列名 != "")
+                    // An empty 服薬列名 means the item has no medication flag; a null one means the
+                    // same.
+                    if (!string.IsNullOrEmpty(this.服薬列名))
                     {
                         // When the medication flag is 1, the value is shown with a "薬 " prefix;
                         // the isnull calls keep a null part from making the whole value null.
