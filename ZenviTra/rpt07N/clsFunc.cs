@@ -106,6 +106,7 @@ namespace ZenviTra
             ref_date = ref_date.Replace("大正", "T");
             ref_date = ref_date.Replace("昭和", "S");
             ref_date = ref_date.Replace("平成", "H");
+            ref_date = ref_date.Replace("令和", "R");
 
             return ref_date;
         }

@@ -80,6 +80,7 @@ namespace ZenviTra
             ret = ret.Replace("大正", "T");
             ret = ret.Replace("昭和", "S");
             ret = ret.Replace("平成", "H");
+            ret = ret.Replace("令和", "R");
             return ret;
         }
         /// <summary>

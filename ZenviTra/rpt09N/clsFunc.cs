@@ -124,13 +124,14 @@ namespace ZenviTra
             {
                 return "";
             }
-            // Only the Meiji through Heisei names are shortened to letters, and any other era name
-            // stays in kanji. For example, "ggyy.MM.dd" on 1990-04-01 gives "H02.04.01".
+            // The Meiji through Reiwa names are shortened to letters. For example, "ggyy.MM.dd" on
+            // 1990-04-01 gives "H02.04.01".
             wstrh = wFormDate.ToString(pformat, currCInfo);
             wstrh = wstrh.Replace("明治", "M");
             wstrh = wstrh.Replace("大正", "T");
             wstrh = wstrh.Replace("昭和", "S");
             wstrh = wstrh.Replace("平成", "H");
+            wstrh = wstrh.Replace("令和", "R");
             return wstrh;
         }
 

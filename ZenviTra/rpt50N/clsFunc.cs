@@ -107,12 +107,12 @@ namespace ZenviTra
 			}
 
 			pret = wkDate.ToString(pformat, myJaJP);
-			// Only these four era names are shortened to a letter; any other era name is left in
-			// full.
+			// These five era names are shortened to a letter.
 			pret = pret.Replace("明治", "M");
 			pret = pret.Replace("大正", "T");
 			pret = pret.Replace("昭和", "S");
 			pret = pret.Replace("平成", "H");
+			pret = pret.Replace("令和", "R");
 
 			return pret;
 		}

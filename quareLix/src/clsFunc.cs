@@ -90,12 +90,12 @@ namespace quareLix
             }
             s = dt.ToString(pformat, ci);
 
-            // Replaces the era names with their one-letter initials, e.g. 平成12 becomes H12; any
-            // other era name is left as written.
+            // Replaces the era names with their one-letter initials, e.g. 平成12 becomes H12.
             s = s.Replace("明治", "M");
             s = s.Replace("大正", "T");
             s = s.Replace("昭和", "S");
             s = s.Replace("平成", "H");
+            s = s.Replace("令和", "R");
 
             return s;
         }
