@@ -345,9 +345,9 @@ namespace ZenviTra
             if (mdic_判定値取得.Contains(pcheckup))
             {
                 Hashtable dic = (Hashtable)mdic_判定値取得[pcheckup];
-                if (mdic_判定値取得.Contains(pfield))
+                if (dic.Contains(pfield))
                 {
-                    key = mdic_判定値取得[pfield].ToString();
+                    key = pfield + "_色";
                     if (dic.Contains(key)) ret = dic[key].ToString();
                 }
             }
