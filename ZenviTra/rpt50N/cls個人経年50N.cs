@@ -454,9 +454,9 @@ namespace ZenviTra
 			{
 				Hashtable hk = (Hashtable)mdic_判定値取得[pcheckup];
 
-				if (mdic_判定値取得.Contains(pfield))
+				if (hk.Contains(pfield))
 				{
-					key2 = mdic_判定値取得[pfield].ToString();
+					key2 = pfield;
 					if (hk.Contains(key2))
 					{
 						リストデータ = hk[key2].ToString();
