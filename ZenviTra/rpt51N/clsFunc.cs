@@ -118,6 +118,7 @@ namespace ZenviTra
             retDate = retDate.Replace("大正", "T");
             retDate = retDate.Replace("昭和", "S");
             retDate = retDate.Replace("平成", "H");
+            retDate = retDate.Replace("令和", "R");
 
             return retDate;
         }
