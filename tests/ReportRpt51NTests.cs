@@ -255,6 +255,21 @@ GO");
             Assert.True(印(二, "shp_メタボリック_なし"));
             Assert.True(印(一, "shp_糖尿病の遺伝_有"));
             Assert.True(印(二, "shp_糖尿病の遺伝_無"));
+
+            // 30分値の無いインスリンでは II は空欄、血糖の無い人は色の付いた人の後でも白
+            TestDb.ExecuteNonQuery("UPDATE mm40_d051_糖負荷 SET インスリン_負荷３０分 = NULL WHERE 糖負荷_健診データ番号 = 5101");
+            TestDb.ExecuteNonQuery("UPDATE mm40_d051_健診データ SET 随時血糖 = NULL WHERE 健診_健診データ番号 = 5102");
+            try
+            {
+                pages = R8().Document.Pages;
+                Assert.Equal("", 文字(pages[0], "txt_インスリン初期分泌低下ＩＩ"));
+                Assert.Equal(Color.FromArgb(255, 255, 255).ToArgb(), 値欄(pages[1], "txt_血糖").BackColor.ToArgb());
+            }
+            finally
+            {
+                TestDb.ExecuteNonQuery("UPDATE mm40_d051_糖負荷 SET インスリン_負荷３０分 = 40 WHERE 糖負荷_健診データ番号 = 5101");
+                TestDb.ExecuteNonQuery("UPDATE mm40_d051_健診データ SET 随時血糖 = 98 WHERE 健診_健診データ番号 = 5102");
+            }
         }
 
         [Fact]

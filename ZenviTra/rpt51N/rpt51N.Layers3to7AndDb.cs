@@ -233,8 +233,8 @@ namespace ZenviTra
             txt_インスリン初期分泌低下ＩＩ.Text = "";
 
             objData1 = ds["インスリン_負荷３０分"];
-            // The insulin values are read here even when null; only the glucose columns are tested
-            // for DBNull below.
+            // The insulin values are read here even when null; the insulin and glucose columns are
+            // tested for DBNull below.
             ins30分 = clsFunc.sqlDeci(objData1);
             objData2 = ds["インスリン_負荷前"];
             ins空腹時 = clsFunc.sqlDeci(objData2);
@@ -243,7 +243,8 @@ namespace ZenviTra
             objData2 = ds["血糖_負荷前"];
 
             //インスリン初期分泌低下ＩＩ
-            if ((ins30分 - ins空腹時) == 0 || objData1 == System.DBNull.Value || objData2 == System.DBNull.Value)
+            if ((ins30分 - ins空腹時) == 0 || objData1 == System.DBNull.Value || objData2 == System.DBNull.Value
+                || ds["インスリン_負荷３０分"] == System.DBNull.Value || ds["インスリン_負荷前"] == System.DBNull.Value)
             {
                 ins30分 = 0;
                 ins空腹時 = 0;
@@ -481,6 +482,8 @@ namespace ZenviTra
 
             //■血糖
             txt_血糖.Text = "";
+            txt_血糖.BackColor = System.Drawing.Color.FromArgb(255, 255, 255);
+            txt_血糖.ForeColor = System.Drawing.Color.Black;
             shp_血糖_空腹.Visible = false;
             shp_血糖_随時.Visible = false;
 
@@ -501,8 +504,8 @@ namespace ZenviTra
                 判定値色設定(txt_血糖, strData);
             }
 
-            // This copies txt_血糖's colour even when neither glucose value is present and no colour
-            // was set above.
+            // This copies txt_血糖's colour even when neither glucose value is present, in which case
+            // it is the white set by the reset above.
             textBox24.BackColor = txt_血糖.BackColor;
         }
 
