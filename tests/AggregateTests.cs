@@ -180,6 +180,18 @@ namespace Tests
             {
                 excel.Close();
             }
+
+            // Without its template the output fails, and the host is told so.
+            string テンプレート = Path.Combine(アプリ, s.説明 + ".xlt");
+            File.Move(テンプレート, テンプレート + ".bak");
+            try
+            {
+                Assert.ThrowsAny<Exception>(() => s.Excel出力());
+            }
+            finally
+            {
+                File.Move(テンプレート + ".bak", テンプレート);
+            }
         }
 
         // The link conditions: each linked count's WHERE selects exactly the persons counted, in both tables.

@@ -946,6 +946,7 @@ namespace mmp40Stl
 					app.Quit();
 				}catch{
 				}
+				throw;
 			}
 		}
 
