@@ -108,7 +108,7 @@ namespace 取り込みソフト
 
             for (checkA = 0; checkA < this.lvBox.CheckedItems.Count; checkA++)
             {
-                checkH.Add(this.lvBox.CheckedItems[checkA].Text, "");
+                checkH[this.lvBox.CheckedItems[checkA].Text] = "";
             }
 
             if (e.NewValue == CheckState.Checked)
