@@ -248,7 +248,7 @@ namespace 取り込みソフト
             }
             else
             {
-                pv.Rows[i].Selected = false;
+                if (i < pv.RowCount) pv.Rows[i].Selected = false;
                 // The else branch runs only when p is beyond the last row. It then searches upward
                 // from the second-to-last row.
                 if (!(i > (pv.RowCount - 1)))
