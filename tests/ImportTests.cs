@@ -146,7 +146,12 @@ namespace Tests
                 Assert.Equal("受診者番号", w.対応("個人番号"));
                 Assert.Equal("健診日", w.対応("実施年月日"));
                 Assert.Equal("身長", w.対応("身長"));
+
+                // Deleting it leaves a mapping of the same name for another kind of data.
+                Exec("Insert Into mm40_対応付け名 (対応付け名, 種別) Select 対応付け名, 種別 + 1 From mm40_対応付け名 Where 対応付け名 = 'T023対応'");
+                w.削除("T023対応");
             }
+            Assert.Equal(1, Scalar("Select count(*) From mm40_対応付け名 Where 対応付け名 = 'T023対応'"));
         }
 
         // Step 4: a row with a bad date stops the import: it is listed in the error grid and the error CSV.
@@ -341,7 +346,7 @@ namespace Tests
             readonly FormClosingEventHandler 閉じる;
             readonly System.Windows.Forms.Timer 応答 = new System.Windows.Forms.Timer { Interval = 50 };
             public readonly List<string> メッセージ = new List<string>();
-            string 保存名;
+            string 保存名, 削除名;
 
             public ウィザード(string 取り込みタイプ)
             {
@@ -386,6 +391,19 @@ namespace Tests
                         {
                             f.Controls.Find("txtname", true).Single().Text = name;
                             ((Button)f.Controls.Find("cmdSave", true).Single()).PerformClick();
+                            f.Close();
+                        }));
+                    }
+                    else if (f is saveMap && 削除名 != null)
+                    {
+                        string name = 削除名;
+                        削除名 = null;
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            var gv = (DataGridView)f.Controls.Find("gv", true).Single();
+                            gv.ClearSelection();
+                            gv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == name).Selected = true;
+                            ((Button)f.Controls.Find("cmdDelete", true).Single()).PerformClick();
                             f.Close();
                         }));
                     }
@@ -456,6 +474,13 @@ namespace Tests
             public void 保存(string name)
             {
                 保存名 = name;
+                部品<Button>("cmdInfoSave").PerformClick();
+                Application.DoEvents();
+            }
+
+            public void 削除(string name)
+            {
+                削除名 = name;
                 部品<Button>("cmdInfoSave").PerformClick();
                 Application.DoEvents();
             }

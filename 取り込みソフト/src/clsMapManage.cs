@@ -169,7 +169,7 @@ namespace 取り込みソフト
             strsql = "Delete From "
                         + cls常数.対応付け名テーブル
                         + " Where  対応付け名 = '"
-                        + clsFunc.replaceSQ(ptitle) + "'";
+                        + clsFunc.replaceSQ(ptitle) + "' And 種別 = " + this.dataKind;
 
             this.db.ExecuteNonQuery(strsql);
 
