@@ -390,9 +390,9 @@ namespace 取り込みソフト
                 insertLog.log("健診回数更新処理開始");
                 // Adds the number of new rows for the same person and year dated earlier. For
                 // example, three rows for one person in April, May and June on top of a stored
-                // maximum of 2 become 3, 4 and 5. The inner query also counts from non-new rows,
-                // and all rows get updated.
-                sql = "Update " + CurrentTempTable + " Set 健診回数 = 健診回数 + (Select Count(1) From " + CurrentTempTable + " Where 処理ステータス = '" + 新規登録 + "' And 年度 = t.年度 And " + where + ") From " + CurrentTempTable + " t";
+                // maximum of 2 become 3, 4 and 5. The inner query counts only new rows,
+                // and only new rows get updated.
+                sql = "Update " + CurrentTempTable + " Set 健診回数 = 健診回数 + (Select Count(1) From " + CurrentTempTable + " Where 処理ステータス = '" + 新規登録 + "' And 年度 = t.年度 And " + where + ") From " + CurrentTempTable + " t Where t.処理ステータス = '" + 新規登録 + "'";
                 db.ExecuteNonQuery(sql);
                 insertLog.log("健診回数更新処理終了");
             }
