@@ -85,6 +85,7 @@ namespace 取り込みソフト
             this.gv = pgv;
             this.dispView = pview;
 
+            this.gv.DataSource = null;
             this.gv.Rows.Clear();
             this.dispView.Items.Clear();
 
