@@ -109,6 +109,18 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
             Assert.Equal(162, 整数(行(t.mm_健診, "健診", 901), "ＬＤＬコレステロール"));   // 240 - 38 - 200 * 0.2
             Assert.Equal(120, 整数(行(t.mm_健診, "健診", 902), "ＬＤＬコレステロール"));
             Assert.Equal(TestDb.ExecuteScalar("SELECT MAX(自動計算設定ＩＤ) FROM " + t.mm_自動計算), TestDb.ExecuteScalar("SELECT MAX(自動計算設定ＩＤ) FROM " + t.mm_判定履歴));
+
+            // With no risk-factor rule in use the run still ends, and its history row names none.
+            TestDb.ExecuteNonQuery("UPDATE " + t.mm_危険因子判定ルール + " SET 使用設定 = 0");
+            try
+            {
+                Assert.True(new opt40Rule00N().doJudge(t));
+                Assert.Equal(1, Convert.ToInt32(TestDb.ExecuteScalar("SELECT COUNT(*) FROM " + t.mm_判定履歴 + " WHERE 危険因子判定ルール名ＩＤ IS NULL")));
+            }
+            finally
+            {
+                TestDb.ExecuteNonQuery("UPDATE " + t.mm_危険因子判定ルール + " SET 使用設定 = 1 WHERE 危険因子判定ルール名ＩＤ = 1");
+            }
         }
 
         // J1: 基準該当 (fat + 3 factors; fat + medicine + HbA1c with no fasting glucose), 予備群該当,

@@ -224,9 +224,13 @@ namespace optRules
                 object obj = ExecuteScalar(str);
                 if (obj != null)
                 {
-                    // The cast requires int ID columns. A table with no matching row adds nothing,
-                    // so setNo ends up shorter than list.
+                    // The cast requires int ID columns. A table with no matching row adds NULL,
+                    // so setNo stays aligned with list.
                     setNo.Add((int)obj);
+                }
+                else
+                {
+                    setNo.Add("NULL");
                 }
             }
             str =	"INSERT INTO  " + tblName.mm_判定履歴 +
@@ -235,7 +239,7 @@ namespace optRules
             for (int j = 0; j < list.Count; j++)
             {
                 // Values are written positionally, so the order of list must match the column list
-                // in the INSERT. Indexing setNo throws if any lookup above returned nothing.
+                // in the INSERT. A lookup above that returned nothing is written as NULL.
                 str += setNo[j] + ", ";
             }
             str += " GETDATE()) ";
