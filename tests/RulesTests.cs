@@ -322,6 +322,10 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
             TestDb.ExecuteNonQuery("DELETE FROM " + 先.mm_危険因子判定閾値DTL + " WHERE タイトルＩＤ > 1");
             TestDb.ExecuteNonQuery("DELETE FROM " + 先.mm_危険因子判定閾値 + " WHERE タイトルＩＤ > 1");
             TestDb.ExecuteNonQuery("DELETE FROM " + 先.mm_危険因子判定ルール + " WHERE 危険因子判定ルール名ＩＤ > 1");
+            // An index of the destination's threshold table, which the copy drops before it writes.
+            const string 索引 = "SELECT COUNT(*) FROM sys.indexes WHERE name = 'IX_mm40_d010_危険因子判定閾値ＤＴＬ'";
+            if (Convert.ToInt32(TestDb.ExecuteScalar(索引)) == 0)
+                TestDb.ExecuteNonQuery("CREATE INDEX [IX_mm40_d010_危険因子判定閾値ＤＴＬ] ON " + 先.mm_危険因子判定閾値DTL + " (タイトルＩＤ)");
 
             using (frm危険因子判定設定 f = new frm危険因子判定設定(t, 3))
             {
@@ -358,6 +362,7 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
             DataTable 写 = TestDb.GetDataTable(string.Format(比較, 先.mm_危険因子判定閾値, 先.mm_危険因子判定閾値DTL, id));
             Assert.Equal(元.Rows.Count, 写.Rows.Count);
             Assert.True(元.Rows.Count > 100);
+            Assert.Equal(0, Convert.ToInt32(TestDb.ExecuteScalar(索引)));
             for (int i = 0; i < 元.Rows.Count; i++)
                 Assert.Equal(元.Rows[i].ItemArray.Select(Convert.ToString), 写.Rows[i].ItemArray.Select(Convert.ToString));
         }

@@ -202,13 +202,13 @@ namespace optRules
 
             string temp = tblName.mm_危険因子判定閾値DTL.Substring(6, 4);
 
-            sql = "SELECT * FROM sys.indexes WHERE object_id = OBJECT_ID('" + this.tblName.mm_危険因子判定閾値DTL
+            sql = "SELECT * FROM sys.indexes WHERE object_id = OBJECT_ID('" + tblName.mm_危険因子判定閾値DTL
                 + "') AND name = 'IX_mm40_" + temp + "_危険因子判定閾値ＤＴＬ'";
             sqlData = SqlHelper.ExecuteReader(sql);
             while (sqlData.Read())
             {
                 SqlHelper s = new SqlHelper();
-                sql = "DROP INDEX [IX_mm40_" + temp + "_危険因子判定閾値ＤＴＬ] ON [dbo]." + this.tblName.mm_危険因子判定閾値DTL + " WITH ( ONLINE = OFF )";
+                sql = "DROP INDEX [IX_mm40_" + temp + "_危険因子判定閾値ＤＴＬ] ON [dbo]." + tblName.mm_危険因子判定閾値DTL + " WITH ( ONLINE = OFF )";
                 s.ExecuteNonQuery(sql);
                 break;
             }
