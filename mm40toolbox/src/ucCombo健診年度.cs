@@ -56,6 +56,7 @@ namespace mm40toolbox
 
         private void combo健診年度_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (!(combo健診年度.SelectedValue is int)) return;
             int mm = (int)combo健診年度.SelectedValue;
             Debug.WriteLine("## " + mm);
             // An exception from a handler, or an empty listener list, is swallowed here.
