@@ -295,7 +295,7 @@ namespace ZenviTra
             int ll = s.GetLength(0);
             if (ll > 1)
             {
-                myala = s[1].ToString();
+                myala = s[1];
                 ll = myala.Length;
                 if (ll >= pnumber)
                     return result;

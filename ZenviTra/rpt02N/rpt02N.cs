@@ -689,7 +689,7 @@ namespace ZenviTra
             this.基準値共通処理(this.lbl_血糖_随時, "血糖_随時");
             this.基準値共通処理(this.lbl_HbA1c, "ＨｂＡ１ｃ");
             this.基準値共通処理(this.lbl_UrinSugar_k, "尿糖");
-            this.lbl_UrinSugar_k.Text = "(" + this.lbl_UrinSugar_k.Text.ToString().Trim() + ")";
+            this.lbl_UrinSugar_k.Text = "(" + this.lbl_UrinSugar_k.Text.Trim() + ")";
 
             this.Fld_CU_UrinSugar.Text = clsFunc.尿糖尿蛋白変換(clsFunc.sqlCstr(ds["尿糖"]));
 

@@ -583,7 +583,7 @@ namespace ZenviTra
         txt_Homa.Value = homa.ToString();
 
         //色付け
-        Decimal homaval = Decimal.Parse(txt_Homa.Text.ToString());
+        Decimal homaval = Decimal.Parse(txt_Homa.Text);
 
         if (homaval <= (Decimal)1.60)
         {
@@ -656,7 +656,7 @@ namespace ZenviTra
         txt_ii.Value = ii.ToString();
 
         //色付け
-        Decimal iichk = Decimal.Parse(txt_ii.Text.ToString());
+        Decimal iichk = Decimal.Parse(txt_ii.Text);
         if (iichk >= (Decimal)0.40)
         {
           LabelII0.BackColor = this.lblColor6.BackColor;

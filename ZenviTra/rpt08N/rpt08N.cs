@@ -427,15 +427,15 @@ namespace ZenviTra
             // 20130111 表示年齢設定
             if (m_int年齢表示設定 == cls年齢設定.g_年度末年齢)
             {
-                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_年度末年齢"].ToString());
+                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_年度末年齢"]);
             }
             else if (m_int年齢表示設定 == cls年齢設定.g_検診日年齢)
             {
-                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_健診日年齢"].ToString());
+                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_健診日年齢"]);
             }
             else
             {
-                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_年度末年齢"].ToString());
+                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_年度末年齢"]);
             }
 
             this.Fld_my性別.Text = xSex;
