@@ -182,10 +182,7 @@ namespace ZenviTra
 
         public static string egfr変換(string pvalue)
         {
-            string rst = "";
-            rst = pvalue;
-
-            return rst;
+            return pvalue;
         }
 
         // ■　Egf整理

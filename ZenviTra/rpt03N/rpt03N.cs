@@ -270,7 +270,6 @@ namespace ZenviTra
 
     private void rpt03N_FetchData(object sender, FetchEventArgs eArgs)
     {
-      string st;
       try
       {
         if (ds.HasRows)
@@ -286,8 +285,7 @@ namespace ZenviTra
             {
               xSex = "女";
             }
-            st = clsFunc.sqlCstr(ds["個人_住所"]);
-            x住所 = st;
+            x住所 = clsFunc.sqlCstr(ds["個人_住所"]);
 
             eArgs.EOF = false;
           }

@@ -534,8 +534,7 @@ namespace ZenviTra
 				}
 			}
 
-			personalKey = buff;
-			return personalKey;
+			return buff;
 		}
 
         private void initThirdlayerLeft()

@@ -69,9 +69,7 @@ namespace ZenviTra
             cc.ChartAreas[0].Axes["AxisY"].LabelsGap = 2;
             cc.ChartAreas[0].Axes["AxisY"].MajorTick.GridLine = objLine;
 
-            double[] value;
-            double[] valDouble = new double[1];
-            value = valDouble;
+            double[] value = new double[1];
 
             cc.Series[0].Points.Clear();
 

@@ -580,7 +580,6 @@ namespace ZenviTra
         private string getPersonlKey()
         {
             string key = "";
-            string w健診日条件 = "";
             string sql = "Select 団体_個人識別キー From mm40_団体 where [団体番号] = " + int.Parse(gID);
 
             System.Data.SqlClient.SqlDataReader w_ds = SqlHelper.ExecuteReader(sql);
@@ -621,9 +620,8 @@ namespace ZenviTra
                     w条件 += " = " + ds[ds.GetOrdinal(item)].ToString();
                 }
             }
-            w健診日条件 = w条件;
 
-            return w健診日条件;
+            return w条件;
         }
     }
 }
