@@ -218,7 +218,7 @@ namespace ZenviTra
             //性別
             Fld_my性別.Text = xSex;
             //年齢
-            if (ageSetting == 2)
+            if (ageSetting == cls年齢設定.g_検診日年齢)
             {
                 Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_健診日年齢"]);
             }

@@ -876,7 +876,7 @@ namespace ZenviTra
       lbl_住所.Text = x住所;
       Fld_my性別.Text = xSex;
 
-      if (ageSetting == 2)
+      if (ageSetting == cls年齢設定.g_検診日年齢)
       {
         Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_健診日年齢"]);
       }

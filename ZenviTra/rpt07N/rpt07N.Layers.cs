@@ -396,9 +396,9 @@ namespace ZenviTra
 					while (Rec.Read())
 					{
 						int iRec = this.getDBInt(Rec, "年齢設定");
-						if (iRec != 1 && iRec != 2)
+						if (iRec != this.c_int年度末年齢 && iRec != this.c_int検診日年齢)
 						{
-							m_int年齢表示設定 = 1;
+							m_int年齢表示設定 = this.c_int年度末年齢;
 						}
 						else
 						{

@@ -65,9 +65,9 @@ namespace ZenviTra
                     while (sqlreader.Read())
                     {
                         int enDBData = getDBInt(sqlreader, "年齢設定");
-                        if (enDBData != 1 && enDBData != 2)
+                        if (enDBData != g_年度末年齢 && enDBData != g_検診日年齢)
                         {
-                            enAgeSetting = 1;
+                            enAgeSetting = g_年度末年齢;
                         }
                         else
                         {
