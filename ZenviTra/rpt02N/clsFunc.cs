@@ -191,11 +191,11 @@ namespace ZenviTra
             float ret = 0;
             if (IsNumeric(pvalue) == false) return ret;
 
-            float ddd = float.Parse(pvalue);
-            if (ddd < 0)
+            float egfr値 = float.Parse(pvalue);
+            if (egfr値 < 0)
                 ret = -1;
             else
-                ret = ddd;
+                ret = egfr値;
             return ret;
         }
 
@@ -241,18 +241,18 @@ namespace ZenviTra
             double dec;
             double z;
 
-            string sttt = "";
+            string my小数点 = "";
             for (int i = 1; i <= pnumber; i++)
-                sttt = sttt + "0";
-            if (!string.IsNullOrEmpty(sttt))
-                sttt = "." + sttt;
+                my小数点 = my小数点 + "0";
+            if (!string.IsNullOrEmpty(my小数点))
+                my小数点 = "." + my小数点;
             result = pvalue;
             if (!IsNumeric(pvalue))
                 return result;
             dec = float.Parse(result);
             
             z = Math.Round(dec, pnumber, MidpointRounding.AwayFromZero);
-            result = z.ToString("#0" + sttt);
+            result = z.ToString("#0" + my小数点);
 
             return result;
         }
@@ -274,14 +274,14 @@ namespace ZenviTra
             string result = "";
             float dec = 0;
             float ww;
-            string sttt = "";
+            string my小数点 = "";
             string mysplit = "";
-            string myala = "";
+            string my小数部 = "";
 
             for (int i = 1; i <= pnumber; i++)
-                sttt = sttt + "0";
-            if (!string.IsNullOrEmpty(sttt))
-                sttt = "." + sttt;
+                my小数点 = my小数点 + "0";
+            if (!string.IsNullOrEmpty(my小数点))
+                my小数点 = "." + my小数点;
             result = pvalue;
             if (!IsNumeric(pvalue))
                 return result;
@@ -292,8 +292,8 @@ namespace ZenviTra
             int ll = s.GetLength(0);
             if (ll > 1)
             {
-                myala = s[1];
-                ll = myala.Length;
+                my小数部 = s[1];
+                ll = my小数部.Length;
                 if (ll >= pnumber)
                     return result;
             }
@@ -301,11 +301,11 @@ namespace ZenviTra
             dec = float.Parse(result);
             mysplit = dec.ToString();
             if (!mysplit.Contains("."))
-                mysplit = mysplit + sttt;
+                mysplit = mysplit + my小数点;
             else        //あくまで予備
             {
                 ww = float.Parse(mysplit);
-                mysplit = ww.ToString("#0" + sttt);
+                mysplit = ww.ToString("#0" + my小数点);
             }
 
             return mysplit;

@@ -191,23 +191,23 @@ namespace ZenviTra
 
         private void 基準値共通処理(DataDynamics.ActiveReports.Label plabel, string pname)
         {
-            string sqlstr = "";
-            sqlstr = pname;
-            if (hs.ContainsKey(sqlstr))
-                sqlstr = hs[sqlstr].ToString();
+            string 基準値 = "";
+            基準値 = pname;
+            if (hs.ContainsKey(基準値))
+                基準値 = hs[基準値].ToString();
             else
-                sqlstr = "";
-            plabel.Text =sqlstr;
+                基準値 = "";
+            plabel.Text =基準値;
         }
 
         private void 個人情報層設定()
         {
             //個人番号
-            string st4 = "";
-            st4 = clsFunc.sqlCstr(ds["個人番号"]);
-            lbl_個人番号.Text ="No."+ st4;
+            string my個人番号 = "";
+            my個人番号 = clsFunc.sqlCstr(ds["個人番号"]);
+            lbl_個人番号.Text ="No."+ my個人番号;
 
-           if (st4.Length >= 18)
+           if (my個人番号.Length >= 18)
                 lbl_個人番号.Font = lblFontSize13.Font;
             else
                 lbl_個人番号.Font = lblFontSize14.Font;

@@ -836,12 +836,12 @@ namespace ZenviTra
 
     private void 個人情報層設定()
     {
-      string prbi;
+      string my個人番号;
       string my日付;
 
 
-      prbi = clsFunc.sqlCstr(ds["個人番号"]);
-      if (String.IsNullOrEmpty(prbi))
+      my個人番号 = clsFunc.sqlCstr(ds["個人番号"]);
+      if (String.IsNullOrEmpty(my個人番号))
       {
         lbl_個人番号.Alignment = TextAlignment.Right;
       }
@@ -849,8 +849,8 @@ namespace ZenviTra
       {
         lbl_個人番号.Alignment = TextAlignment.Center;
       }
-      prbi = "No." + prbi;
-      lbl_個人番号.Text = prbi;
+      my個人番号 = "No." + my個人番号;
+      lbl_個人番号.Text = my個人番号;
 
       //' 検査日
       my日付 = "";
