@@ -1,7 +1,7 @@
 namespace ZenviTra
 {
     /// <summary>
-    /// rptTest07 の概要の説明です。
+    /// rpt07N の概要の説明です。
     /// </summary>
     public partial class rpt07N : DataDynamics.ActiveReports.ActiveReport3
     {
