@@ -270,7 +270,6 @@ namespace ZenviTra
 
     private void rpt03N_FetchData(object sender, FetchEventArgs eArgs)
     {
-      string st;
       try
       {
         if (ds.HasRows)
@@ -286,8 +285,7 @@ namespace ZenviTra
             {
               xSex = "女";
             }
-            st = clsFunc.sqlCstr(ds["個人_住所"]);
-            x住所 = st;
+            x住所 = clsFunc.sqlCstr(ds["個人_住所"]);
 
             eArgs.EOF = false;
           }
@@ -583,7 +581,7 @@ namespace ZenviTra
         txt_Homa.Value = homa.ToString();
 
         //色付け
-        Decimal homaval = Decimal.Parse(txt_Homa.Text.ToString());
+        Decimal homaval = Decimal.Parse(txt_Homa.Text);
 
         if (homaval <= (Decimal)1.60)
         {
@@ -656,7 +654,7 @@ namespace ZenviTra
         txt_ii.Value = ii.ToString();
 
         //色付け
-        Decimal iichk = Decimal.Parse(txt_ii.Text.ToString());
+        Decimal iichk = Decimal.Parse(txt_ii.Text);
         if (iichk >= (Decimal)0.40)
         {
           LabelII0.BackColor = this.lblColor6.BackColor;
@@ -838,12 +836,12 @@ namespace ZenviTra
 
     private void 個人情報層設定()
     {
-      string prbi;
+      string my個人番号;
       string my日付;
 
 
-      prbi = clsFunc.sqlCstr(ds["個人番号"]);
-      if (String.IsNullOrEmpty(prbi))
+      my個人番号 = clsFunc.sqlCstr(ds["個人番号"]);
+      if (String.IsNullOrEmpty(my個人番号))
       {
         lbl_個人番号.Alignment = TextAlignment.Right;
       }
@@ -851,8 +849,8 @@ namespace ZenviTra
       {
         lbl_個人番号.Alignment = TextAlignment.Center;
       }
-      prbi = "No." + prbi;
-      lbl_個人番号.Text = prbi;
+      my個人番号 = "No." + my個人番号;
+      lbl_個人番号.Text = my個人番号;
 
       //' 検査日
       my日付 = "";
@@ -878,7 +876,7 @@ namespace ZenviTra
       lbl_住所.Text = x住所;
       Fld_my性別.Text = xSex;
 
-      if (ageSetting == 2)
+      if (ageSetting == cls年齢設定.g_検診日年齢)
       {
         Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_健診日年齢"]);
       }

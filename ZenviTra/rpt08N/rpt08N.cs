@@ -427,15 +427,15 @@ namespace ZenviTra
             // 20130111 表示年齢設定
             if (m_int年齢表示設定 == cls年齢設定.g_年度末年齢)
             {
-                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_年度末年齢"].ToString());
+                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_年度末年齢"]);
             }
             else if (m_int年齢表示設定 == cls年齢設定.g_検診日年齢)
             {
-                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_健診日年齢"].ToString());
+                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_健診日年齢"]);
             }
             else
             {
-                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_年度末年齢"].ToString());
+                this.Fld_個人_年齢.Text = clsFunc.sqlCstr(ds["個人_年度末年齢"]);
             }
 
             this.Fld_my性別.Text = xSex;
@@ -580,7 +580,6 @@ namespace ZenviTra
         private string getPersonlKey()
         {
             string key = "";
-            string w健診日条件 = "";
             string sql = "Select 団体_個人識別キー From mm40_団体 where [団体番号] = " + int.Parse(gID);
 
             System.Data.SqlClient.SqlDataReader w_ds = SqlHelper.ExecuteReader(sql);
@@ -621,9 +620,8 @@ namespace ZenviTra
                     w条件 += " = " + ds[ds.GetOrdinal(item)].ToString();
                 }
             }
-            w健診日条件 = w条件;
 
-            return w健診日条件;
+            return w条件;
         }
     }
 }
