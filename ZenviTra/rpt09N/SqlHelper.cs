@@ -108,9 +108,7 @@ namespace ZenviTra
             {
                 conn.Open();
 
-                SqlDataReader rdr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-
-                return rdr;
+                return cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (SqlException ex)
             {
@@ -273,9 +271,7 @@ namespace ZenviTra
             }
 
             conn.Open();
-            SqlDataReader result = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-
-            return result;
+            return cmd.ExecuteReader(CommandBehavior.CloseConnection);
         }
 
         /// <summary>

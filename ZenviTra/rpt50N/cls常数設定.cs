@@ -205,8 +205,7 @@ namespace ZenviTra
         conn.Open();
         // With CloseConnection the caller owns the connection and releases it by closing the
         // reader.
-        System.Data.SqlClient.SqlDataReader drd = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
-        return drd;
+        return cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
       }
       catch (System.Data.SqlClient.SqlException ex)
       {
@@ -232,8 +231,7 @@ namespace ZenviTra
       try
       {
         conn.Open();
-        System.Data.SqlClient.SqlDataReader drd = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
-        return drd;
+        return cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
       }
       catch (System.Data.SqlClient.SqlException ex)
       {
@@ -385,7 +383,6 @@ namespace ZenviTra
     /// <param name="parameters"></param>
     public System.Data.SqlClient.SqlDataReader RunProcedure(string storedProcName, System.Data.IDataParameter[] parameters)
     {
-      System.Data.SqlClient.SqlDataReader returnReader;
       System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(ConnectionString);
       System.Data.SqlClient.SqlCommand command = new System.Data.SqlClient.SqlCommand(storedProcName, conn);
       command.CommandType = System.Data.CommandType.StoredProcedure;
@@ -394,8 +391,7 @@ namespace ZenviTra
         command.Parameters.Add(parameter);
       }
       conn.Open();
-      returnReader = command.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
-      return returnReader;
+      return command.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
     }
 
     /// <summary>

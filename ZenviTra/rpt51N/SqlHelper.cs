@@ -131,8 +131,7 @@ namespace ZenviTra
             try
             {
                 connection.Open();
-                SqlDataReader rdr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-                return rdr;
+                return cmd.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (SqlException e)
             {
@@ -287,8 +286,6 @@ namespace ZenviTra
         //ストアドプロシージャーを実行してDataReaderを返す
         public SqlDataReader RunProcedure(string storedProcName, IDataParameter[] parameters)
         {
-            SqlDataReader rdr;
-
             SqlConnection connection = new SqlConnection(ConnectionString);
             SqlCommand cmd = new SqlCommand(storedProcName, connection);
             cmd.CommandType = CommandType.StoredProcedure;
@@ -298,8 +295,7 @@ namespace ZenviTra
                 cmd.Parameters.Add(prm);
             }
             connection.Open();
-            rdr = cmd.ExecuteReader(CommandBehavior.CloseConnection);
-            return rdr;
+            return cmd.ExecuteReader(CommandBehavior.CloseConnection);
         }
 
 

@@ -191,8 +191,7 @@ namespace ZenviTra
             try
             {
                 conn.Open();
-                System.Data.SqlClient.SqlDataReader drd = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
-                return drd;
+                return cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection);
             }
             catch (System.Data.SqlClient.SqlException ex)
             {
@@ -214,8 +213,7 @@ namespace ZenviTra
             try
             {
                 cn.Open();
-                SqlDataReader sqlReader = sqlComm.ExecuteReader(CommandBehavior.CloseConnection);
-                return sqlReader;
+                return sqlComm.ExecuteReader(CommandBehavior.CloseConnection);
             }
             catch (SqlException exc)
             {
@@ -376,7 +374,6 @@ namespace ZenviTra
         /// <returns></returns>
         public SqlDataReader RunProcedure(string storedProcName, IDataParameter[] parameters)
         {
-            SqlDataReader returnReader;
             SqlConnection cn = new SqlConnection(ConnectionString);
             SqlCommand sqlComm = new SqlCommand(storedProcName, cn);
             sqlComm.CommandType = CommandType.StoredProcedure;
@@ -385,8 +382,7 @@ namespace ZenviTra
                 sqlComm.Parameters.Add(parameter);
             }
             cn.Open();
-            returnReader = sqlComm.ExecuteReader(CommandBehavior.CloseConnection);
-            return returnReader;
+            return sqlComm.ExecuteReader(CommandBehavior.CloseConnection);
         }
 
         /// <summary>
