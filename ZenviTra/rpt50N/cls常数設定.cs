@@ -94,12 +94,12 @@ namespace ZenviTra
           {
             for (int i = 0; i < cmdTextList.Count; i++)
             {
-              string bname = cmdTextList[i].ToString();
+              string cmdText = cmdTextList[i].ToString();
               // Entries that are blank or only one char long after trimming are skipped rather
               // than sent.
-              if (bname.Trim().Length > 1)
+              if (cmdText.Trim().Length > 1)
               {
-                cmd.CommandText = bname;
+                cmd.CommandText = cmdText;
                 cmd.ExecuteNonQuery();
               }
             }
@@ -133,10 +133,10 @@ namespace ZenviTra
           {
             for (int i = 0; i < cmdTextList.Count; i++)
             {
-              string bname = cmdTextList[i].ToString();
-              if (bname.Trim().Length > 1)
+              string cmdText = cmdTextList[i].ToString();
+              if (cmdText.Trim().Length > 1)
               {
-                cmd.CommandText = bname;
+                cmd.CommandText = cmdText;
                 // The same parameter objects are re-added for every command, and each command must
                 // accept every parameter name in the list. Clearing first stops them from being
                 // added twice.

@@ -143,10 +143,10 @@ namespace ZenviTra
                     {
                         for (int i = 0; i < cmdTextList.Count; i++)
                         {
-                            string bname = cmdTextList[i].ToString();
-                            if (bname.Trim().Length > 1)
+                            string stSql = cmdTextList[i].ToString();
+                            if (stSql.Trim().Length > 1)
                             {
-                                cmd.CommandText = bname;
+                                cmd.CommandText = stSql;
                                 // The same parameter objects are re-added for every command, and each command must
                                 // accept every parameter name in the list. Clearing first stops them from being
                                 // added twice.
