@@ -225,7 +225,7 @@ namespace ZenviTra {
 				初期設定();
 
 				//見出し部元
-				int sql = int.Parse(m_印刷対象);
+				int 印刷対象 = int.Parse(m_印刷対象);
 				sqlView = "SELECT * FROM ";
 				// The rows are numbered by the caller's sort order, or by check-up data number
 				// when none is given, so the printed row range matches the order of the search
@@ -241,9 +241,9 @@ namespace ZenviTra {
 					sqlView += " " + m_検索条件 + " ";
 				}
 				sqlView += ") AS X ";
-				if (sql == 1) {
+				if (印刷対象 == 1) {
 					sqlView += " WHERE X.連番 = " + int.Parse(m_出力開始行) + "";
-				} else if(sql == 2) {
+				} else if(印刷対象 == 2) {
 					sqlView += " WHERE X.連番 BETWEEN " + int.Parse(m_出力開始行) + " AND " + int.Parse(m_出力終了行) + "";
 				} else {
 					sqlView += " WHERE X.連番 >= 1 ";
