@@ -247,9 +247,7 @@ namespace ZenviTra
         /// <returns></returns>
         public static string egfr変換(string pvalue)
         {
-            string ret = "";
-            ret = pvalue;
-            return ret;
+            return pvalue;
         }
         /// <summary>
         /// メタボリックシンドローム変換
@@ -290,9 +288,7 @@ namespace ZenviTra
         /// <returns></returns>
         public static string 変換45(string pvalue,int pnumber)
         {
-            string ret = "";
-            ret = pvalue;
-            return ret;
+            return pvalue;
         }
     }
 }

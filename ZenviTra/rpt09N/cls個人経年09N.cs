@@ -426,9 +426,7 @@ namespace ZenviTra
         //2011.09.13 SQL Server Viewから指定団体の健診共通vw参照する
         private string 検索対象()
         {   
-            string ret = "";
-            ret += " mm40_d" + String.Format("{0:000}", Convert.ToInt32(this.団体番号)) + "_共通_v";
-            return ret;
+            return " mm40_d" + String.Format("{0:000}", Convert.ToInt32(this.団体番号)) + "_共通_v";
          }
         #endregion
 
@@ -575,7 +573,6 @@ namespace ZenviTra
 
         string getDefaultBaseString(string itemName)
         {
-            string ret = "";
             string str = judge危険因子.Get閾値(itemName);
 
             if (String.Equals(itemName, EYEITEM1_NAME))
@@ -594,8 +591,7 @@ namespace ZenviTra
             {
                 str = "異常なし";
             }
-            ret = str;
-            return ret;
+            return str;
         }
         //2013.02.05 ins 経年一覧表の心電図所見と眼底取得処理
         private void 心電図眼底経年情報取得(string 健診データ番号, string 健診日時)

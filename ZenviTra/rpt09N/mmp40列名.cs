@@ -26,8 +26,7 @@ public class mmp40列名
     /// <param name="pvalue"></param>
     public mmp40列名(string pvalue)
     {
-        string temp = pvalue;
-        string[] sArray = temp.Split(',');
+        string[] sArray = pvalue.Split(',');
 
         // Any field count other than four leaves every member at its default. A non-integer type
         // or effect throws FormatException.

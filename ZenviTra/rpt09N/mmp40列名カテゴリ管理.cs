@@ -170,8 +170,7 @@ public class mmp40列名カテゴリ管理
 
         // The API returns the section names as a null-separated list. The -1 above drops the final
         // terminator, so "A\0B\0" becomes "A\0B" and splits into exactly "A" and "B".
-        string temp = szSectionName;
-        string[] sArray = temp.Split('\0');
+        string[] sArray = szSectionName.Split('\0');
 
         // セクション名列挙
         foreach (String s in sArray)

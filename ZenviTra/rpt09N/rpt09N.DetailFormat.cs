@@ -508,11 +508,9 @@ namespace ZenviTra
         private string 基準値超確認(string indvalue)
         {
             string ActValue = "";
-            string ind = "";
-            ind = indvalue;
             // Only " －" and a single space count as within range (level "0"); any other text is
             // treated as level "4".
-            if (ind == " －" || ind == " ")
+            if (indvalue == " －" || indvalue == " ")
             {
                 ActValue = "0";
             }
@@ -581,7 +579,6 @@ namespace ZenviTra
         private string getPersonlKey()
         {
             string key = "";
-            string returnValue = "";
             string sqlStr = "Select 団体_個人識別キー From mm40_団体 where [団体番号] = " + int.Parse(gID);
 
             using (SqlDataReader reader = SqlHelper.ExecuteReader(sqlStr))
@@ -622,8 +619,7 @@ namespace ZenviTra
                     whereSql += " = " + this.数値リテラル(this.ds[this.ds.GetOrdinal(sqlkey)]);
                 }
             }
-            returnValue = whereSql;
-            return returnValue;
+            return whereSql;
         }
 
         /// <summary>
@@ -652,7 +648,6 @@ namespace ZenviTra
         private void 心電図眼底データ表示() {
             DataDynamics.ActiveReports.TextBox tmpFld = null;
             string fName = "";
-            string chg_pval = "";
             string tmp_fld = "";
             string collJudvalue = "";
             string judValue = "";
@@ -678,8 +673,7 @@ namespace ZenviTra
                     tmp_fld = precise.データ項目;
                     fName = this.心電図眼底印字部品名[j].ToString() + fldIndex.ToString();
                     tmpFld = (DataDynamics.ActiveReports.TextBox)this.detail.Controls[fName];
-                    chg_pval = getCodeValue(precise, arr[j].ToString());
-                    tmpFld.Text = chg_pval;
+                    tmpFld.Text = getCodeValue(precise, arr[j].ToString());
                     // Item 1 (H) and item 2 (S) share one field, printed one after the other.
                     if (j == 1) {
                         precise = (cls追加健診項目)this.経年データ.心電図眼底項目[j + 1];
@@ -868,16 +862,13 @@ namespace ZenviTra
         /// <param name="fld">表示対象フィールド</param>
         private void 生理中設定(Hashtable pOneYear, string pField, DataDynamics.ActiveReports.TextBox fld)
         {
-            bool bleTmp = false;
-
             string lmpField = pField;
             // The urine blood field is checked under the column name 尿潜血; other fields are passed
             // through and never flagged.
             if (pField.Equals("Fld_CU_UrinHemor_")) {
                 lmpField = "尿潜血";
             }
-            bleTmp = 生理中判定(pOneYear, lmpField);
-            if (bleTmp) {
+            if (生理中判定(pOneYear, lmpField)) {
                 // A flagged urine blood result is prefixed with 生 and right-aligned.
                 fld.Text = "生 " + fld.Text;
                 fld.Alignment = DataDynamics.ActiveReports.TextAlignment.Right;

@@ -286,8 +286,7 @@ namespace ZenviTra {
 							xSex = "女";
 						}
 
-						string Tmp_Adr = clsFunc.sqlCstr(ds[ds.GetOrdinal("個人_住所")]);
-						x住所 = Tmp_Adr;
+						x住所 = clsFunc.sqlCstr(ds[ds.GetOrdinal("個人_住所")]);
 
 						p個人番号 = getPersonlKey();
 						// 実施年月日 must be a non-null datetime column, because GetDateTime throws on
@@ -358,8 +357,7 @@ namespace ZenviTra {
 				item = "γ－ＧＴ";
 			}
 
-			string temp = item;
-			switch (temp) {
+			switch (item) {
 
 				case "血糖":
 				if((string)pOneYear["服薬中_インスリン"] == "1" || (string)pOneYear["服薬中_糖尿病"] == "1" || (string)pOneYear["服薬２_血糖"] == "1" || (string)pOneYear["治療中_糖尿病"] == "1") {
@@ -433,8 +431,7 @@ namespace ZenviTra {
 			// take the matching legend swatch, and 10 shares grade 9's colour. Any other value
 			// keeps the default set just above.
 			if(pvalue != "" && clsFunc.IsNumeric(pvalue)) {
-				string temp = pvalue;
-				switch(temp) {
+				switch(pvalue) {
 					case "0":
 					lbl.BackColor = System.Drawing.Color.Transparent;
 					lbl.ForeColor = lblColor4.ForeColor;
