@@ -241,12 +241,12 @@ namespace ZenviTra
         /// </summary>
         public string 危険因子判定列名(string 項目名)
         {
-            string str = "";
+            string 判定列名 = "";
             if (危険因子項目2判定項目.Contains(項目名))
             {
-                str = 危険因子項目2判定項目[項目名].ToString();
+                判定列名 = 危険因子項目2判定項目[項目名].ToString();
             }
-            return str;
+            return 判定列名;
         }
 
         /// <summary>
@@ -255,10 +255,10 @@ namespace ZenviTra
         /// </summary>
         public string Get閾値(string 項目名)
         {
-            string str = "";
-            string str2 = "";
-            string str3 = "";
-            string str4 = "";
+            string 閾値文字列 = "";
+            string sql = "";
+            string 基準値 = "";
+            string 基準値_以下表記 = "";
             ArrayList rule = new ArrayList ();
             項目名 = change項目名(項目名);
             if (危険因子項目2ルール.Contains(項目名))
@@ -285,29 +285,29 @@ namespace ZenviTra
                 
                 // The view name carries the organization number padded to three digits, e.g. "7"
                 // gives mm40_d007_危険因子判定_基準値_v. Convert.ToInt32 throws if 団体番号 is not an integer.
-                str2 = "Select 基準値,基準値_以下表記 From mm40_d" + string.Format("{0:000}", Convert.ToInt32(団体番号)) +"_危険因子判定_基準値_v  WHERE ルール名 = '"+  rule[i].ToString() + "'";
-                reader = SqlHelper.ExecuteReader(str2);
+                sql = "Select 基準値,基準値_以下表記 From mm40_d" + string.Format("{0:000}", Convert.ToInt32(団体番号)) +"_危険因子判定_基準値_v  WHERE ルール名 = '"+  rule[i].ToString() + "'";
+                reader = SqlHelper.ExecuteReader(sql);
                 if (reader.HasRows)
                 {
                     int count = 0;
                     while (reader.Read())
                     {
-                        str3 = clsFunc.sqlCstr(reader["基準値"]);
-                        str4 = clsFunc.sqlCstr(reader["基準値_以下表記"]);
+                        基準値 = clsFunc.sqlCstr(reader["基準値"]);
+                        基準値_以下表記 = clsFunc.sqlCstr(reader["基準値_以下表記"]);
 
             			// The first row returned for a rule goes into the *1 tables and every
             			// later row into the *2 tables. A third row would reuse the rule name as a
             			// key in 閾値2, and Hashtable.Add would throw.
             			if(count == 0 )
             			{
-            				閾値1.Add(rule[i].ToString(),str3);
-                        		閾値以下1.Add (rule [i].ToString(), str4);
+            				閾値1.Add(rule[i].ToString(),基準値);
+                        		閾値以下1.Add (rule [i].ToString(), 基準値_以下表記);
                         		count++ ;
             			}
             			else
             			{
-            				閾値2.Add(rule[i].ToString(),str3);
-                        		閾値以下2.Add (rule [i].ToString(), str4);
+            				閾値2.Add(rule[i].ToString(),基準値);
+                        		閾値以下2.Add (rule [i].ToString(), 基準値_以下表記);
                         	}
                     }
                 }
@@ -323,9 +323,9 @@ namespace ZenviTra
 			}
             if (rule.Count > 0)
             {
-                str = Set閾値文字列(rule);
+                閾値文字列 = Set閾値文字列(rule);
             }
-            return str;
+            return 閾値文字列;
         }
 
         /// <summary>
@@ -410,17 +410,17 @@ namespace ZenviTra
 
         private string Set閾値文字列(ArrayList rule)
         {
-            string str = "";
+            string 閾値文字列 = "";
             string str2 = "";
-            string str3 = "";
-            string str4 = "";
+            string 下限 = "";
+            string ルール名 = "";
             ArrayList list = new ArrayList();
             ArrayList list2 = new ArrayList();
 
             for (int i = 0; i < rule.Count; i++)
             {
-                str4 = rule[i].ToString();
-                str2 = str4;
+                ルール名 = rule[i].ToString();
+                str2 = ルール名;
                 list.Clear();
 
                 if (閾値1.ContainsKey(str2))
@@ -432,7 +432,7 @@ namespace ZenviTra
                         list.Add(Double.Parse(閾値1[str2].ToString()));
                         list.Add(Double.Parse(閾値以下1[str2].ToString()));
                     }else{
-                    	return str;
+                    	return 閾値文字列;
                     }
                 }
                 if (閾値2.ContainsKey(str2))
@@ -450,7 +450,7 @@ namespace ZenviTra
                 // is the lower bound. Otherwise the smaller value is the upper bound.
                 if (list.Count == 2)
                 {
-                    if (str4.Contains("腹囲_") || str4.Contains("階層化判定") || str4.Contains("メタボリック判定") || str4.Contains("収縮期血圧分類"))
+                    if (ルール名.Contains("腹囲_") || ルール名.Contains("階層化判定") || ルール名.Contains("メタボリック判定") || ルール名.Contains("収縮期血圧分類"))
                     {
                         if (閾値1.ContainsKey(str2))
                         {
@@ -458,16 +458,16 @@ namespace ZenviTra
                         }else{
                            str2 = "";
                         }
-                        str3 = "";
+                        下限 = "";
                     }
-                    else if (str4.Contains("ＨＤＬコレステロール") || str4.Contains("ｅＧＦＲ"))
+                    else if (ルール名.Contains("ＨＤＬコレステロール") || ルール名.Contains("ｅＧＦＲ"))
                     {
                         if (閾値1.ContainsKey(str2))
                         {
-                            str3 = list[1].ToString();
+                            下限 = list[1].ToString();
                             str2 = "";
                         }else{
-                           str3 = "";
+                           下限 = "";
                         }
                         str2 = "";
                     }
@@ -479,42 +479,42 @@ namespace ZenviTra
                         }else{
                            str2 = "";
                         }
-                        str3 = "";
+                        下限 = "";
                     }
                 }
                 else if (list.Count == 4)
                 {
-                    if (str4.Contains("腹囲_"))
+                    if (ルール名.Contains("腹囲_"))
                     {
                         if (閾値1.ContainsKey(str2))
                         {
-                            str3 = list[1].ToString();
+                            下限 = list[1].ToString();
                             str2 = list[3].ToString();
                         }else{
                            str2 = "";
-                           str3 = "";
+                           下限 = "";
                         }
                     }
-                    else if (str4.Contains("ＨＤＬコレステロール") || str4.Contains("ｅＧＦＲ"))
+                    else if (ルール名.Contains("ＨＤＬコレステロール") || ルール名.Contains("ｅＧＦＲ"))
                     {
                         if (閾値1.ContainsKey(str2))
                         {
                             str2 = list[2].ToString();
-                            str3 = list[1].ToString();
+                            下限 = list[1].ToString();
                         }else{
                            str2 = "";
-                           str3 = "";
+                           下限 = "";
                         }
                     }
                     else
                     {
                         if (閾値以下1.ContainsKey(str2))
                         {
-                            str3 = list[1].ToString();
+                            下限 = list[1].ToString();
                             str2 = list[2].ToString();
                         }else{
                            str2 = "";
-                           str3 = "";
+                           下限 = "";
                         }
                     }
                 }
@@ -522,7 +522,7 @@ namespace ZenviTra
                 // because an integral double prints without a decimal part, e.g. 3.0 gives "3";
                 // any other text falls to the default label. Each switch replaces the upper bound
                 // with a label and clears the lower, so a coded item shows " ～ label".
-                if ((((str4 == "尿糖") || (str4 == "尿潜血")) || (str4 == "尿蛋白")))
+                if ((((ルール名 == "尿糖") || (ルール名 == "尿潜血")) || (ルール名 == "尿蛋白")))
                 {
                     switch (str2)
                     {
@@ -550,9 +550,9 @@ namespace ZenviTra
                             str2 = "(－)";
                             break;
                     }
-                    str3 = "";
+                    下限 = "";
                 }
-                if ((str4 == "眼底Ｈ") || (str4 == "眼底Ｓ"))
+                if ((ルール名 == "眼底Ｈ") || (ルール名 == "眼底Ｓ"))
                 {
                     switch (str2)
                     {
@@ -580,9 +580,9 @@ namespace ZenviTra
                             str2 = "0";
                             break;
                     }
-                    str3 = "";
+                    下限 = "";
                 }
-                if (str4 == "眼底ＫＷ分類")
+                if (ルール名 == "眼底ＫＷ分類")
                 {
                     switch (str2)
                     {
@@ -614,9 +614,9 @@ namespace ZenviTra
                             str2 = "0";
                             break;
                     }
-                    str3 = "";
+                    下限 = "";
                 }
-                if (str4 == "階層化判定")
+                if (ルール名 == "階層化判定")
                 {
                     switch (str2)
                     {
@@ -640,9 +640,9 @@ namespace ZenviTra
                             str2 = "情報提供";
                             break;
                     }
-                    str3 = "";
+                    下限 = "";
                 }
-                if (str4 == "メタボリック判定")
+                if (ルール名 == "メタボリック判定")
                 {
                     switch (str2)
                     {
@@ -666,9 +666,9 @@ namespace ZenviTra
                             str2 = "非該当";
                             break;
                     }
-                    str3 = "";
+                    下限 = "";
                 }
-                if (str4 == "血圧分類")
+                if (ルール名 == "血圧分類")
                 {
                     switch (str2)
                     {
@@ -703,9 +703,9 @@ namespace ZenviTra
                             str2 = "至適血圧";
                             break;
                     }
-                    str3 = "";
+                    下限 = "";
                 }
-                if (str4 == "収縮期血圧分類")
+                if (ルール名 == "収縮期血圧分類")
                 {
                     switch (str2)
                     {
@@ -724,9 +724,9 @@ namespace ZenviTra
                             str2 = "非該当";
                             break;
                     }
-                    str3 = "";
+                    下限 = "";
                 }
-                if (str4 == "脳心血管リスク層")
+                if (ルール名 == "脳心血管リスク層")
                 {
                     switch (str2)
                     {
@@ -746,9 +746,9 @@ namespace ZenviTra
                             str2 = "リスク第一層";
                             break;
                     }
-                    str3 = "";
+                    下限 = "";
                 }
-                if (str4 == "脳心血管リスク判定")
+                if (ルール名 == "脳心血管リスク判定")
                 {
                     switch (str2)
                     {
@@ -771,10 +771,10 @@ namespace ZenviTra
                             str2 = "高リスク";
                             break;
                     }
-                    str3 = "";
+                    下限 = "";
                 }
                 list2.Add(str2);
-                list2.Add(str3);
+                list2.Add(下限);
             }
 
             // list2 holds two strings per rule, upper bound first and lower bound second. Two
@@ -782,15 +782,15 @@ namespace ZenviTra
             // separate lines, in the order Get閾値 built them.
             if (list2.Count == 2)
             {
-                str = list2[1].ToString() + " ～ " + list2[0].ToString();
+                閾値文字列 = list2[1].ToString() + " ～ " + list2[0].ToString();
             }
             else if (list2.Count == 4)
             {
-                str = "男 " + list2[1].ToString() + " ～ " + list2[0].ToString();
-                str += System.Environment.NewLine;
-                str += "女 " + list2[3].ToString() + " ～ " + list2[2].ToString();
+                閾値文字列 = "男 " + list2[1].ToString() + " ～ " + list2[0].ToString();
+                閾値文字列 += System.Environment.NewLine;
+                閾値文字列 += "女 " + list2[3].ToString() + " ～ " + list2[2].ToString();
             }
-            return str;
+            return 閾値文字列;
         }
 
         /// <summary>
