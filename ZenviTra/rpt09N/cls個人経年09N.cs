@@ -573,25 +573,25 @@ namespace ZenviTra
 
         string getDefaultBaseString(string itemName)
         {
-            string str = judge危険因子.Get閾値(itemName);
+            string 基準値テキスト = judge危険因子.Get閾値(itemName);
 
             if (String.Equals(itemName, EYEITEM1_NAME))
             {
-                str = "H" + str.Replace(" ～ ", "");
+                基準値テキスト = "H" + 基準値テキスト.Replace(" ～ ", "");
             }
             else if (String.Equals(itemName, EYEITEM2_NAME))
             {
-                str = "S" + str.Replace(" ～ ", "");
+                基準値テキスト = "S" + 基準値テキスト.Replace(" ～ ", "");
             }
             else if (String.Equals(itemName, EYEITEM3_NAME))
             {
-                str = str.Replace(" ～ ", "");
+                基準値テキスト = 基準値テキスト.Replace(" ～ ", "");
             }
-            else if (String.Equals(itemName, CARDIOITEM_NAME) && String.IsNullOrEmpty(str) )
+            else if (String.Equals(itemName, CARDIOITEM_NAME) && String.IsNullOrEmpty(基準値テキスト) )
             {
-                str = "異常なし";
+                基準値テキスト = "異常なし";
             }
-            return str;
+            return 基準値テキスト;
         }
         //2013.02.05 ins 経年一覧表の心電図所見と眼底取得処理
         private void 心電図眼底経年情報取得(string 健診データ番号, string 健診日時)
