@@ -24,8 +24,7 @@ namespace ZenviTra
 			}
 			else
 			{
-				Object pdata1 = pvalue;
-				return float.Parse(pdata1.ToString());
+				return float.Parse(pvalue.ToString());
 			}
 		}
 
@@ -38,8 +37,7 @@ namespace ZenviTra
 			}
 			else
 			{
-				Object pdata1 = pvalue;
-				return int.Parse(pdata1.ToString());
+				return int.Parse(pvalue.ToString());
 			}
 		}
 

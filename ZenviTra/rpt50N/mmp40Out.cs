@@ -24,9 +24,8 @@ public class mmp40列名
 
     public mmp40列名(string pvalue)
     {
-        string str = pvalue;
         char[] delimiterChars = { ',' };
-        string[] part = str.Split(delimiterChars);
+        string[] part = pvalue.Split(delimiterChars);
 
         // Only a line of exactly four comma-separated parts sets the fields; any other count
         // leaves them null or zero. Example: "Name,col1,3,1" gives type 3 and effect 1.

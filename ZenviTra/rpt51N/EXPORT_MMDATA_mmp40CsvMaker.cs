@@ -37,8 +37,7 @@ public class mmp40列名
 
     public mmp40列名(string pvalue)
     {
-        string savall = pvalue;
-        string[] sepStr = savall.Split(',');
+        string[] sepStr = pvalue.Split(',');
 
         // With any count other than four fields every member stays null or 0 without an error; a
         // non-numeric type or effect throws FormatException.

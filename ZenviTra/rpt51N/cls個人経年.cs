@@ -58,11 +58,9 @@ namespace ZenviTra {
         /// </summary>
         /// <returns></returns>
         private string 検索対象() {
-            string s_Table = "";
             // The group number is zero-padded to three digits, e.g. "7" gives mm40_d007_共通_v; a
             // non-numeric value throws FormatException.
-            s_Table = " mm40_d" + string.Format("{0:000}", Convert.ToInt32(団体番号)) + "_共通_v";
-            return s_Table;
+            return " mm40_d" + string.Format("{0:000}", Convert.ToInt32(団体番号)) + "_共通_v";
         }
     }
     

@@ -217,11 +217,7 @@ namespace ZenviTra
 
         private string 検索対象()
         {
-            string result = "";
-
-            result = result + " mm40_d" + string.Format("{0:000}", Convert.ToInt32(団体番号)) + "_共通_v";
-
-            return result;
+            return " mm40_d" + string.Format("{0:000}", Convert.ToInt32(団体番号)) + "_共通_v";
         }
 
         private string 検索対象糖負荷()
