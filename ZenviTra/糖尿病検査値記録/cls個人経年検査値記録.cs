@@ -156,7 +156,7 @@ namespace ZenviTra
 
                             if (!markerData.ContainsKey(columnname))
                             {
-                                if (dr.GetName(i).ToString() == "検査日")
+                                if (dr.GetName(i) == "検査日")
                                 {
                                     stvalue = clsFunc.get和暦h(dr.GetDateTime(i).ToString("yyyy/MM/dd"), "gyy.M.d");
                                 }
@@ -165,7 +165,7 @@ namespace ZenviTra
                                     stvalue = clsFunc.sqlCstr(dr[i]);
                                 }
 
-                                markerData.Add(dr.GetName(i).ToString(), stvalue);
+                                markerData.Add(dr.GetName(i), stvalue);
                             }
                         }
 
