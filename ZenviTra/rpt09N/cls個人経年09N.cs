@@ -19,7 +19,7 @@ namespace ZenviTra
         private bool is治療中 = false;
         private cls危険因子判別 judge危険因子;
 
-        //他クラスから読み込ませるプロパティ(20110817障害番号603修正；プロパティ忘れを追加)
+        //他クラスから読み込ませるプロパティ
         public bool 治療中
         {
             get
