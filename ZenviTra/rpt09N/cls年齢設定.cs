@@ -28,7 +28,7 @@ namespace ZenviTra
         /// </summary>
         public int get年齢設定(string strGid)
         {
-            int cm_ret = 1;
+            int cm_ret = g_年度末年齢;
 
             //ユーザSQL文章作成
             StringBuilder sb = null;
