@@ -248,9 +248,7 @@ namespace ZenviTra
         /// <returns></returns>
         public static string egfr変換(string pvalue)
         {
-            string ret = "";
-            ret = pvalue;
-            return ret;
+            return pvalue;
         }
         /// <summary>
         /// メタボリックシンドローム変換
@@ -291,9 +289,7 @@ namespace ZenviTra
         /// <returns></returns>
         public static string 変換45(string pvalue,int pnumber)
         {
-            string ret = "";
-            ret = pvalue;
-            return ret;
+            return pvalue;
         }
     }
 }

@@ -19,7 +19,7 @@ namespace ZenviTra
         private bool is治療中 = false;
         private cls危険因子判別 judge危険因子;
 
-        //他クラスから読み込ませるプロパティ(20110817障害番号603修正；プロパティ忘れを追加)
+        //他クラスから読み込ませるプロパティ
         public bool 治療中
         {
             get
@@ -426,9 +426,7 @@ namespace ZenviTra
         //2011.09.13 SQL Server Viewから指定団体の健診共通vw参照する
         private string 検索対象()
         {   
-            string ret = "";
-            ret += " mm40_d" + String.Format("{0:000}", Convert.ToInt32(this.団体番号)) + "_共通_v";
-            return ret;
+            return " mm40_d" + String.Format("{0:000}", Convert.ToInt32(this.団体番号)) + "_共通_v";
          }
         #endregion
 
@@ -575,27 +573,25 @@ namespace ZenviTra
 
         string getDefaultBaseString(string itemName)
         {
-            string ret = "";
-            string str = judge危険因子.Get閾値(itemName);
+            string 基準値テキスト = judge危険因子.Get閾値(itemName);
 
             if (String.Equals(itemName, EYEITEM1_NAME))
             {
-                str = "H" + str.Replace(" ～ ", "");
+                基準値テキスト = "H" + 基準値テキスト.Replace(" ～ ", "");
             }
             else if (String.Equals(itemName, EYEITEM2_NAME))
             {
-                str = "S" + str.Replace(" ～ ", "");
+                基準値テキスト = "S" + 基準値テキスト.Replace(" ～ ", "");
             }
             else if (String.Equals(itemName, EYEITEM3_NAME))
             {
-                str = str.Replace(" ～ ", "");
+                基準値テキスト = 基準値テキスト.Replace(" ～ ", "");
             }
-            else if (String.Equals(itemName, CARDIOITEM_NAME) && String.IsNullOrEmpty(str) )
+            else if (String.Equals(itemName, CARDIOITEM_NAME) && String.IsNullOrEmpty(基準値テキスト) )
             {
-                str = "異常なし";
+                基準値テキスト = "異常なし";
             }
-            ret = str;
-            return ret;
+            return 基準値テキスト;
         }
         //2013.02.05 ins 経年一覧表の心電図所見と眼底取得処理
         private void 心電図眼底経年情報取得(string 健診データ番号, string 健診日時)

@@ -156,7 +156,7 @@ namespace ZenviTra
 
                             if (!markerData.ContainsKey(columnname))
                             {
-                                if (dr.GetName(i).ToString() == "検査日")
+                                if (dr.GetName(i) == "検査日")
                                 {
                                     stvalue = clsFunc.get和暦h(dr.GetDateTime(i).ToString("yyyy/MM/dd"), "gyy.M.d");
                                 }
@@ -165,7 +165,7 @@ namespace ZenviTra
                                     stvalue = clsFunc.sqlCstr(dr[i]);
                                 }
 
-                                markerData.Add(dr.GetName(i).ToString(), stvalue);
+                                markerData.Add(dr.GetName(i), stvalue);
                             }
                         }
 
@@ -217,11 +217,7 @@ namespace ZenviTra
 
         private string 検索対象()
         {
-            string result = "";
-
-            result = result + " mm40_d" + string.Format("{0:000}", Convert.ToInt32(団体番号)) + "_共通_v";
-
-            return result;
+            return " mm40_d" + string.Format("{0:000}", Convert.ToInt32(団体番号)) + "_共通_v";
         }
 
         private string 検索対象糖負荷()
