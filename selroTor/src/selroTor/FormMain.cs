@@ -254,9 +254,7 @@ namespace selroTor
             List<string> lst = new List<string>();
             for (int j = 1; j <= 3; j++)
             {
-                string sql2 = sql;
-                sql2 = sql2.Replace("%yy%", j.ToString());
-                lst.Add(sql2);
+                lst.Add(sql.Replace("%yy%", j.ToString()));
             }
 
             return String.Join(", ", lst.ToArray());
@@ -277,9 +275,7 @@ namespace selroTor
             List<string> lst = new List<string>();
             for (int j = 1; j <= 3; j++)
             {
-                string sql2 = sql;
-                sql2 = sql2.Replace("%yy%", j.ToString());
-                lst.Add(sql2);
+                lst.Add(sql.Replace("%yy%", j.ToString()));
             }
 
             return String.Join(", ", lst.ToArray());
@@ -303,9 +299,7 @@ namespace selroTor
             List<string> lst = new List<string>();
             for (int j = 1; j <= 3; j++)
             {
-                string sql2 = sql;
-                sql2 = sql2.Replace("%yy%", j.ToString());
-                lst.Add(sql2);
+                lst.Add(sql.Replace("%yy%", j.ToString()));
             }
 
             return String.Join(", ", lst.ToArray());
@@ -335,9 +329,7 @@ namespace selroTor
             List<string> lst = new List<string>();
             for (int j = 1; j <= 3; j++)
             {
-                string sql2 = sql;
-                sql2 = sql2.Replace("%yy%", j.ToString());
-                lst.Add(sql2);
+                lst.Add(sql.Replace("%yy%", j.ToString()));
             }
 
             return String.Join(", ", lst.ToArray());

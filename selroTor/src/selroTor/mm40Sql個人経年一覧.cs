@@ -43,11 +43,9 @@ namespace selroTor
                     {
                         continue;
                     }
-                    string sql = sql_tmpl;
                     // Each year gets its own select, so the condition is only tested on that
                     // year's rows.
-                    sql = sql.Replace("%sql_絞り込み%", "[年度] = " + nY.ToString() + " and (" + cond + ")");
-                    sql_list絞りこみ.Add(sql);
+                    sql_list絞りこみ.Add(sql_tmpl.Replace("%sql_絞り込み%", "[年度] = " + nY.ToString() + " and (" + cond + ")"));
                 }
                 string[] sqls = new string[sql_list絞りこみ.Count];
                 sql_list絞りこみ.CopyTo(sqls);
