@@ -45,8 +45,7 @@ td.mark9	{ background-color:#ff0000; }
                 {
                     continue;
                 }
-                int w = col.Width;
-                string tag = "<col width=" + w.ToString();
+                string tag = "<col width=" + col.Width.ToString();
                 if (col.DefaultCellStyle.Alignment == DataGridViewContentAlignment.MiddleRight)
                 {
                     tag += " align=right";
