@@ -70,18 +70,18 @@ namespace selroTor
         internal string sql検索条件()
         {
             string sql階層化 = "1=1";
-            List<string> ls指導 = new List<string>();
+            List<string> ls階層化 = new List<string>();
             foreach (var item in this.checkedListBox1.CheckedItems)
             {
                 if (di階層化コード.ContainsKey((string)item))
                 {
-                    ls指導.Add("[階層化_ステップ４] = " + this.di階層化コード[(string)item].ToString());
+                    ls階層化.Add("[階層化_ステップ４] = " + this.di階層化コード[(string)item].ToString());
                 }
             }
-            if (ls指導.Count > 0)
+            if (ls階層化.Count > 0)
             {
-                string[] sql = new string[ls指導.Count];
-                ls指導.CopyTo(sql);
+                string[] sql = new string[ls階層化.Count];
+                ls階層化.CopyTo(sql);
                 sql階層化 = string.Join(" or ", sql);
             }
 
@@ -89,18 +89,18 @@ namespace selroTor
             List<string> ls保健指導 = new List<string>();
             foreach (var item in this.ckList保健指導.CheckedItems)
             {
-                string str = (string)item;
+                string str実施時点 = (string)item;
                 // Not-yet-done stages are stored as NULL, so "=" cannot match them; "is NULL" is
                 // needed.
-                if (str == "未実施")
+                if (str実施時点 == "未実施")
                 {
                     ls保健指導.Add("[保健指導_実施時点コード] is NULL");
                     continue;
                 }
 
-                if (di保健指導コード.ContainsKey(str))
+                if (di保健指導コード.ContainsKey(str実施時点))
                 {
-                    ls保健指導.Add("[保健指導_実施時点コード] = " + this.di保健指導コード[str].ToString());
+                    ls保健指導.Add("[保健指導_実施時点コード] = " + this.di保健指導コード[str実施時点].ToString());
                 }
             }
             if (ls保健指導.Count > 0)
