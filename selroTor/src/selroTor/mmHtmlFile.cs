@@ -110,9 +110,9 @@ td.mark9	{ background-color:#ff0000; }
             // CreateText writes UTF-8, which matches the charset in the header, and overwrites an
             // existing file.
             StreamWriter wr = System.IO.File.CreateText(path);
-            foreach (string str in ls)
+            foreach (string line in ls)
             {
-                wr.WriteLine(str);
+                wr.WriteLine(line);
             }
             wr.Close();
         }
