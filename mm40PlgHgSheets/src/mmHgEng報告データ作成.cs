@@ -33,21 +33,21 @@ namespace mm40PlgHgSheets {
               // The year check happens after the view is built and the workbook is opened, so a
               // missing year still leaves both in place.
               if(mm健診年度==0) { throw new ApplicationException("健診年度の指定がないため報告を作ることができません。");  }
-              string s1 = string.Format("mm.年度 = {0}", mm健診年度);
-              string s2 = "1=1";
+              string sql条件句年度 = string.Format("mm.年度 = {0}", mm健診年度);
+              string sql条件句指導機関 = "1=1";
               string sql初回面接指導機関作成 = mm40保健指導テーブル.mmSqlTable初回面接指導機関一覧_v(mmActive団体);
             // 指導機関ID selects the filter. Zero or more restricts rows to guidance whose
             // first-interview institution has that ID. -1 selects rows with no institution. Any
-            // other negative value adds no restriction, because s2 stays "1=1".
+            // other negative value adds no restriction, because sql条件句指導機関 stays "1=1".
             if (mm指導機関ID>=0) {
-                s2 = string.Format("(ms.保健指導ID  = any(select 保健指導ID from {0} where 指導機関ID = {1}))", sql初回面接指導機関作成, mm指導機関ID);
+                sql条件句指導機関 = string.Format("(ms.保健指導ID  = any(select 保健指導ID from {0} where 指導機関ID = {1}))", sql初回面接指導機関作成, mm指導機関ID);
             } else if (mm指導機関ID == FormMain.ID_なし) {
-                s2 = string.Format("(ms.保健指導ID  = any(select 保健指導ID from {0} where 指導機関ID is NULL))", sql初回面接指導機関作成);
+                sql条件句指導機関 = string.Format("(ms.保健指導ID  = any(select 保健指導ID from {0} where 指導機関ID is NULL))", sql初回面接指導機関作成);
             }
             // This condition is a raw SQL fragment and is spliced into every sheet query, and
             // every query aliases its tables as mm and ms. Renaming either alias in one query
             // breaks that sheet.
-            sqlJoken = s1 + " and " + sql条件句期間指定 + " and " +s2;
+            sqlJoken = sql条件句年度 + " and " + sql条件句期間指定 + " and " +sql条件句指導機関;
 
             xCreateSheet(engExcel, "初回", "FKBD521", mmSql保健指導報告.sql初回(this.mmActive団体, sqlJoken));
             // sql継続Ｂ builds both continuing sheets; only its first argument, "A" or "B", picks the
