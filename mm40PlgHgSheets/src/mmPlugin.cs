@@ -59,15 +59,15 @@ namespace mm40PlgHgSheets
             xActive団体 = pa.団体;
             x健診年度 = pa.健診年度;
 
-            FormMain s = new FormMain();
+            FormMain frm = new FormMain();
 
-            s.mmActivePlugin = this;
+            frm.mmActivePlugin = this;
 
             // Show is modeless, so the next line reads the form's status right after opening, not
             // when the form closes.
-            s.Show(f);
+            frm.Show(f);
 
-            xStatus = s.mmStatus;
+            xStatus = frm.mmStatus;
         }
 
         // プラグインのタイトル
@@ -105,18 +105,18 @@ namespace mm40PlgHgSheets
 
         private static string myAppTitle()
         {
-            Assembly t = Assembly.GetExecutingAssembly();
+            Assembly asm = Assembly.GetExecutingAssembly();
             AssemblyTitleAttribute wAttrTitle = (AssemblyTitleAttribute)
-                Attribute.GetCustomAttribute(t, typeof(AssemblyTitleAttribute));
+                Attribute.GetCustomAttribute(asm, typeof(AssemblyTitleAttribute));
             // This assumes the assembly carries a title attribute; without one it throws.
             return wAttrTitle.Title;
         }
 
         private static string myAppDesc()
         {
-            Assembly t = Assembly.GetExecutingAssembly();
+            Assembly asm = Assembly.GetExecutingAssembly();
             AssemblyDescriptionAttribute wAttrDesc = (AssemblyDescriptionAttribute)
-                Attribute.GetCustomAttribute(t, typeof(AssemblyDescriptionAttribute));
+                Attribute.GetCustomAttribute(asm, typeof(AssemblyDescriptionAttribute));
             return wAttrDesc.Description;
         }
 
