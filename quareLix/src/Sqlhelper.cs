@@ -307,13 +307,11 @@ namespace quareLix {
 
                 using (SqlCommand command = new SqlCommand(storedProcName, connection))
                 {
-					SqlParameter parameter;
 					
 					command.CommandType = CommandType.StoredProcedure;
 					
-					foreach (SqlParameter tempLoopVar_parameter in parameters)
+					foreach (SqlParameter parameter in parameters)
 					{
-						parameter = tempLoopVar_parameter;
 						command.Parameters.Add(parameter);
 					}
 					connection.Open();
@@ -332,13 +330,11 @@ namespace quareLix {
 
 				using (SqlCommand command = new SqlCommand(storedProcName, connection))
 				{
-					SqlParameter parameter;
 
 					command.CommandType = CommandType.StoredProcedure;
 					
-					foreach (SqlParameter tempLoopVar_parameter in parameters)
+					foreach (SqlParameter parameter in parameters)
 					{
-						parameter = tempLoopVar_parameter;
 						command.Parameters.Add(parameter);
 					}
 					
@@ -366,15 +362,13 @@ namespace quareLix {
 			
 			//コマンドを作成し、実行を準備する
 			SqlCommand command = new SqlCommand(storedProcName, connection);
-			SqlParameter parameter;
 			
 			//ストアド プロシージャであることを指定する
 			command.CommandType = CommandType.StoredProcedure;
 			
 			//プロシージャのパラメーターをストアド プロシージャのコマンドに渡す
-			foreach (SqlParameter tempLoopVar_parameter in parameters)
+			foreach (SqlParameter parameter in parameters)
 			{
-				parameter = tempLoopVar_parameter;
 				command.Parameters.Add(parameter);
 			}
 			
@@ -394,15 +388,13 @@ namespace quareLix {
 				
 				//コマンドを作成し、実行を準備する
 				SqlCommand sc = new SqlCommand(storedProcName, connection);
-				SqlParameter parameter;
 				
 				//ストアド プロシージャであることを指定する
 				sc.CommandType = CommandType.StoredProcedure;
 				
 				//プロシージャのパラメーターをストアド プロシージャのコマンドに渡す
-				foreach (SqlParameter tempLoopVar_parameter in parameters)
+				foreach (SqlParameter parameter in parameters)
 				{
-					parameter = tempLoopVar_parameter;
 					sc.Parameters.Add(parameter);
 				}
 				
