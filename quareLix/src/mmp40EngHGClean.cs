@@ -97,7 +97,7 @@ namespace quareLix {
 			string strSQL = "";
 			SqlDataReader rs;
 			ArrayList tranlist ;
-			string wdata = "";
+			string dntbl = "";
 			
 			try
 			{
@@ -107,7 +107,7 @@ namespace quareLix {
 				rs = Sqlhelper.ExecuteReader(strSQL, new SqlParameter("@dnName", dnName ?? ""));
 				if (rs.HasRows && rs.Read())
 				{
-					wdata = rs["団体_テーブル名"].ToString();
+					dntbl = rs["団体_テーブル名"].ToString();
 				}
 				rs.Close();
 
@@ -126,8 +126,8 @@ namespace quareLix {
 				strSQL += " left join %table_健診% as k on h.[健診ID] = k.[健診_健診データ番号] ";
 				strSQL += " where k.[健診_健診データ番号] is null "; 
 				strSQL += " ) ";
-				strSQL = strSQL.Replace("%table_健診%", wdata.Replace("_共通_v", "_健診データ"));
-				strSQL = strSQL.Replace("%table_保健指導C%", wdata.Replace("_共通_v", "_保健指導C"));
+				strSQL = strSQL.Replace("%table_健診%", dntbl.Replace("_共通_v", "_健診データ"));
+				strSQL = strSQL.Replace("%table_保健指導C%", dntbl.Replace("_共通_v", "_保健指導C"));
 
 				tranlist.Add(strSQL);
 
@@ -143,8 +143,8 @@ namespace quareLix {
 				strSQL += "  left join %table_保健指導C% as h on hc.[保健指導ID] = h.[ID] ";
 				strSQL += "  where h.[ID] is null ";
 				strSQL += " ) ";
-				strSQL = strSQL.Replace("%table_保健指導明細C%", wdata.Replace("_共通_v", "_保健指導明細C"));
-				strSQL = strSQL.Replace("%table_保健指導C%", wdata.Replace("_共通_v", "_保健指導C"));
+				strSQL = strSQL.Replace("%table_保健指導明細C%", dntbl.Replace("_共通_v", "_保健指導明細C"));
+				strSQL = strSQL.Replace("%table_保健指導C%", dntbl.Replace("_共通_v", "_保健指導C"));
 
 				tranlist.Add(strSQL);
 
@@ -160,8 +160,8 @@ namespace quareLix {
 				strSQL += "  left join %table_保健指導C% as h on he.[保健指導ID] = h.[ID] ";
 				strSQL += "  where h.[ID] is null ";
 				strSQL += " ) ";
-				strSQL = strSQL.Replace("%table_保健指導途中終了%", wdata.Replace("_共通_v", "_保健指導途中終了"));
-				strSQL = strSQL.Replace("%table_保健指導C%", wdata.Replace("_共通_v", "_保健指導C"));
+				strSQL = strSQL.Replace("%table_保健指導途中終了%", dntbl.Replace("_共通_v", "_保健指導途中終了"));
+				strSQL = strSQL.Replace("%table_保健指導C%", dntbl.Replace("_共通_v", "_保健指導C"));
 
 				tranlist.Add(strSQL);
 
@@ -177,8 +177,8 @@ namespace quareLix {
 				strSQL += "  left join %table_保健指導明細C% as hc on hm.[保健指導明細ID] = hc.[ID] ";
 				strSQL += "  where hc.[ID] is null ";
 				strSQL += " ) ";
-				strSQL = strSQL.Replace("%table_保健指導目標C%", wdata.Replace("_共通_v", "_保健指導目標C"));
-				strSQL = strSQL.Replace("%table_保健指導明細C%", wdata.Replace("_共通_v", "_保健指導明細C"));
+				strSQL = strSQL.Replace("%table_保健指導目標C%", dntbl.Replace("_共通_v", "_保健指導目標C"));
+				strSQL = strSQL.Replace("%table_保健指導明細C%", dntbl.Replace("_共通_v", "_保健指導明細C"));
 
 				tranlist.Add(strSQL);
 
