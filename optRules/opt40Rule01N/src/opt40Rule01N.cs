@@ -70,10 +70,10 @@ namespace optRules
                 throw new Exception(e.Message);
             }
 
-            string hoge = "";
+            string Strsql = "";
             for (int i = 0; i < arrAllSql.Count; i++)
             {
-                hoge += System.Environment.NewLine + arrAllSql[i].ToString();
+                Strsql += System.Environment.NewLine + arrAllSql[i].ToString();
             }
 
             //完了したらデータベースをコミットする
@@ -454,7 +454,7 @@ namespace optRules
         }
         private void メタボ判定ルール取得(団体別テーブル tblName)
         {
-            int intXml = 0;
+            int value = 0;
             string sql = "Select [血糖判定でＨｂＡ１ｃを使う],[内臓脂肪判定でＢＭＩを使う] From "
                 + tblName.mm_メタボ判定ルール + " ORDER BY 作成日時 DESC";
             SqlDataReader tmpReader;
@@ -475,10 +475,10 @@ namespace optRules
                 {
                     if (tmpReader.Read())
                     {
-                        intXml = clsFunc.sqlInt(tmpReader[tmpReader.GetOrdinal("血糖判定でＨｂＡ１ｃを使う")]);
-                        メタボ判定ルール.Add("血糖判定でＨｂＡ１ｃを使う", intXml); //.値は 0:使わない, 1:使う
-                        intXml = clsFunc.sqlInt(tmpReader[tmpReader.GetOrdinal("内臓脂肪判定でＢＭＩを使う")]);
-                        メタボ判定ルール.Add("内臓脂肪判定でＢＭＩを使う", intXml); //.値は 0:使わない, 1:使う
+                        value = clsFunc.sqlInt(tmpReader[tmpReader.GetOrdinal("血糖判定でＨｂＡ１ｃを使う")]);
+                        メタボ判定ルール.Add("血糖判定でＨｂＡ１ｃを使う", value); //.値は 0:使わない, 1:使う
+                        value = clsFunc.sqlInt(tmpReader[tmpReader.GetOrdinal("内臓脂肪判定でＢＭＩを使う")]);
+                        メタボ判定ルール.Add("内臓脂肪判定でＢＭＩを使う", value); //.値は 0:使わない, 1:使う
                     }
                 }
                 tmpReader.Close();

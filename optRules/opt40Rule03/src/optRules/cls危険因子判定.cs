@@ -963,7 +963,7 @@ namespace optRules
         {
             string sql = "";
             string sql2 = "";
-            string utlName = "";
+            string columnName = "";
             bool パス = false;
 
             sql = "Select Top 1 * From " + tblName.mm_危険因子判定結果;
@@ -972,9 +972,9 @@ namespace optRules
 
             for (int c = 0; c <= Sdr.FieldCount - 1; c++)
             {
-                utlName = Sdr.GetName(c);
+                columnName = Sdr.GetName(c);
 
-                if (utlName == this.MBEGIN)
+                if (columnName == this.MBEGIN)
                     パス = true;
 
                 if (パス == true)
@@ -989,7 +989,7 @@ namespace optRules
                     }
                 }
 
-                if (utlName == this.MEND)
+                if (columnName == this.MEND)
                     break;
             }
 

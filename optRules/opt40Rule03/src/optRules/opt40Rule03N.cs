@@ -45,24 +45,24 @@ namespace optRules
         public bool doJudge(団体別テーブル tblName)
         {
             //保存用クラス
-            ArrayList S = new ArrayList();
+            ArrayList arrSql = new ArrayList();
             //実行クラス
-            ArrayList T = new ArrayList();
+            ArrayList arrAllSql = new ArrayList();
 
             try
             {
-                S.Clear();
-                S = 危険因子判定(tblName);
+                arrSql.Clear();
+                arrSql = 危険因子判定(tblName);
                 // An empty statement list returns false before any SQL runs, so no transaction is
                 // opened.
-                if (S.Count == 0)
+                if (arrSql.Count == 0)
                 {
                     return false;
                 }
                 
-                for (int i = 0; i < S.Count; i++)
+                for (int i = 0; i < arrSql.Count; i++)
                 {
-                    T.Add(S[i]);
+                    arrAllSql.Add(arrSql[i]);
                 }
             }
             catch (Exception ex)
@@ -72,10 +72,10 @@ namespace optRules
                 throw new Exception(ex.Message);
             }
 
-            string tmp = "";
-            for (int i = 0; i < T.Count; i++)
+            string Strsql = "";
+            for (int i = 0; i < arrAllSql.Count; i++)
             {
-                tmp = tmp + Environment.NewLine + T[i].ToString();
+                Strsql = Strsql + Environment.NewLine + arrAllSql[i].ToString();
             }
 
 
@@ -85,7 +85,7 @@ namespace optRules
             {
                 // All statements are passed at once so they run in one transaction via
                 // ExecuteSqlTransaction4Judge.
-                ExecuteSqlTransaction4Judge(T);
+                ExecuteSqlTransaction4Judge(arrAllSql);
 
             }
             catch (Exception ex)
@@ -102,8 +102,8 @@ namespace optRules
         {
             ArrayList retList = new ArrayList();
 
-            cls危険因子判定 CS = new cls危険因子判定(tblName);
-            retList = CS.判定処理(tblName);
+            cls危険因子判定 危険因子 = new cls危険因子判定(tblName);
+            retList = 危険因子.判定処理(tblName);
 
             return retList;
         }
