@@ -95,7 +95,6 @@ namespace optRules
         {
             //BMI使用はこの辺で判定・・・かっこ悪いんだけどなー
             clsメタボリック判定 メタボ = null;
-            ArrayList sql = null;
 
             //メタボ判定
             メタボ = new clsメタボリック判定(tblName);
@@ -103,8 +102,7 @@ namespace optRules
             メタボ.判定条件_BMI使う = 判定ルール.isメタボ_ＢＭＩ使用();
             メタボ.判定条件_HbA1c使う = 判定ルール.isメタボ_ＨｂＡ１ｃ使用();
 
-            sql = メタボ.判定処理(tblName);
-            return sql;
+            return メタボ.判定処理(tblName);
         }
 
         /// <summary>

@@ -94,15 +94,12 @@ namespace optRules
         private ArrayList 階層化判定(団体別テーブル tblName)
         {
             cls階層化判定 階層化 = null;
-            ArrayList al = null;
 
             階層化 = new cls階層化判定(tblName);
             階層化.空腹血糖優先 = 判定ルール.is階層化_空腹時血糖優先();
             階層化.治療中 = 判定ルール.is階層化_治療中();
             階層化.前期高齢者 = 判定ルール.is階層化_前期高齢者();
-            al = 階層化.判定処理(tblName);
-
-            return al;
+            return 階層化.判定処理(tblName);
         }
 
 

@@ -1080,9 +1080,7 @@ namespace optRules
             }
             else
             {
-                System.Exception tmpException = new Exception("危険因子の判定にエラーが発生しました。→判定ルールの設定を確認してください。（" + pfield + "）");
-
-                throw tmpException;
+                throw new Exception("危険因子の判定にエラーが発生しました。→判定ルールの設定を確認してください。（" + pfield + "）");
             }
             return sql;
         }
@@ -1124,9 +1122,7 @@ namespace optRules
             }
             else
             {
-                System.Exception tmpException = new Exception("危険因子の判定にエラーが発生しました。→判定ルールの設定を確認してください。（" + pfield + "）");
-
-                throw tmpException;
+                throw new Exception("危険因子の判定にエラーが発生しました。→判定ルールの設定を確認してください。（" + pfield + "）");
             }
             return sql;
         }

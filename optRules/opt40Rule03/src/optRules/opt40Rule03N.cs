@@ -100,12 +100,8 @@ namespace optRules
         //判定ロジック
         private ArrayList 危険因子判定(団体別テーブル tblName)
         {
-            ArrayList retList = new ArrayList();
-
             cls危険因子判定 危険因子 = new cls危険因子判定(tblName);
-            retList = 危険因子.判定処理(tblName);
-
-            return retList;
+            return 危険因子.判定処理(tblName);
         }
 
         public bool doSetting(団体別テーブル tblName, int id)
