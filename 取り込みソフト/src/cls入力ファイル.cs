@@ -66,10 +66,10 @@ namespace 取り込みソフト
             string[] readArray;
             int readRows = 0;
             int readTitle = 0;
-            Hashtable checkH = new Hashtable();
-            string checkK = "";
-            int checkB = 0;
-            bool checkR = true;
+            Hashtable rowData = new Hashtable();
+            string columnTitle = "";
+            int column = 0;
+            bool result = true;
 
             csvReadResult = "";
 
@@ -109,7 +109,7 @@ namespace 取り込みソフト
                             //1行目（タイトル行）文字チェック関数へ
                             if (!judge_title())
                             {
-                                checkR = false;
+                                result = false;
                                 // This exception is not a MalformedLineException, so it leaves the
                                 // loop and the method at once.
                                 throw new Exception("タイトルチェックにエラーデータが見つかりました。" + System.Environment.NewLine + System.Environment.NewLine + csvReadResult);
@@ -117,26 +117,26 @@ namespace 取り込みソフト
                         }
                         else if (readRows <= PREVIEWROWCOUNT)
                         {
-                            checkH = new Hashtable();
-                            checkB = 0;
+                            rowData = new Hashtable();
+                            column = 0;
 
                             foreach (string value in readArray)
                             {
 
                                 // Cells beyond the title count are dropped. A row with fewer cells
                                 // than titles simply lacks those keys.
-                                if( checkB < title.Count  )
+                                if( column < title.Count  )
                                 {
-                                    checkK = title[checkB].ToString();
+                                    columnTitle = title[column].ToString();
                                     // Safe from duplicate keys because judge_title has already
                                     // rejected repeated titles.
-                                    checkH.Add(checkK, value);
+                                    rowData.Add(columnTitle, value);
                                 }
 
-                                checkB++;
+                                column++;
                             }
 
-                            data10.Add(readRows, checkH);
+                            data10.Add(readRows, rowData);
 
                         }
                         else
@@ -156,7 +156,7 @@ namespace 取り込みソフト
                         //エラー内容格納
                         csvReadResult = ex.Message;
                         //エラーフラグ
-                        checkR = false;
+                        result = false;
                     }
                 }
             }
@@ -164,7 +164,7 @@ namespace 取り込みソフト
             //データが格納されていなかったらエラー処理
             if (data10.Count == 0)
             {
-                checkR = false;
+                result = false;
                 if (string.IsNullOrEmpty(csvReadResult)) csvReadResult = "入力データはありませんでした。";
                 else csvReadResult = csvReadResult + System.Environment.NewLine + "入力データはありませんでした。";
             }
@@ -177,7 +177,7 @@ namespace 取り込みソフト
             // Counts the title row too, e.g. a title plus 3 data rows gives 4.
             mRows = readRows;
             
-            return checkR;
+            return result;
         }
 
         /// <summary>
@@ -187,67 +187,67 @@ namespace 取り込みソフト
         private bool judge_title()
         {
 
-            Hashtable checkH = new Hashtable();
-            ArrayList checkA = new ArrayList();
-            string checkS = "";
-            int checkB = 0;
-            int checkC = 0;
-            int checkD = 0;
-            bool checkR = true;
+            Hashtable seenTitles = new Hashtable();
+            ArrayList errors = new ArrayList();
+            string titleText = "";
+            int index = 0;
+            int columnNo = 0;
+            int currentColumnNo = 0;
+            bool result = true;
 
-            for (checkB = 0; checkB < title.Count; checkB++)
+            for (index = 0; index < title.Count; index++)
             {
-                checkS = title[checkB].ToString();
+                titleText = title[index].ToString();
 
-                if (string.IsNullOrEmpty(checkS))
+                if (string.IsNullOrEmpty(titleText))
                 {
-                    checkC = checkB + 1;
-                    checkA.Add(checkC.ToString() + "列目のタイトルが設定されていません。");
+                    columnNo = index + 1;
+                    errors.Add(columnNo.ToString() + "列目のタイトルが設定されていません。");
                 }
 
-                if (checkS.Contains(",") || checkS.Contains("、")  )
+                if (titleText.Contains(",") || titleText.Contains("、")  )
                 {
-                    checkC = checkB + 1;
-                    checkA.Add(checkC.ToString() + "列目のタイトルには不正文字（半角カンマ または 全角カンマ）存在します。");
+                    columnNo = index + 1;
+                    errors.Add(columnNo.ToString() + "列目のタイトルには不正文字（半角カンマ または 全角カンマ）存在します。");
                 }
 
                 // The limit is exclusive: exactly 40 characters passes, 41 fails.
-                if (checkS.Length > TITLEWIDTHLIMIT)
+                if (titleText.Length > TITLEWIDTHLIMIT)
                 {
-                    checkC = checkB + 1;
-                    checkA.Add(checkC.ToString() + "列目のタイトルが４０文字以上を設定されています。");
+                    columnNo = index + 1;
+                    errors.Add(columnNo.ToString() + "列目のタイトルが４０文字以上を設定されています。");
                 }
 
                 // Maps title to its 1-based column, so a duplicate message can name the first
                 // column that used it.
-                if (checkH.ContainsKey(checkS))
+                if (seenTitles.ContainsKey(titleText))
                 {
-                    checkC = (int)checkH[checkS];
-                    checkD = checkB + 1;
-                    checkA.Add(checkS + "（" + checkD.ToString() + "列目）:" + checkC.ToString() + "列目のタイトルと重複しています。");
+                    columnNo = (int)seenTitles[titleText];
+                    currentColumnNo = index + 1;
+                    errors.Add(titleText + "（" + currentColumnNo.ToString() + "列目）:" + columnNo.ToString() + "列目のタイトルと重複しています。");
                 }
                 else
                 {
-                    checkH.Add(checkS, checkB + 1);
+                    seenTitles.Add(titleText, index + 1);
                 }
             }
 
-            if (checkA.Count > 0)
+            if (errors.Count > 0)
             {
-                checkR = false;
+                result = false;
                 // Replaces any earlier message with the newline-joined list of title errors.
                 csvReadResult = "";
 
-                for (checkB = 0; checkB < checkA.Count; checkB++)
+                for (index = 0; index < errors.Count; index++)
                 {
-                    if (string.IsNullOrEmpty(csvReadResult)) csvReadResult = checkA[checkB].ToString();
-                    else csvReadResult = csvReadResult + System.Environment.NewLine + checkA[checkB].ToString();
+                    if (string.IsNullOrEmpty(csvReadResult)) csvReadResult = errors[index].ToString();
+                    else csvReadResult = csvReadResult + System.Environment.NewLine + errors[index].ToString();
                 }
 
             }
 
 
-            return checkR;
+            return result;
         }
 
     }
