@@ -79,8 +79,8 @@ namespace 取り込みソフト
             haspkey = new Hashtable();
             for (int i = 0; i < keyinfo.Count; i++)
             {
-                string str = keyinfo[i].ToString();
-                if (!haspkey.ContainsKey(str)) haspkey.Add(str, "");
+                string csvKeyName = keyinfo[i].ToString();
+                if (!haspkey.ContainsKey(csvKeyName)) haspkey.Add(csvKeyName, "");
             }
         }
         /// <summary>

@@ -246,11 +246,11 @@ namespace 取り込みソフト
                 string[] gkey =  groupKey.Split(KEYSEP);
                 for (int i = 0; i < gkey.Length; i++)
                 {
-                    string str = gkey[i].ToString();
-                    if (!string.IsNullOrEmpty(str))
+                    string keyName = gkey[i].ToString();
+                    if (!string.IsNullOrEmpty(keyName))
                     {
-                        ArrayKeyInfo.Add(str);
-                        HaspKeyInfo.Add(str, "");
+                        ArrayKeyInfo.Add(keyName);
+                        HaspKeyInfo.Add(keyName, "");
                         this.keySetted = true;
                     }
                 }

@@ -274,12 +274,12 @@ namespace 取り込みソフト {
 				sqlstr = "Select 行番号";
 				fieldDispName = "";
 				for (int i=0; i< arr.Count; i++) {
-					string T = arr[i].ToString();
+					string colName = arr[i].ToString();
 					// The header text joins the key names with "、" and then appends the date
 					// column, matching the value order read from each row.
-					if (string.IsNullOrEmpty(fieldDispName)) fieldDispName += T;
-					else fieldDispName = fieldDispName + "、" + T;
-					sqlstr = sqlstr + ", " + T;
+					if (string.IsNullOrEmpty(fieldDispName)) fieldDispName += colName;
+					else fieldDispName = fieldDispName + "、" + colName;
+					sqlstr = sqlstr + ", " + colName;
 				}
 				fieldDispName = fieldDispName + "、" + cls常数.実施年月日;
 				if (団体情報.取り込みタイプ){
@@ -419,11 +419,11 @@ namespace 取り込みソフト {
 			ArrayList arr = new ArrayList();
 			Hashtable has = new Hashtable();
 			for (int i =0; i< 列名管理.マップシステム一覧情報.Count; i++) {
-				string T = 列名管理.マップシステム一覧情報[i].ToString();
-				if (!has.ContainsKey(T)){
-					if (列名管理.加工情報.Hasp登録対象.ContainsKey(T)){
-						arr.Add(T);
-						has.Add(T, "");
+				string colName = 列名管理.マップシステム一覧情報[i].ToString();
+				if (!has.ContainsKey(colName)){
+					if (列名管理.加工情報.Hasp登録対象.ContainsKey(colName)){
+						arr.Add(colName);
+						has.Add(colName, "");
 					}
 				}
 			}
@@ -504,14 +504,14 @@ namespace 取り込みソフト {
 							sqlb.NotifyAfter = MINT_BULKCOUNTONETIME;
 							sqlb.DestinationTableName = 本登録.登録先テーブル;
 							for (int i=0; i< arr.Count; i++) {
-								string T = arr[i].ToString();
-								int intnum1 = 列位置管理.ソース表列順取得(T);
-								int intnum2 = 列位置管理.目的表列順取得(T);
+								string colName = arr[i].ToString();
+								int intnum1 = 列位置管理.ソース表列順取得(colName);
+								int intnum2 = 列位置管理.目的表列順取得(colName);
 								// Columns are mapped by ordinal position in the source and
 								// destination tables. A name missing from either table aborts
 								// before WriteToServer, so nothing is inserted.
 								if (intnum1 >= 0 && intnum2 >= 0) sqlb.ColumnMappings.Add(intnum1, intnum2);
-								else throw new Exception("「" + T + "」の登録マップ処理にエラーが発生しました。");
+								else throw new Exception("「" + colName + "」の登録マップ処理にエラーが発生しました。");
 							}
 							sqlb.WriteToServer(sorRow);
 						}
@@ -562,20 +562,20 @@ namespace 取り込みソフト {
 			Hashtable hasUpdateExec = new Hashtable();
 			arr = 団体情報.個人識別キー一覧;
 			for (int i=0; i< arr.Count; i++) {
-				string T = arr[i].ToString();
-				if (!hasUpdateExec.ContainsKey(T)) hasUpdateExec.Add(T, "");
+				string colName = arr[i].ToString();
+				if (!hasUpdateExec.ContainsKey(colName)) hasUpdateExec.Add(colName, "");
 			}
 			if (!hasUpdateExec.ContainsKey(cls常数.実施年月日)) hasUpdateExec.Add(cls常数.実施年月日, "");
 			setsql = "Update " + 本登録.登録先テーブル + " Set ";
 			for (int i=0; i< 列名管理.マップシステム一覧情報.Count; i++) {
-				string T = 列名管理.マップシステム一覧情報[i].ToString();
-				if (列名管理.加工情報.Hasp登録対象.ContainsKey(T)){
-					if (!hasUpdateExec.ContainsKey(T)){
+				string colName = 列名管理.マップシステム一覧情報[i].ToString();
+				if (列名管理.加工情報.Hasp登録対象.ContainsKey(colName)){
+					if (!hasUpdateExec.ContainsKey(colName)){
 						// Despite its name, whereSql holds the SET assignments.
 						if (string.IsNullOrEmpty(whereSql)) {
-							whereSql = 本登録.登録先テーブル + ".[" + T + "] = b.[" + T + "]";
+							whereSql = 本登録.登録先テーブル + ".[" + colName + "] = b.[" + colName + "]";
 						}else {
-							whereSql = whereSql + ", " + 本登録.登録先テーブル + ".[" + T + "] = b.[" + T + "]";
+							whereSql = whereSql + ", " + 本登録.登録先テーブル + ".[" + colName + "] = b.[" + colName + "]";
 						}
 					}
 				}

@@ -77,10 +77,10 @@ namespace 取り込みソフト
                 lvCsvkey.Items.Clear();
                 for (int i = 0; i < title.Count; i++)
                 {
-                    string str = title[i].ToString();
-                    if (!string.IsNullOrEmpty(str))
+                    string csvTitle = title[i].ToString();
+                    if (!string.IsNullOrEmpty(csvTitle))
                     {
-                        lvCsvkey.Items.Add(str);
+                        lvCsvkey.Items.Add(csvTitle);
                     }
                 }
             }

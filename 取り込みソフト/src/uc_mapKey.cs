@@ -1350,13 +1350,13 @@ namespace 取り込みソフト
             }
 
             Hashtable keyinfo = カテゴリ.Haspキー可能;
-            ArrayList keyooo = カテゴリ.Arrayキー可能;
+            ArrayList keyTitles = カテゴリ.Arrayキー可能;
 
             string msg2 = "";
 
-            for (int i = 0; i < keyooo.Count; i++)
+            for (int i = 0; i < keyTitles.Count; i++)
             {
-                string work = keyooo[i].ToString();
+                string work = keyTitles[i].ToString();
                 if (msg2 == "")
                     msg2 = "「" + work + "」";
                 else
