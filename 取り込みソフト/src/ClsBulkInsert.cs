@@ -248,7 +248,6 @@ namespace 取り込みソフト
 		public bool doBulkInsert()
 		{
 			insertLog = (clsInsertLog)clsMain.クラス取得(cls常数.クラス登録ログ);
-			bool ret = false;
 			string args = "";
 			string bcp_dir = "";
 
@@ -341,8 +340,7 @@ namespace 取り込みソフト
             string dt = System.DateTime.Now.ToString();
             sh.ExecuteNonQuery("Update " + temptableName + " Set " + tempFieldName + "_作成日時 = '" + dt + "', " + "処理ステータス = '0'");
             insertLog.log("作成日時、処理ステータス初期値更新処理終了");
-			ret = true;
-            return ret;
+            return true;
 		}
 
         #endregion

@@ -154,9 +154,7 @@ namespace 取り込みソフト
                     }
                     catch (SqlException se)
                     {
-                        string msg = se.Message;
-
-                        throw new Exception(msg);
+                        throw new Exception(se.Message);
                     }
                 }
             }

@@ -404,10 +404,8 @@ namespace 取り込みソフト {
 
 		#region "共通ロジック"
 		private string get_SelectSql(){
-			string S = "";
 			// Status '3' marks staged rows to be inserted as new.
-			S = "Select * From " + 本登録.仮登録テーブル + " Where 処理ステータス = '3'";
-			return S;
+			return "Select * From " + 本登録.仮登録テーブル + " Where 処理ステータス = '3'";
 		}
 
 		/// <summary>
