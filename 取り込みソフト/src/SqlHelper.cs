@@ -38,9 +38,9 @@ namespace 取り込みソフト
 
         private const string host = "localhost";
         protected static string ConnectionString_moto = @"\multimarker2010; database = multimarker ; user id = checkup; password = <password>;";
-        public string ConnectionString = "server = " + host.ToString() + ConnectionString_moto;
+        public string ConnectionString = "server = " + host + ConnectionString_moto;
 
-        public string ConnectionStringDTS = "server = " + host.ToString() + ConnectionString_moto+ ";Connect Timeout = 60";
+        public string ConnectionStringDTS = "server = " + host + ConnectionString_moto+ ";Connect Timeout = 60";
 
         //テーブルフィールド名一覧取得
         public System.Collections.ArrayList get_table_fields(string ptable)

@@ -31,7 +31,7 @@ namespace 取り込みソフト
             bool ret = true;
             if (string.IsNullOrEmpty(pvalue)) return ret;  
             double retnum;
-            bool isnum = Double.TryParse(Convert.ToString(pvalue), System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out retnum);
+            bool isnum = Double.TryParse(pvalue, System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out retnum);
             if (!isnum) return ret;
             if (retnum < _min)
             {
@@ -181,7 +181,7 @@ namespace 取り込みソフト
                 lseisu = lseisu - yshosu;
                 //this value
                 double retnum;
-                Double.TryParse(Convert.ToString(mvalue), System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out retnum);
+                Double.TryParse(mvalue, System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out retnum);
                 // Digits are counted on double.ToString output in the current culture. A minus
                 // sign counts as an integer digit, and values shown in exponent form are measured
                 // on that text.

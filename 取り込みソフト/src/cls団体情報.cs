@@ -246,7 +246,7 @@ namespace 取り込みソフト
                 string[] gkey =  groupKey.Split(KEYSEP);
                 for (int i = 0; i < gkey.Length; i++)
                 {
-                    string keyName = gkey[i].ToString();
+                    string keyName = gkey[i];
                     if (!string.IsNullOrEmpty(keyName))
                     {
                         ArrayKeyInfo.Add(keyName);
