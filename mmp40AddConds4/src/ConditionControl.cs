@@ -402,11 +402,11 @@ namespace mmp40AddConds4
                 // part-way leaves the earlier rows in place and returns false.
                 try
                 {
-                    foreach (string str in list)
+                    foreach (string rowValues in list)
                     {
                         // Setの登録
                         insertString = "insert into mm40_経年検索条件 (カテゴリ, タイトル,  列名, ＳＱＬ文, レベル, 登録区分, 列順) ";
-                        insertString = insertString + " values(" + str + ");";
+                        insertString = insertString + " values(" + rowValues + ");";
 
                         Sqlhelper.ExecuteDataSet(insertString);
                     }
@@ -473,11 +473,11 @@ namespace mmp40AddConds4
 
             try
             {
-                foreach (string str in list)
+                foreach (string rowValues in list)
                 {
                     // Setの登録
                     addString = "insert into mm40_経年検索条件 (カテゴリ, タイトル,  列名, ＳＱＬ文, レベル, 登録区分, 列順) ";
-                    addString = addString + " values(" + str + ");";
+                    addString = addString + " values(" + rowValues + ");";
 
                     Sqlhelper.ExecuteDataSet(addString);
                 }
