@@ -985,10 +985,10 @@ namespace mmp40Stl5201 {
         #region フィールド群作成
         protected override void フィールド群作成() {
 
-            RegistryKey R = Registry.LocalMachine;
-            R = R.OpenSubKey(stl5201N.regInstallPath);
-            string イメージファイル名 = ((string)R.GetValue(stl5201N.regInstall) + @"\" + stl5201N.sonomama + @"\" + stl5201N.imgFileName);
-            R.Close();
+            RegistryKey regKey = Registry.LocalMachine;
+            regKey = regKey.OpenSubKey(stl5201N.regInstallPath);
+            string イメージファイル名 = ((string)regKey.GetValue(stl5201N.regInstall) + @"\" + stl5201N.sonomama + @"\" + stl5201N.imgFileName);
+            regKey.Close();
 
             値設定("__LDL-Cフローチャート.gif__", イメージファイル名);
 
