@@ -70,10 +70,10 @@ namespace optRules
                 throw new Exception(e.Message);
             }
 
-            string hoge = "";
+            string Strsql = "";
             for (int i = 0; i < arrAllSql.Count; i++)
             {
-                hoge += System.Environment.NewLine + arrAllSql[i].ToString();
+                Strsql += System.Environment.NewLine + arrAllSql[i].ToString();
             }
 
             //完了したらデータベースをコミットする
@@ -95,7 +95,6 @@ namespace optRules
         {
             //BMI使用はこの辺で判定・・・かっこ悪いんだけどなー
             clsメタボリック判定 メタボ = null;
-            ArrayList sql = null;
 
             //メタボ判定
             メタボ = new clsメタボリック判定(tblName);
@@ -103,8 +102,7 @@ namespace optRules
             メタボ.判定条件_BMI使う = 判定ルール.isメタボ_ＢＭＩ使用();
             メタボ.判定条件_HbA1c使う = 判定ルール.isメタボ_ＨｂＡ１ｃ使用();
 
-            sql = メタボ.判定処理(tblName);
-            return sql;
+            return メタボ.判定処理(tblName);
         }
 
         /// <summary>
@@ -454,7 +452,7 @@ namespace optRules
         }
         private void メタボ判定ルール取得(団体別テーブル tblName)
         {
-            int intXml = 0;
+            int value = 0;
             string sql = "Select [血糖判定でＨｂＡ１ｃを使う],[内臓脂肪判定でＢＭＩを使う] From "
                 + tblName.mm_メタボ判定ルール + " ORDER BY 作成日時 DESC";
             SqlDataReader tmpReader;
@@ -475,10 +473,10 @@ namespace optRules
                 {
                     if (tmpReader.Read())
                     {
-                        intXml = clsFunc.sqlInt(tmpReader[tmpReader.GetOrdinal("血糖判定でＨｂＡ１ｃを使う")]);
-                        メタボ判定ルール.Add("血糖判定でＨｂＡ１ｃを使う", intXml); //.値は 0:使わない, 1:使う
-                        intXml = clsFunc.sqlInt(tmpReader[tmpReader.GetOrdinal("内臓脂肪判定でＢＭＩを使う")]);
-                        メタボ判定ルール.Add("内臓脂肪判定でＢＭＩを使う", intXml); //.値は 0:使わない, 1:使う
+                        value = clsFunc.sqlInt(tmpReader[tmpReader.GetOrdinal("血糖判定でＨｂＡ１ｃを使う")]);
+                        メタボ判定ルール.Add("血糖判定でＨｂＡ１ｃを使う", value); //.値は 0:使わない, 1:使う
+                        value = clsFunc.sqlInt(tmpReader[tmpReader.GetOrdinal("内臓脂肪判定でＢＭＩを使う")]);
+                        メタボ判定ルール.Add("内臓脂肪判定でＢＭＩを使う", value); //.値は 0:使わない, 1:使う
                     }
                 }
                 tmpReader.Close();

@@ -963,7 +963,7 @@ namespace optRules
         {
             string sql = "";
             string sql2 = "";
-            string utlName = "";
+            string columnName = "";
             bool パス = false;
 
             sql = "Select Top 1 * From " + tblName.mm_危険因子判定結果;
@@ -972,9 +972,9 @@ namespace optRules
 
             for (int c = 0; c <= Sdr.FieldCount - 1; c++)
             {
-                utlName = Sdr.GetName(c);
+                columnName = Sdr.GetName(c);
 
-                if (utlName == this.MBEGIN)
+                if (columnName == this.MBEGIN)
                     パス = true;
 
                 if (パス == true)
@@ -989,7 +989,7 @@ namespace optRules
                     }
                 }
 
-                if (utlName == this.MEND)
+                if (columnName == this.MEND)
                     break;
             }
 
@@ -1080,9 +1080,7 @@ namespace optRules
             }
             else
             {
-                System.Exception tmpException = new Exception("危険因子の判定にエラーが発生しました。→判定ルールの設定を確認してください。（" + pfield + "）");
-
-                throw tmpException;
+                throw new Exception("危険因子の判定にエラーが発生しました。→判定ルールの設定を確認してください。（" + pfield + "）");
             }
             return sql;
         }
@@ -1124,9 +1122,7 @@ namespace optRules
             }
             else
             {
-                System.Exception tmpException = new Exception("危険因子の判定にエラーが発生しました。→判定ルールの設定を確認してください。（" + pfield + "）");
-
-                throw tmpException;
+                throw new Exception("危険因子の判定にエラーが発生しました。→判定ルールの設定を確認してください。（" + pfield + "）");
             }
             return sql;
         }
