@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The aggregate tables mmp40Stl: A1 高血圧フローチャート and A2 LDL-Cフローチャート on
+    /// The aggregate tables mmp40Stl: 高血圧フローチャート and LDL-Cフローチャート on
     /// organisation 1's judged check-ups of 2024 (HTML, Excel, the link conditions), and the expression
     /// and 編集 rules their fields rest on.
     /// </summary>
@@ -77,9 +77,9 @@ namespace Tests
             return (Dictionary<string, stlField>)typeof(stlSuper).GetField("フィールド定義情報", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(s);
         }
 
-        // A1: counts and percentages of the blood-pressure chart match the judged data; a count above 0 is a link.
+        // Counts and percentages of the blood-pressure chart match the judged data; a count above 0 is a link.
         [Fact]
-        public void A1_高血圧フローチャートの人数と率がデータと合う()
+        public void 高血圧フローチャートの人数と率がデータと合う()
         {
             var 行 = 受診者();
             int 実施 = 行.Count(r => 数(r, "血圧_分類コード") > 0);
@@ -105,9 +105,9 @@ namespace Tests
             Assert.Equal(計Ⅲ度 > 0, html.Contains("name=\"__計_Ⅲ度高血圧__\""));
         }
 
-        // A2: the LDL-C chart, by the LDL value and the treatment columns.
+        // The LDL-C chart, by the LDL value and the treatment columns.
         [Fact]
-        public void A2_LDLフローチャートの人数と率がデータと合う()
+        public void LDLフローチャートの人数と率がデータと合う()
         {
             var 行 = 受診者();
             Func<DataRow, double> ldl = r => r.IsNull("ＬＤＬコレステロール") ? 0 : Convert.ToDouble(r["ＬＤＬコレステロール"]);
@@ -161,7 +161,7 @@ namespace Tests
 
         // Excel: the template opens in the Excel stand-in with every field's cell holding what the HTML shows.
         [Fact]
-        public void A1_Excel出力のセルはHTMLと同じ値になる()
+        public void 高血圧フローチャートのExcel出力のセルはHTMLと同じ値になる()
         {
             var s = 集計表<mmp40Stl5101.stl5101N>();
             var v = 表示値(s.集計結果取得());
@@ -212,7 +212,7 @@ namespace Tests
             }
         }
 
-        // The main program's window, behind the licence check that refuses A1 and A2 here (HostTests): the
+        // The main program's window, behind the licence check that refuses both tables here (HostTests): the
         // HTML is saved in the output folder, and a count's link opens the person list with exactly the persons counted.
         [Fact]
         public void 本体の集計表画面でHTMLを保存しリンクから個人一覧を開く()

@@ -58,13 +58,13 @@ namespace Tests
             return TestDb.GetDataTable(sql);
         }
 
-        #region M1–M4
+        #region 本体の画面
 
-        // M1: the organisations of mm40_団体 are offered, the first is chosen with its newest year,
+        // The organisations of mm40_団体 are offered, the first is chosen with its newest year,
         // and choosing a year sets the fiscal year the host hands on; an organisation without
         // check-ups (20) has no year and its summary shows nothing.
         [Fact]
-        public void M1_団体と健診年度を選ぶ()
+        public void 団体と健診年度を選ぶ()
         {
             TestDb.CreateOrganisation(20);
             起動();
@@ -87,10 +87,10 @@ namespace Tests
             Assert.DoesNotContain(部品<Control>(form, "uc階層化集計1").Controls.OfType<LinkLabel>(), l => l.Visible);
         }
 
-        // M2: the plug-ins of 拡張機能 are listed with origin, description and licence state; a file
+        // The plug-ins of 拡張機能 are listed with origin, description and licence state; a file
         // that can't be loaded is an error entry.
         [Fact]
-        public void M2_拡張機能を一覧する()
+        public void 拡張機能を一覧する()
         {
             起動();
             string 壊れた = Path.Combine(アプリ, "拡張機能", "mm40PlgHostTest.dll");
@@ -125,10 +125,10 @@ namespace Tests
             }
         }
 
-        // M3: a paid plug-in is refused by the licence check; behind it, the host's parameters open
+        // A paid plug-in is refused by the licence check; behind it, the host's parameters open
         // its window.
         [Fact]
-        public void M3_拡張機能を実行する()
+        public void 拡張機能を実行する()
         {
             起動();
             var 有償 = 部品<ListView>(form, "LvPlugin").Items.Cast<ListViewItem>().Select(i => i.Tag).OfType<IPluginLicenced>().ToList();
@@ -147,7 +147,7 @@ namespace Tests
             }
         }
 
-        // The paid report R8 and the paid aggregate tables A1 and A2 are refused by the licence check
+        // The paid report rpt51N and both paid aggregate tables are refused by the licence check
         // as the paid plug-ins are, with the plug-in list's message.
         [Fact]
         public void 有償の帳票と集計表は実行できない()
@@ -176,10 +176,10 @@ namespace Tests
             Assert.Equal("", 部品<Label>(集計, "label出力先").Text);
         }
 
-        // M4: the summary's counts are those of the chosen year, and each count link lists exactly
+        // The summary's counts are those of the chosen year, and each count link lists exactly
         // those persons.
         [Fact]
-        public void M4_階層化集計から個人一覧を開く()
+        public void 階層化集計から個人一覧を開く()
         {
             起動();
             int yy = form.mm健診年度.Year;

@@ -14,7 +14,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 namespace Tests
 {
     /// <summary>
-    /// The plug-ins P1 (mm40PlgHgSheets, health-guidance report workbook) and P2 (selroTor, three-year evaluation
+    /// The plug-ins mm40PlgHgSheets (health-guidance report workbook) and selroTor (three-year evaluation
     /// table), opened as the host opens them (doShow with the organisation, fiscal year and parent
     /// form) on organisation 1 of the test database, behind the licence check that refuses here.
     /// </summary>
@@ -88,15 +88,15 @@ namespace Tests
             return Convert.ToString(((Excel.Range)ws.Cells[row, col]).Value2);
         }
 
-        #region P1 特定保健指導 実施報告
+        #region 特定保健指導 実施報告
 
-        Form P1開く(int 年度)
+        Form 実施報告を開く(int 年度)
         {
             return 開く(new mm40PlgHgSheets.mmPlugin(), 年度);
         }
 
         /// <summary>Chooses the institution by its text, presses 作成 and returns the five sheets by name.</summary>
-        Dictionary<string, Excel.Worksheet> P1作成(Form fm, string 指導機関 = "すべて", DateTime? 開始 = null, DateTime? 終了 = null)
+        Dictionary<string, Excel.Worksheet> 実施報告を作成(Form fm, string 指導機関 = "すべて", DateTime? 開始 = null, DateTime? 終了 = null)
         {
             ComboBox combo = 部品<ComboBox>(fm, "combo指導機関");
             combo.SelectedIndex = combo.Items.Cast<DataRowView>().ToList().FindIndex(r => (string)r["title"] == 指導機関);
@@ -129,15 +129,15 @@ namespace Tests
             return rows;
         }
 
-        // P1: the host's year, all institutions, no period: the five sheets in order, the insurer
+        // The host's year, all institutions, no period: the five sheets in order, the insurer
         // records, and each sheet's guidance records of organisation 1's 2024 check-ups (the orphan
         // guidance row, whose check-up is missing, is left out).
         [Fact]
-        public void P1_保健指導の報告５シートを作る()
+        public void 保健指導の報告５シートを作る()
         {
-            Form fm = P1開く(2024);
+            Form fm = 実施報告を開く(2024);
             Assert.Equal("サンプル健保", 部品<TextBox>(fm, "text保険者名").Text);
-            var sh = P1作成(fm);
+            var sh = 実施報告を作成(fm);
             Assert.Equal(new[] { "初回", "継続Ａ", "継続Ｂ", "中間", "最終" }, sh.Keys);
             string[] ファイルID = { "FKBD521", "FKBD522", "FKBD523", "FKBD524", "FKBD525" };
             for (int i = 0; i < 5; i++)
@@ -164,47 +164,47 @@ namespace Tests
         // The institution and the period narrow every sheet; the year combo lists only years with
         // guidance records (the orphan row gives none) and the host's year gives that year's records.
         [Fact]
-        public void P1_指導機関と期間と年度で絞り込む()
+        public void 実施報告を指導機関と期間と年度で絞り込む()
         {
-            Form fm = P1開く(2024);
+            Form fm = 実施報告を開く(2024);
             ComboBox 年度 = 部品<ComboBox>(fm, "combo健診年度");
             Assert.Equal(new[] { 2024, 2023 }, 年度.Items.Cast<DataRowView>().Select(r => (int)r["年度"]));
 
             // First interviews were all made by the insurer's own staff (no institution).
-            var sh = P1作成(fm, "サンプル保健指導センター");
+            var sh = 実施報告を作成(fm, "サンプル保健指導センター");
             Assert.Equal(new[] { "2", "1310000001", "サンプル保健指導センター" }, new[] { 1, 2, 3 }.Select(c => セル(sh["初回"], 4, c)));
             Assert.All(sh.Values, ws => Assert.Empty(明細(ws, "氏名")));
-            sh = P1作成(fm, "指導機関なし（医療保険者）");
+            sh = 実施報告を作成(fm, "指導機関なし（医療保険者）");
             Assert.Equal(2, 明細(sh["初回"], "氏名").Count);
 
-            sh = P1作成(fm, "すべて", new DateTime(2024, 8, 1), new DateTime(2024, 8, 31));
+            sh = 実施報告を作成(fm, "すべて", new DateTime(2024, 8, 1), new DateTime(2024, 8, 31));
             Assert.Empty(明細(sh["初回"], "氏名"));
             Assert.Equal(new[] { "2024/08/10", "2024/08/25" }, 明細(sh["継続Ａ"], "支援の実施日付"));
             Assert.Empty(明細(sh["継続Ｂ"], "支援の実施日付"));
 
             // The host's year is chosen at the start.
-            fm = P1開く(2023);
+            fm = 実施報告を開く(2023);
             Assert.Equal(2023, 部品<ComboBox>(fm, "combo健診年度").SelectedValue);
-            sh = P1作成(fm);
+            sh = 実施報告を作成(fm);
             Assert.Equal(new[] { "鈴木 一郎|2023/08/01" }, 明細(sh["初回"], "氏名", "面接の実施日付"));
             Assert.Equal(new[] { "鈴木 一郎|2024/02/01|3|1|" }, 明細(sh["最終"], "氏名", "評価の実施日付", "評価の支援形態又は確認方法", "評価ができない場合の確認回数", "実施上の実施回数"));
 
             // A host's year with check-ups but no guidance records (2022) is not listed: the combo
             // keeps its newest year, usable, and 作成 makes that year.
-            fm = P1開く(2022);
+            fm = 実施報告を開く(2022);
             年度 = 部品<ComboBox>(fm, "combo健診年度");
             Assert.True(年度.Enabled);
             Assert.Equal(2024, 年度.SelectedValue);
-            Assert.Equal(new[] { "山田 太郎|2024/07/10", "小林 大輔|2024/09/20" }, 明細(P1作成(fm)["初回"], "氏名", "面接の実施日付"));
+            Assert.Equal(new[] { "山田 太郎|2024/07/10", "小林 大輔|2024/09/20" }, 明細(実施報告を作成(fm)["初回"], "氏名", "面接の実施日付"));
         }
 
         #endregion
 
-        #region P2 評価表（３年経年）
+        #region 評価表（３年経年）
 
         DataGridView grid;
 
-        Form P2開く(int 年度)
+        Form 評価表を開く(int 年度)
         {
             Form fm = 開く(new selroTor.mmPlugin(), 年度);
             grid = 部品<DataGridView>(fm, "dataGridView1");
@@ -216,14 +216,14 @@ namespace Tests
             return grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["個人番号"].Value == 個人番号);
         }
 
-        // P2: one row per person with a check-up in the three years up to the host's year, the
+        // One row per person with a check-up in the three years up to the host's year, the
         // values of each year, and the cells of grades 4 and above in the grades' colours.
         [Fact]
-        public void P2_３年経年の評価表を判定値の色で表示する()
+        public void 評価表を３年経年で判定値の色で表示する()
         {
             foreach (int 年度 in new[] { 2023, 2024 })
             {
-                Form fm = P2開く(年度);
+                Form fm = 評価表を開く(年度);
                 Assert.Equal(年度.ToString(), 部品<Label>(fm, "label健診年度").Text);
                 Assert.Equal(TestDb.ExecuteScalar("select count(distinct 個人番号) from mm40_d001_健診データ where 年度 between @y - 2 and @y",
                     new System.Data.SqlClient.SqlParameter("@y", 年度)) + "件", 部品<Label>(fm, "label件数").Text);
@@ -255,9 +255,9 @@ namespace Tests
         // the persons who match them that year; the reused form keeps its checks, and the
         // evaluation year can be changed there.
         [Fact]
-        public void P2_絞り込み条件を変えて表示し直す()
+        public void 評価表の絞り込み条件を変えて表示し直す()
         {
-            Form fm = P2開く(2024);
+            Form fm = 評価表を開く(2024);
             絞り込み(fm, f =>
             {
                 Assert.Equal("2024年度", 部品<Label>(f, "label年度3").Text);
@@ -302,9 +302,9 @@ namespace Tests
 
         // The mini table: the selected person's three years item by item, coloured by grade.
         [Fact]
-        public void P2_選んだ人のミニ経年表を表示する()
+        public void 評価表で選んだ人のミニ経年表を表示する()
         {
-            Form fm = P2開く(2024);
+            Form fm = 評価表を開く(2024);
             grid.CurrentCell = 行("1007").Cells["名前"];
             部品<CheckBox>(fm, "ckShow経年表").Checked = true;
             Assert.False(部品<SplitContainer>(fm, "splitContainer1").Panel2Collapsed);
@@ -330,9 +330,9 @@ namespace Tests
 
         // Excel export: the grid's visible columns and rows in the Excel stand-in.
         [Fact]
-        public void P2_評価表をエクセルに出力する()
+        public void 評価表をエクセルに出力する()
         {
-            Form fm = P2開く(2024);
+            Form fm = 評価表を開く(2024);
             部品<Button>(fm, "btExcel").PerformClick();
             var ws = (Excel.Worksheet)表示中のブック().Worksheets[1];
             Assert.Equal("評価表（3年経年）", セル(ws, 1, 1));
@@ -351,9 +351,9 @@ namespace Tests
 
         // 詳細: the selected person's check-up record opens in the main program's detail screen.
         [Fact]
-        public void P2_選んだ人の詳細を開く()
+        public void 評価表で選んだ人の詳細を開く()
         {
-            Form fm = P2開く(2024);
+            Form fm = 評価表を開く(2024);
             grid.CurrentCell = 行("1003").Cells["名前"];
             部品<Button>(fm, "btShowRz").PerformClick();
             Form 詳細 = Application.OpenForms.Cast<Form>().Last();

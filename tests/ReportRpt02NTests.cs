@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// R1 生活習慣病予防のための構造図 (rpt02N of the report library ZenviTra), run from the main program's
+    /// rpt02N 生活習慣病予防のための構造図 of the report library ZenviTra, run from the main program's
     /// report window and directly, on organisation 7 of the test database (its own examinees).
     /// </summary>
     public class ReportRpt02NTests : IDisposable
@@ -60,7 +60,7 @@ GO");
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
         }
 
-        static ZenviTra.rpt02N R1(string 印刷対象, string 開始, string 終了, int 年度 = 2024)
+        static ZenviTra.rpt02N 構造図(string 印刷対象, string 開始, string 終了, int 年度 = 2024)
         {
             ZenviTra.rpt02N r = new ZenviTra.rpt02N();
             r.ホスト = ".";
@@ -92,7 +92,7 @@ GO");
         }
 
         [Fact]
-        public void 帳票出力画面でR1は年度の受診者ごとに1ページ_1行と範囲はその行だけ()
+        public void 帳票出力画面で構造図は年度の受診者ごとに1ページ_1行と範囲はその行だけ()
         {
             mm40app.frm帳票出力.帳票フォルダ = 帳票;
             mm団体 dn = mm団体.doLoad一覧().Single(x => x.番号 == 団体);
@@ -120,9 +120,9 @@ GO");
         }
 
         [Fact]
-        public void R1は値と基準値と判定の色と治療中の印をデータベースから出す()
+        public void 構造図は値と基準値と判定の色と治療中の印をデータベースから出す()
         {
-            var pages = R1("2", "1", "2").Document.Pages;
+            var pages = 構造図("2", "1", "2").Document.Pages;
             var 男 = pages[0];
             var 女 = pages[1];
 
@@ -159,13 +159,13 @@ GO");
         }
 
         [Fact]
-        public void R1の年齢は帳票共通設定で年度末か健診日()
+        public void 構造図の年齢は帳票共通設定で年度末か健診日()
         {
-            Assert.Equal("60", 文字(R1("1", "1", "1").Document.Pages[0], "Fld_個人_年齢"));
+            Assert.Equal("60", 文字(構造図("1", "1", "1").Document.Pages[0], "Fld_個人_年齢"));
             TestDb.ExecuteNonQuery("UPDATE mm40_帳票共通設定 SET 年齢設定 = 2 WHERE 団体番号 = 7");
             try
             {
-                Assert.Equal("59", 文字(R1("1", "1", "1").Document.Pages[0], "Fld_個人_年齢"));
+                Assert.Equal("59", 文字(構造図("1", "1", "1").Document.Pages[0], "Fld_個人_年齢"));
             }
             finally
             {
@@ -174,9 +174,9 @@ GO");
         }
 
         [Fact]
-        public void R1はデータが無ければ知らせる()
+        public void 構造図はデータが無ければ知らせる()
         {
-            Exception ex = Assert.ThrowsAny<Exception>(() => R1("0", "1", "1", 1999));
+            Exception ex = Assert.ThrowsAny<Exception>(() => 構造図("0", "1", "1", 1999));
             Assert.Equal("データがありませんでした。", ex.Message);
         }
     }

@@ -10,7 +10,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Reports R2 (rpt03N, ７５ｇ糖負荷検査) and R3 (rpt07N, 慢性腎臓病（ＣＫＤ）の予防のために) of the report library,
+    /// Reports rpt03N (７５ｇ糖負荷検査) and rpt07N (慢性腎臓病（ＣＫＤ）の予防のために) of the report library,
     /// made and run as the main program's report window does: one page per examinee of the year, the values
     /// worked out from the database, and the rules the pages rest on.
     /// </summary>
@@ -47,7 +47,7 @@ namespace Tests
         }
 
         [Fact]
-        public void R2_受診者ごとに1頁_糖負荷の値と指数とグラフ()
+        public void rpt03N_受診者ごとに1頁_糖負荷の値と指数とグラフ()
         {
             DataTable dt = 受診者2024();
             ActiveReport3 rpt = 実行("rpt03N", 1, 条件2024);
@@ -87,7 +87,7 @@ namespace Tests
         }
 
         [Fact]
-        public void R2_血糖の区分と指数の基準に色_欠けた血糖ではIIを出さない()
+        public void rpt03N_血糖の区分と指数の基準に色_欠けた血糖ではIIを出さない()
         {
             DataTable dt = 受診者2024();
             ActiveReport3 rpt = 実行("rpt03N", 1, 条件2024);
@@ -133,7 +133,7 @@ namespace Tests
         }
 
         [Fact]
-        public void R3_受診者ごとに1頁_eGFRを病期の目盛りに置く()
+        public void rpt07N_受診者ごとに1頁_eGFRを病期の目盛りに置く()
         {
             DataTable dt = 受診者2024();
             ActiveReport3 rpt = 実行("rpt07N", 1, 条件2024);
@@ -159,7 +159,7 @@ namespace Tests
         }
 
         [Fact]
-        public void R3_糖負荷は当年がなければ5年以内の過去から()
+        public void rpt07N_糖負荷は当年がなければ5年以内の過去から()
         {
             DataTable dt = 受診者2024();
             ActiveReport3 rpt = 実行("rpt07N", 1, 条件2024);
@@ -177,7 +177,7 @@ namespace Tests
         }
 
         [Fact]
-        public void R3_個人識別キーの無い団体では過去の糖負荷を探さず当年を出す()
+        public void rpt07N_個人識別キーの無い団体では過去の糖負荷を探さず当年を出す()
         {
             DataTable dt = 受診者2024();
             object 元 = TestDb.ExecuteScalar("SELECT [団体_個人識別キー] FROM mm40_団体 WHERE 団体番号 = 1");
@@ -197,7 +197,7 @@ namespace Tests
         }
 
         [Fact]
-        public void R3_小数のeGFRも目盛りの間に置く()
+        public void rpt07N_小数のeGFRも目盛りの間に置く()
         {
             const int 団体 = 79;
             TestDb.CreateOrganisation(団体);
@@ -220,7 +220,7 @@ GO");
         }
 
         [Fact]
-        public void R2R3_年齢設定2は健診日の年齢_印刷対象1は指定の1行()
+        public void 年齢設定2は健診日の年齢_印刷対象1は指定の1行()
         {
             TestDb.EnsureOrg1();
             object 元 = TestDb.ExecuteScalar("SELECT [年齢設定] FROM mm40_帳票共通設定 WHERE 団体番号 = 1");

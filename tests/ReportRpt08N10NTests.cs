@@ -11,7 +11,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// R4 通院・治療中の方が使用するeGFRの変化と他の検査記録 (rpt08N) and R6 私の腎臓を守るために (rpt10N) of the
+    /// rpt08N 通院・治療中の方が使用するeGFRの変化と他の検査記録 and rpt10N 私の腎臓を守るために of the
     /// report library ZenviTra, run from the main program's report window and directly, on organisation 811 of
     /// the test database: 8001 (male, smoker) with eleven yearly check-ups 2014-2024, 8002 (female) and 8003 (male,
     /// no eGFR) with one each in 2024.
@@ -117,7 +117,7 @@ GO");
         }
 
         [Fact]
-        public void 帳票出力画面でR4は受診者ごとに直近10回の経年とeGFRのグラフ()
+        public void 帳票出力画面でrpt08Nは受診者ごとに直近10回の経年とeGFRのグラフ()
         {
             var pages = 画面で表示("通院・治療中の方が使用するeGFRの変化と他の検査記録");
             Assert.Equal(3, pages.Count);
@@ -151,7 +151,7 @@ GO");
         }
 
         [Fact]
-        public void R4は基準を超えた値に色を付ける()
+        public void rpt08Nは基準を超えた値に色を付ける()
         {
             var p = 帳票実行<ZenviTra.rpt08N>("1").Document.Pages.Single();
             int 無 = Color.Transparent.ToArgb();
@@ -165,7 +165,7 @@ GO");
         }
 
         [Fact]
-        public void R4の年齢は帳票共通設定で_個人識別キーが無ければその回だけ()
+        public void rpt08Nの年齢は帳票共通設定で_個人識別キーが無ければその回だけ()
         {
             TestDb.ExecuteNonQuery("UPDATE mm40_帳票共通設定 SET 年齢設定 = 2 WHERE 団体番号 = 811");
             TestDb.ExecuteNonQuery("UPDATE mm40_団体 SET 団体_個人識別キー = NULL WHERE 団体番号 = 811");
@@ -185,7 +185,7 @@ GO");
         }
 
         [Fact]
-        public void 帳票出力画面でR6は受診者ごとに1枚_禁煙の印は人ごと()
+        public void 帳票出力画面でrpt10Nは受診者ごとに1枚_禁煙の印は人ごと()
         {
             var pages = 画面で表示("私の腎臓を守るために");
             Assert.Equal(new[] { "8001", "8002", "8003" }, pages.Select(x => 文字(x, "lbl_受診券整理番号")));
@@ -202,7 +202,7 @@ GO");
         }
 
         [Fact]
-        public void R6は目標値を超えた値に色と棒_身長からたんぱく質の目安()
+        public void rpt10Nは目標値を超えた値に色と棒_身長からたんぱく質の目安()
         {
             var pages = 帳票実行<ZenviTra.rpt10N>().Document.Pages;
             var p = pages[0];

@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Reports R5 (rpt09N, 健診経年結果一覧(腎)) with its item settings, and R7 (rpt50N, 経年結果一覧), made and run as the
+    /// Reports rpt09N (健診経年結果一覧(腎)) with its item settings, and rpt50N (経年結果一覧), made and run as the
     /// main program's report window does: one page per examinee, the last five check-ups side by side, oldest on the left.
     /// </summary>
     public class ReportRpt09N50NTests
@@ -80,7 +80,7 @@ namespace Tests
         }
 
         [Fact]
-        public void R5_受診者ごとに1頁_五年分の経年結果()
+        public void rpt09N_受診者ごとに1頁_五年分の経年結果()
         {
             ActiveReport3 rpt = 実行("rpt09N", 1);
             Assert.Equal("健診経年結果一覧(腎)", rpt.GetType().GetProperty("帳票名称").GetValue(rpt, null));
@@ -88,7 +88,7 @@ namespace Tests
         }
 
         [Fact]
-        public void R7_受診者ごとに1頁_五年分の経年結果()
+        public void rpt50N_受診者ごとに1頁_五年分の経年結果()
         {
             ActiveReport3 rpt = 実行("rpt50N", 1);
             Assert.Equal("経年結果一覧", rpt.GetType().GetProperty("帳票名称").GetValue(rpt, null));
@@ -106,7 +106,7 @@ namespace Tests
         }
 
         [Fact]
-        public void R5R7_危険度の色_治療中と服薬の印_空腹時と随時血糖()
+        public void 危険度の色_治療中と服薬の印_空腹時と随時血糖()
         {
             ActiveReport3 r5 = 実行("rpt09N", 1), r7 = 実行("rpt50N", 1);
             DataTable dt = 受診者2024();
@@ -127,7 +127,7 @@ namespace Tests
                         Assert.Equal(!空腹 && r["随時血糖"] != DBNull.Value, p.Controls.Any(c => c.Name == "Shape食後_" + col));
                         Assert.Equal((空腹 ? r["空腹時血糖"] : r["随時血糖"]).ToString(), 文字(p, "Fld_CU_BldSugar_" + col).Replace("治", "").Trim());
                     }
-                    // R5 marks treated blood pressure "治" (organisation 1 shows treatment); R7 prints the medication row.
+                    // rpt09N marks treated blood pressure "治" (organisation 1 shows treatment); rpt50N prints the medication row.
                     bool 血圧治療 = new[] { "服薬１_血圧", "服薬中_高血圧症", "治療中_高血圧症" }.Any(c => r[c].ToString() == "1");
                     治療中あり |= 血圧治療;
                     Assert.Equal(血圧治療, 文字(r5.Document.Pages[i], "Fld_CU_BldPressH1_" + col).StartsWith("治"));
@@ -139,7 +139,7 @@ namespace Tests
         }
 
         [Fact]
-        public void R5_項目設定で空欄１の印字を変えると次の実行に出る()
+        public void rpt09N_項目設定で空欄１の印字を変えると次の実行に出る()
         {
             const int 団体 = 1;
             DataTable 元 = TestDb.GetDataTable("SELECT * FROM mm40_経年結果一覧設定追加表示項目_腎 WHERE 団体番号 = 1 AND 項目種別 IN (6, 7)");
@@ -200,7 +200,7 @@ namespace Tests
         }
 
         [Fact]
-        public void R5_項目設定の登録で断られた欄があれば何も書かない()
+        public void rpt09N_項目設定の登録で断られた欄があれば何も書かない()
         {
             const string 読む = "SELECT * FROM mm40_経年結果一覧設定追加表示項目_腎 WHERE 団体番号 = 1 AND 項目種別 IN (6, 7) ORDER BY 項目種別";
             DataTable 元 = TestDb.GetDataTable(読む);

@@ -12,7 +12,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// R8 糖尿病予防のための構造図 (rpt51N of the report library ZenviTra) with its item settings
+    /// rpt51N 糖尿病予防のための構造図 of the report library ZenviTra with its item settings
     /// (frm項目設定表示51N and the column dialog frm列名選択51N), run from the main program's report window
     /// and directly, on organisation 51 of the test database; and the library's 糖尿病検査値記録 additions.
     /// </summary>
@@ -83,7 +83,7 @@ GO");
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
         }
 
-        static ZenviTra.rpt51N R8(string 印刷対象 = "0", int 年度 = 2024)
+        static ZenviTra.rpt51N 糖尿病構造図(string 印刷対象 = "0", int 年度 = 2024)
         {
             ZenviTra.rpt51N r = new ZenviTra.rpt51N();
             r.ホスト = ".";
@@ -198,14 +198,14 @@ GO");
         }
 
         [Fact]
-        public void 帳票出力画面でR8は年度の受診者ごとに1ページ()
+        public void 帳票出力画面で糖尿病構造図は年度の受診者ごとに1ページ()
         {
             mm団体 dn = mm団体.doLoad一覧().Single(x => x.番号 == 団体);
             mm40app.frm帳票出力 frm = new mm40app.frm帳票出力(dn, 2024);
             frm.Show();
             Application.DoEvents();
             部品<ListBox>(frm, "list帳票").SelectedItem = "糖尿病予防のための構造図";
-            // R8 is paid and its 表示 is refused here (HostTests): behind the licence check, the window makes the report and runs it.
+            // rpt51N is paid and its 表示 is refused here (HostTests): behind the licence check, the window makes the report and runs it.
             ActiveReport3 rpt = (ActiveReport3)typeof(mm40app.frm帳票出力).GetMethod("create帳票", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(frm, null);
             rpt.Run();
             var pages = rpt.Document.Pages;
@@ -220,9 +220,9 @@ GO");
         }
 
         [Fact]
-        public void R8は糖負荷からHOMA_RとIIを出し_判定の色と治療中の印を付ける()
+        public void 糖尿病構造図は糖負荷からHOMA_RとIIを出し_判定の色と治療中の印を付ける()
         {
-            var pages = R8().Document.Pages;
+            var pages = 糖尿病構造図().Document.Pages;
             var 一 = pages[0];
             var 二 = pages[1];
 
@@ -261,7 +261,7 @@ GO");
             TestDb.ExecuteNonQuery("UPDATE mm40_d051_健診データ SET 随時血糖 = NULL WHERE 健診_健診データ番号 = 5102");
             try
             {
-                pages = R8().Document.Pages;
+                pages = 糖尿病構造図().Document.Pages;
                 Assert.Equal("", 文字(pages[0], "txt_インスリン初期分泌低下ＩＩ"));
                 Assert.Equal(Color.FromArgb(255, 255, 255).ToArgb(), 値欄(pages[1], "txt_血糖").BackColor.ToArgb());
             }
@@ -273,13 +273,13 @@ GO");
         }
 
         [Fact]
-        public void R8の年齢は帳票共通設定で年度末か健診日()
+        public void 糖尿病構造図の年齢は帳票共通設定で年度末か健診日()
         {
-            Assert.Equal("60", 文字(R8("1").Document.Pages[0], "Fld_個人_年齢"));
+            Assert.Equal("60", 文字(糖尿病構造図("1").Document.Pages[0], "Fld_個人_年齢"));
             TestDb.ExecuteNonQuery("UPDATE mm40_帳票共通設定 SET 年齢設定 = 2 WHERE 団体番号 = 51");
             try
             {
-                Assert.Equal("59", 文字(R8("1").Document.Pages[0], "Fld_個人_年齢"));
+                Assert.Equal("59", 文字(糖尿病構造図("1").Document.Pages[0], "Fld_個人_年齢"));
             }
             finally
             {
@@ -288,9 +288,9 @@ GO");
         }
 
         [Fact]
-        public void R8はデータが無ければ知らせる()
+        public void 糖尿病構造図はデータが無ければ知らせる()
         {
-            Exception ex = Assert.ThrowsAny<Exception>(() => R8("0", 1999));
+            Exception ex = Assert.ThrowsAny<Exception>(() => 糖尿病構造図("0", 1999));
             Assert.Equal("データがありませんでした。", ex.Message);
         }
 
@@ -301,16 +301,16 @@ GO");
             {
                 // キャンセルでは書かない
                 項目設定("cmdCancel", 欄変更(0, f => テキスト(f, "健診番号なし")));
-                Assert.Equal("5101", 文字(R8().Document.Pages[0], "Field_CU_PersonalId"));
+                Assert.Equal("5101", 文字(糖尿病構造図().Document.Pages[0], "Field_CU_PersonalId"));
 
                 項目設定(欄変更(0, f => テキスト(f, "健診番号なし")));
-                Assert.Equal("健診番号なし", 文字(R8().Document.Pages[0], "Field_CU_PersonalId"));
+                Assert.Equal("健診番号なし", 文字(糖尿病構造図().Document.Pages[0], "Field_CU_PersonalId"));
 
                 項目設定(欄変更(0, f => データ項目(f, "個人情報", "個人_名前カナ")));
-                Assert.Equal("トウニョウイチロウ", 文字(R8().Document.Pages[0], "Field_CU_PersonalId"));
+                Assert.Equal("トウニョウイチロウ", 文字(糖尿病構造図().Document.Pages[0], "Field_CU_PersonalId"));
 
                 項目設定(欄変更(0, f => 部品<RadioButton>(f, "opt空白").Checked = true));
-                Assert.Equal("", 文字(R8().Document.Pages[0], "Field_CU_PersonalId"));
+                Assert.Equal("", 文字(糖尿病構造図().Document.Pages[0], "Field_CU_PersonalId"));
             }
             finally
             {
@@ -333,7 +333,7 @@ GO");
                         部品<CheckBox>(f, "chk住所改行").Checked = false;
                     }),
                 }).ToArray());
-                var 一 = R8().Document.Pages[0];
+                var 一 = 糖尿病構造図().Document.Pages[0];
                 Assert.False(テキスト可);   // 追加健診項目は空白かデータ項目
                 Assert.Equal("1.25", 文字(一, "txt_狭窄率_右"));
                 Assert.Equal("", 文字(一, "txt_狭窄率_左"));
@@ -398,7 +398,7 @@ GO");
                 項目設定("cmdCancel", 欄変更(0, f => テキスト(f, "健診番号なし")).Concat(欄変更(1, f => テキスト(f, new string('所', 31))))
                     .Concat(new (string, Action<Form>)[] { ("frm項目設定表示51N", f => 部品<Button>(f, "cmdSetting").PerformClick()) }).ToArray());
                 Assert.Equal(new[] { "テキストは30文字以内です。" }, 警告.文言);
-                Assert.Equal("5101", 文字(R8().Document.Pages[0], "Field_CU_PersonalId"));
+                Assert.Equal("5101", 文字(糖尿病構造図().Document.Pages[0], "Field_CU_PersonalId"));
             }
             finally
             {

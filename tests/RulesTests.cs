@@ -68,11 +68,11 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
             return (T)f.Controls.Find(name, true).Single();
         }
 
-        // J0: fiscal year, BMI (a hand-entered one kept), ages, final blood pressure, first-visit
+        // Fiscal year, BMI (a hand-entered one kept), ages, final blood pressure, first-visit
         // year, HOMA-R / I.I., result rows for every check-up and one history row; LDL only once the
         // settings window turns it on.
         [Fact]
-        public void J0_自動計算()
+        public void 自動計算()
         {
             団体別テーブル t = 準備();
             Assert.True(new opt40Rule00N().doJudge(t));
@@ -123,10 +123,10 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
             }
         }
 
-        // J1: 基準該当 (fat + 3 factors; fat + medicine + HbA1c with no fasting glucose), 予備群該当,
+        // 基準該当 (fat + 3 factors; fat + medicine + HbA1c with no fasting glucose), 予備群該当,
         // 非該当, 判定不能; a 2007 check-up with no waist counts BMI only once the settings window says so.
         [Fact]
-        public void J1_メタボ判定()
+        public void メタボ判定()
         {
             団体別テーブル t = 準備();
             Assert.True(new opt40Rule00N().doJudge(t));
@@ -162,10 +162,10 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
             Assert.Equal("予備群該当", p4["メタボ_判定結果"]);
         }
 
-        // J2: 積極的支援 with its doctor-visit and guidance levels, the over-65 step down to
+        // 積極的支援 with its doctor-visit and guidance levels, the over-65 step down to
         // 動機づけ支援, medication overriding to 情報提供, and 判定不能 for a check-up with nothing measured.
         [Fact]
-        public void J2_階層化()
+        public void 階層化()
         {
             団体別テーブル t = 準備();
             Assert.True(new opt40Rule00N().doJudge(t));
@@ -200,11 +200,11 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
             Assert.Equal(7, 整数(p3, "階層化_６－１０該当コード"));
         }
 
-        // J3: grades from the default thresholds, the total-cholesterol risk class (条件 5) and the
+        // Grades from the default thresholds, the total-cholesterol risk class (条件 5) and the
         // uric-acid class, the grades of the other rules' results, the counts (all five grouped items
         // counted) and the sum; each 脳心血管 result graded by its own rule.
         [Fact]
-        public void J3_危険因子判定()
+        public void 危険因子判定()
         {
             団体別テーブル t = 準備();
             Assert.True(new opt40Rule00N().doJudge(t));
@@ -242,7 +242,7 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
         // The risk-factor settings window changes a threshold and an item's count flag, and the next
         // run uses both; with no rule in use the rule writes nothing.
         [Fact]
-        public void J3_設定画面の閾値を次の判定が使う()
+        public void 危険因子判定の設定画面の閾値を次の判定が使う()
         {
             団体別テーブル t = 準備();
             Assert.True(new opt40Rule00N().doJudge(t));
@@ -287,7 +287,7 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
         // A threshold that is not a number, on moving to another item and on a row with only 基準値 at
         // 登録: each answered with the message, the window kept open on the item, nothing saved.
         [Fact]
-        public void J3_設定画面の数値でない閾値は保存しない()
+        public void 危険因子判定の設定画面の数値でない閾値は保存しない()
         {
             団体別テーブル t = 準備();
             string 保存値 = "SELECT h.有効, d.レベルコード, d.演算設定, d.基準値 FROM " + t.mm_危険因子判定閾値 + " h LEFT JOIN " + t.mm_危険因子判定閾値DTL
@@ -314,7 +314,7 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
         // The copy dialog, opened from the settings window, copies the rule set with its thresholds
         // to organisation 10 under the name typed into the input box.
         [Fact]
-        public void J3_判定ルールを別の団体にコピーする()
+        public void 危険因子判定ルールを別の団体にコピーする()
         {
             団体別テーブル t = 準備();
             TestDb.CreateOrganisation(10);
