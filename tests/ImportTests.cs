@@ -346,7 +346,8 @@ namespace Tests
             readonly FormClosingEventHandler 閉じる;
             readonly System.Windows.Forms.Timer 応答 = new System.Windows.Forms.Timer { Interval = 50 };
             public readonly List<string> メッセージ = new List<string>();
-            string 保存名, 削除名;
+            // What to do in the save dialog (saveMap) once it shows.
+            Action<Form> 保存画面操作;
 
             public ウィザード(string 取り込みタイプ)
             {
@@ -381,29 +382,15 @@ namespace Tests
                         var buttons = (MessageBoxButtons)f.GetType().GetField("msgbox_buttons", 非公開).GetValue(f);
                         f.DialogResult = buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
                     }
-                    else if (f is saveMap && 保存名 != null)
+                    else if (f is saveMap && 保存画面操作 != null)
                     {
-                        string name = 保存名;
-                        保存名 = null;
+                        Action<Form> 操作 = 保存画面操作;
+                        保存画面操作 = null;
                         // Clicked from the message loop, not from this tick: a tick is not raised again
                         // before it returns, and the click shows message boxes to answer.
                         f.BeginInvoke((Action)(() =>
                         {
-                            f.Controls.Find("txtname", true).Single().Text = name;
-                            ((Button)f.Controls.Find("cmdSave", true).Single()).PerformClick();
-                            f.Close();
-                        }));
-                    }
-                    else if (f is saveMap && 削除名 != null)
-                    {
-                        string name = 削除名;
-                        削除名 = null;
-                        f.BeginInvoke((Action)(() =>
-                        {
-                            var gv = (DataGridView)f.Controls.Find("gv", true).Single();
-                            gv.ClearSelection();
-                            gv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == name).Selected = true;
-                            ((Button)f.Controls.Find("cmdDelete", true).Single()).PerformClick();
+                            操作(f);
                             f.Close();
                         }));
                     }
@@ -473,14 +460,27 @@ namespace Tests
 
             public void 保存(string name)
             {
-                保存名 = name;
-                部品<Button>("cmdInfoSave").PerformClick();
-                Application.DoEvents();
+                保存画面で(f =>
+                {
+                    f.Controls.Find("txtname", true).Single().Text = name;
+                    ((Button)f.Controls.Find("cmdSave", true).Single()).PerformClick();
+                });
             }
 
             public void 削除(string name)
             {
-                削除名 = name;
+                保存画面で(f =>
+                {
+                    var gv = (DataGridView)f.Controls.Find("gv", true).Single();
+                    gv.ClearSelection();
+                    gv.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[0].Value == name).Selected = true;
+                    ((Button)f.Controls.Find("cmdDelete", true).Single()).PerformClick();
+                });
+            }
+
+            void 保存画面で(Action<Form> 操作)
+            {
+                保存画面操作 = 操作;
                 部品<Button>("cmdInfoSave").PerformClick();
                 Application.DoEvents();
             }
