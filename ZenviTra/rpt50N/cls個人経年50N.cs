@@ -447,24 +447,8 @@ namespace ZenviTra
 		//用紙に印字　健診日(key1)、保持している健診日(key1)、フィールド名(key2)
 		public string getJudgeData(String pcheckup, String pfield)
 		{
-			String リストデータ = "";
-			String key2 = "";
-
-			if (mdic_判定値取得.Contains(pcheckup))
-			{
-				Hashtable hk = (Hashtable)mdic_判定値取得[pcheckup];
-
-				if (hk.Contains(pfield))
-				{
-					key2 = pfield;
-					if (hk.Contains(key2))
-					{
-						リストデータ = hk[key2].ToString();
-					}
-				}
-			}
-
-			return リストデータ;
+			// The judgement columns are stored beside the values, so this is the same lookup as getData.
+			return getData(pcheckup, pfield);
 		}
 		
 		/// <summary>
