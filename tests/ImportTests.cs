@@ -247,7 +247,7 @@ namespace Tests
         }
 
         // Step 5 when cmd.exe/bcp cannot be started (first import, no keys yet): the wizard stops with the
-        // count mismatch instead of waiting.
+        // start's own error instead of waiting or going on to the count check.
         [Fact]
         public void 手順5_bcpが起動できないと登録しない()
         {
@@ -261,7 +261,7 @@ namespace Tests
                 Environment.CurrentDirectory = Directory.CreateDirectory(csv + ".dir").FullName;
                 try { w.次へ(); }
                 finally { Environment.CurrentDirectory = アプリ; Directory.Delete(csv + ".dir"); }
-                Assert.Equal("エラーが発生しました。（データ登録準備件数は元データ件数と一致しません。）", w.メッセージ.Last());
+                Assert.StartsWith("エラーが発生しました。（ApplicationName='cmd.exe'", w.メッセージ.Last());
             }
             Assert.Equal(0, Scalar("Select count(*) From mm40_d001_健診データ Where 個人番号 Like 'T023-%'"));
         }

@@ -46,6 +46,7 @@ namespace 取り込みソフト
             catch (System.Exception)
             {
                 extProcess = null;
+                throw;
             }
             finally
             {
