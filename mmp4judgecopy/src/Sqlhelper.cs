@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Text;
 using System.Collections;
+using System.Configuration;
 
 namespace mmp4judgecopy
 {
@@ -12,13 +13,13 @@ namespace mmp4judgecopy
     /// </summary>
     class Sqlhelper
     {
-        public static string ConnectionString = "server=.\\multimarker2010;uid=checkup;pwd=<password>;database=multimarker";
+        public static string ConnectionString = ConfigurationManager.AppSettings["ConnectionString"];
 
         public static string ホスト
         {
             // Setting the host rebuilds the whole connection string with the same instance,
             // database and login. Because the string is static, this affects every later call.
-            set { ConnectionString = "server=" + value + "\\multimarker2010;uid=checkup;pwd=<password>;database=multimarker"; }
+            set { ConnectionString = new SqlConnectionStringBuilder(ConnectionString) { DataSource = value + "\\multimarker2010" }.ConnectionString; }
         }
 
         public int ExecuteNonQuery(String cmdText)
