@@ -162,7 +162,7 @@ namespace ZenviTra
 
 		private string host = "";
 
-        private readonly string ConnectionString = "server=(local)\\multimarker2010;uid=checkup;pwd=<password>;database=multimarker";
+        private string ConnectionString { get { return SqlHelper.ConnectionString; } }
         private readonly string p_strTable = "dbo.[mm40_帳票共通設定]";
         private Boolean m_項目変更 = true;
         private Boolean m_有償サポート = true;
