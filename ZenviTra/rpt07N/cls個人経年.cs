@@ -70,6 +70,8 @@ namespace ZenviTra
             stb.Append(" Order By [実施年月日] DESC");
             string SQLCMD = stb.ToString();
 
+            mMonth = "";
+            mResult = "";
             SqlDataReader dr = ExecuteReader(SQLCMD);
             if (dr.HasRows)
             {
