@@ -1227,7 +1227,7 @@ namespace optRules
         {
             string sql = "";
             string nowtime = "'" + System.DateTime.Now.ToString("g") + "'";
-            sql = "Update " + tblName.mm_危険因子判定結果 + " Set " + ph(tblName.mm_階層化判定結果, "更新日時") + " = " + nowtime;
+            sql = "Update " + tblName.mm_危険因子判定結果 + " Set " + ph(tblName.mm_危険因子判定結果, "更新日時") + " = " + nowtime;
             sql = sql + this.mWhere;
             mSql.Add(sql);
         }
