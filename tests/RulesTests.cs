@@ -202,7 +202,7 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
 
         // Grades from the default thresholds, the total-cholesterol risk class (条件 5) and the
         // uric-acid class, the grades of the other rules' results, the counts (all five grouped items
-        // counted) and the sum; each 脳心血管 result graded by its own rule.
+        // counted, LDL on its own for 905) and the sum; each 脳心血管 result graded by its own rule.
         [Fact]
         public void 危険因子判定()
         {
@@ -211,6 +211,7 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
             Assert.True(new opt40Rule01N().doJudge(t));
             Assert.True(new opt40Rule02N().doJudge(t));
             TestDb.ExecuteNonQuery("UPDATE " + t.mm_脳心血管リスク層別化判定結果 + " SET 脳心血管_リスク判定コード = 2, 脳心血管_リスク層コード = 2 WHERE 脳心血管_健診データ番号 = 901");
+            TestDb.ExecuteNonQuery("UPDATE " + t.mm_健診 + " SET ＬＤＬコレステロール = 150 WHERE 健診_健診データ番号 = 905");
             // 脳心血管リスク層 (項目 52) graded 4 only from 3 on, 脳心血管リスク判定 (51) from 2 on.
             TestDb.ExecuteNonQuery("UPDATE " + t.mm_危険因子判定閾値DTL + " SET 基準値 = 3 WHERE タイトルＩＤ = 1 AND 危険因子判定閾値ＩＤ = 52 AND レベルコード = 4");
             try
@@ -237,6 +238,10 @@ INSERT INTO [dbo].[mm40_d009_糖負荷] ([糖負荷_健診データ番号], [イ
             // On blood-pressure medicine: graded 4 at normal pressure.
             Assert.Equal(4, 整数(行(t.mm_危険因子判定結果, "危険因子", 902), "危険因子_収縮期血圧判定"));
             Assert.Equal(0, 整数(行(t.mm_危険因子判定結果, "危険因子", 903), "危険因子_危険因子個数"));
+            // 905's only risk factor is LDL (150 >= 140, 条件 4): counted, and all 14 items graded.
+            DataRow p5 = 行(t.mm_危険因子判定結果, "危険因子", 905);
+            Assert.Equal(1, 整数(p5, "危険因子_危険因子個数"));
+            Assert.Equal(14, 整数(p5, "危険因子_有効危険因子個数"));
         }
 
         // The risk-factor settings window changes a threshold and an item's count flag, and the next
