@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
+using System.Configuration;
 
 namespace quareLix {
 /* ******************************************************************
@@ -19,11 +20,11 @@ namespace quareLix {
 			{
 				// Only the server host can be changed; the instance, login and database stay
 				// fixed, and the new string applies only to connections opened after this.
-				ConnectionString = "server=" + value + "\\multimarker2010;uid=dbuser;pwd=YOUR_PASSWORD;database=multimarker";
+				ConnectionString = new SqlConnectionStringBuilder(ConnectionString) { DataSource = value + "\\multimarker2010" }.ConnectionString;
 			}
 		}
 		//通常時
-		public static string ConnectionString = "server=.\\multimarker2010;uid=dbuser;pwd=YOUR_PASSWORD;database=multimarker";
+		public static string ConnectionString = ConfigurationManager.AppSettings["ConnectionString"];
 		
 		
 		/// <summary>
