@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 
@@ -10,7 +11,7 @@ namespace optRules
     /// </summary>
     public class SqlHelper
     {
-        public static string ConnectionString = "server=.\\multimarker2010;uid=checkup;pwd=YOUR_PASSWORD;database=multimarker";
+        public static string ConnectionString = ConfigurationManager.AppSettings["ConnectionString"];
 
         //update queryを実行。それ以外のコマンドで使うことも可能
         public int ExecuteNonQuery(string cmdText, params SqlParameter[] parameters)
