@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Data;
 using System.Collections;
+using System.Configuration;
 
 
 namespace ZenviTra
@@ -12,13 +13,13 @@ namespace ZenviTra
         {
 
         }
-        public static string ConnectionString = "server=.\\multimarker2010;uid=checkup;pwd=YOUR_PASSWORD;database=multimarker";
+        public static string ConnectionString = ConfigurationManager.AppSettings["ConnectionString"];
 
         public static string ホスト
         {
             set
             {
-                SqlHelper.ConnectionString = "server=" + value + "\\multimarker2010;uid=checkup;pwd=YOUR_PASSWORD;database=multimarker";
+                SqlHelper.ConnectionString = new SqlConnectionStringBuilder(SqlHelper.ConnectionString) { DataSource = value + "\\multimarker2010" }.ConnectionString;
             }
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
+using System.Configuration;
 
 namespace ZenviTra
 {
@@ -23,12 +24,12 @@ namespace ZenviTra
         {
             // Setting the host rebuilds the static connection string, so it changes the target for
             // every later call in the process.
-            set { ConnectionString = "server=" + value + "\\multimarker2010;uid=report_user;pwd=<password>;database=multimarker"; }
+            set { ConnectionString = new SqlConnectionStringBuilder(ConnectionString) { DataSource = value + "\\multimarker2010" }.ConnectionString; }
         }
         /// <summary>
-        /// The default connects to the named instance on the local machine.
+        /// The default is the program's .config setting (appSettings ConnectionString).
         /// </summary>
-        public static string ConnectionString = "server=.\\multimarker2010;uid=report_user;pwd=<password>;database=multimarker";
+        public static string ConnectionString = ConfigurationManager.AppSettings["ConnectionString"];
         #endregion
 
 

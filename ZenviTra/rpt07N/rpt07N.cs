@@ -200,7 +200,7 @@ namespace ZenviTra
         private string m用紙サイズ = "9";
         private string m印刷方向 = "1";
         private string host = "";
-        private readonly string ConnectionString = "server=(local)\\multimarker2010;uid=checkup;pwd=YOUR_PASSWORD;database=multimarker";
+        private string ConnectionString { get { return SqlHelper.ConnectionString; } }
         private readonly int c_int年度末年齢 = 1;
         private readonly int c_int検診日年齢 = 2;
 

@@ -3,12 +3,13 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
+using System.Configuration;
 
 namespace ZenviTra
 {
     class SqlHelper
     {
-        public static string ConnectionString = @"server=.\multimarker2010;uid=checkup;pwd=YOUR_PASSWORD;database=multimarker";
+        public static string ConnectionString = ConfigurationManager.AppSettings["ConnectionString"];
 
         public SqlHelper()
         {
@@ -19,12 +20,10 @@ namespace ZenviTra
         {
             set
             {
-                var builder = new SqlConnectionStringBuilder()
+                var builder = new SqlConnectionStringBuilder(ConnectionString)
                 {
                     DataSource = value + @"\multimarker2010",
                     InitialCatalog = "multimarker",
-                    UserID = "checkup",
-                    Password = "YOUR_PASSWORD",
                 };
 
                 ConnectionString = builder.ConnectionString;

@@ -25,7 +25,7 @@ namespace ZenviTra
         // 対象団体
         private static readonly string p_strTable = "dbo.[mm40_帳票共通設定]";
 
-        private readonly string ConnectionString = "server=(local)\\multimarker2010;uid=checkup;pwd=YOUR_PASSWORD;database=multimarker";
+        private string ConnectionString { get { return SqlHelper.ConnectionString; } }
 
         public cls年齢設定()
         {

@@ -2,17 +2,18 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Collections;
+using System.Configuration;
 
 namespace ZenviTra
 {
     class SqlHelper
     {
         /// <summary>
-        /// Default points at the local named instance; setting ホスト replaces the whole string, so
-        /// both forms must be kept in step.
+        /// The program's .config setting (appSettings ConnectionString); setting ホスト changes
+        /// only its server.
         /// </summary>
         public static string ConnectionString
-            = "server=.\\multimarker2010;uid=<user>;pwd=<password>;database=multimarker";
+            = ConfigurationManager.AppSettings["ConnectionString"];
 
         /// <summary>
         /// Write-only; it rebuilds ConnectionString for every later call, and instances already
@@ -23,7 +24,7 @@ namespace ZenviTra
             set
             {
                 ConnectionString
-                    = "server=" + value + @"\multimarker2010;uid=<user>;pwd=<password>;database=multimarker";
+                    = new SqlConnectionStringBuilder(ConnectionString) { DataSource = value + @"\multimarker2010" }.ConnectionString;
             }
         }
 

@@ -8,10 +8,9 @@ namespace ZenviTra
     class cls年齢設定
     {
         /// <summary>
-        /// Uses its own connection string, so SqlHelper.ホスト does not affect this class.
+        /// Uses SqlHelper's connection string, so SqlHelper.ホスト applies to this class too.
         /// </summary>
-        private readonly string ConnectionString
-            = "server=(local)\\multimarker2010;uid=<user>;pwd=<password>;database=multimarker";
+        private string ConnectionString { get { return SqlHelper.ConnectionString; } }
 
         private static readonly string p_strTable = "dbo.[mm40_帳票共通設定]";
 

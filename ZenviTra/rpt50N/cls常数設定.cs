@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using System.Configuration;
 
 namespace ZenviTra
 {
@@ -33,7 +34,7 @@ namespace ZenviTra
   {
     #region Variables
 
-    public static string ConnectionString = @"server=.\multimarker2010;uid=checkup;pwd=<password>;database=multimarker";
+    public static string ConnectionString = ConfigurationManager.AppSettings["ConnectionString"];
 
     #endregion
 
@@ -46,7 +47,7 @@ namespace ZenviTra
     public static string ホスト
     {
       set {
-        ConnectionString = "server=" + value + @"\multimarker2010;uid=checkup;pwd=<password>;database=multimarker";
+        ConnectionString = new System.Data.SqlClient.SqlConnectionStringBuilder(ConnectionString) { DataSource = value + @"\multimarker2010" }.ConnectionString;
               }
     }
 

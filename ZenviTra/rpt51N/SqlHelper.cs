@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Data;
+using System.Configuration;
 
 namespace ZenviTra
 {
@@ -13,7 +14,7 @@ namespace ZenviTra
     {
 
         //データベース接続文字列
-        public static string ConnectionString = @"server=.\multimarker2010;uid=checkup;pwd=YOUR_PASSWORD;database=multimarker";
+        public static string ConnectionString = ConfigurationManager.AppSettings["ConnectionString"];
 
         public SqlHelper()
         {
@@ -25,7 +26,7 @@ namespace ZenviTra
             set
             {
                 // Only the server host changes; the instance, database and login stay fixed.
-                ConnectionString = @"server=" + value + @"\multimarker2010;uid=checkup;pwd=YOUR_PASSWORD;database=multimarker";
+                ConnectionString = new SqlConnectionStringBuilder(ConnectionString) { DataSource = value + @"\multimarker2010" }.ConnectionString;
             }
         }
 

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
+using System.Configuration;
 using System.Windows.Forms;
 
 
@@ -12,7 +13,7 @@ namespace ZenviTra
 {
     class SqlHelper
     {
-        public static string ConnectionString = @"server=" + @".\multimarker2010" + ";uid=checkup" + ";pwd=YOUR_PASSWORD" + ";database=multimarker";
+        public static string ConnectionString = ConfigurationManager.AppSettings["ConnectionString"];
 
         public SqlHelper()
         {
@@ -20,7 +21,7 @@ namespace ZenviTra
 
         public static string ホスト
         {
-            set { ConnectionString = @"server=" + value + @"\multimarker2010" + ";uid=checkup" + ";pwd=YOUR_PASSWORD" + ";database=multimarker"; }
+            set { ConnectionString = new SqlConnectionStringBuilder(ConnectionString) { DataSource = value + @"\multimarker2010" }.ConnectionString; }
         }
 
 
