@@ -5,6 +5,7 @@ using System.Xml.XPath;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Data.SqlClient;
+using System.Configuration;
 using System.Runtime.InteropServices;
 using Microsoft.JScript;
 using Microsoft.VisualBasic;
@@ -596,7 +597,7 @@ namespace mmp40Stl
 			}
 		}
 
-		private const string		接続文字列	= "server=(local)\\multimarker2010;uid=dbuser;pwd=<password>;database=multimarker";
+		private static readonly string	接続文字列	= ConfigurationManager.AppSettings["集計表接続文字列"];
 		private int					HWND_TOP	= 0;
 		private uint				SWP_NOSIZE	= 0x0001;
 		private uint				SWP_NOMOVE	= 0x0002;
