@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.Data;
+using System.Configuration;
 
 namespace 取り込みソフト
 {
@@ -36,11 +37,10 @@ namespace 取り込みソフト
             return rValue;
         }
 
-        private const string host = "localhost";
-        protected static string ConnectionString_moto = @"\multimarker2010; database = multimarker ; user id = checkup; password = <password>;";
-        public string ConnectionString = "server = " + host + ConnectionString_moto;
+        protected static string ConnectionString_moto = ConfigurationManager.AppSettings["ConnectionString"];
+        public string ConnectionString = ConnectionString_moto;
 
-        public string ConnectionStringDTS = "server = " + host + ConnectionString_moto+ ";Connect Timeout = 60";
+        public string ConnectionStringDTS = ConnectionString_moto+ ";Connect Timeout = 60";
 
         //テーブルフィールド名一覧取得
         public System.Collections.ArrayList get_table_fields(string ptable)

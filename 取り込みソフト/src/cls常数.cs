@@ -1,10 +1,13 @@
+using System.Configuration;
+using System.Data.SqlClient;
+
 namespace 取り込みソフト
 {
     //constance define system-wide
     public static class cls常数
     {
-        public static string DBユーザー名 = "checkup";
-        public static string DBパスワード = "<DB_PASSWORD>";
+        public static string DBユーザー名 = new SqlConnectionStringBuilder(ConfigurationManager.AppSettings["ConnectionString"]).UserID;
+        public static string DBパスワード = new SqlConnectionStringBuilder(ConfigurationManager.AppSettings["ConnectionString"]).Password;
         #region 初期化クラス
         //初期化クラスの定義
         public static string クラス列名管理 = "FieldManage";
