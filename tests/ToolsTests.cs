@@ -27,8 +27,6 @@ namespace Tests
         public void T1_経年検索条件を初期化して追加する()
         {
             TestDb.EnsureOrg1();
-            // The tool reads its connection string from its .config (appSettings ConnectionString); the tests' is the stand-in's.
-            typeof(mmp40AddConds4.frmMain).Assembly.GetType("mmp4judgecopy.Sqlhelper").GetField("ConnectionString").SetValue(null, TestDb.ConnectionString);
             using (var form = new mmp40AddConds4.frmMain())
             {
                 form.Show();
@@ -154,8 +152,6 @@ INSERT INTO [dbo].[mm40_d001_保健指導途中終了] ([保健指導ID], [中�
             {
                 // A checkup with no record the year before keeps the note it has.
                 TestDb.ExecuteNonQuery("update mm40_d001_健診データ set 健診_備考２０ = @note where 健診_健診データ番号 = 125", new System.Data.SqlClient.SqlParameter("@note", "メモ"));
-                // The tool reads its connection string from its .config (appSettings ConnectionString); the tests' is the stand-in's.
-                typeof(mmp4judgecopy.frmMain).Assembly.GetType("mmp4judgecopy.Sqlhelper").GetField("ConnectionString").SetValue(null, TestDb.ConnectionString);
                 using (var form = new mmp4judgecopy.frmMain())
                 {
                     form.Show();
