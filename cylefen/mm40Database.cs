@@ -10,9 +10,8 @@ namespace cylefen
     /// </summary>
     public static class mm40Database
     {
-        /// <summary>接続文字列（設定 ConnectionString、無ければ既定）</summary>
-        public static string ConnectionString =
-            ConfigurationManager.AppSettings["ConnectionString"] ?? @"server=.\multimarker2010;uid=checkup;pwd=YOUR_PASSWORD;database=multimarker";
+        /// <summary>接続文字列（設定 ConnectionString）</summary>
+        public static string ConnectionString = ConfigurationManager.AppSettings["ConnectionString"];
 
         #region 問い合わせ
 
