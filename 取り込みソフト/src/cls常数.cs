@@ -6,8 +6,9 @@ namespace 取り込みソフト
     //constance define system-wide
     public static class cls常数
     {
-        public static string DBユーザー名 = new SqlConnectionStringBuilder(ConfigurationManager.AppSettings["ConnectionString"]).UserID;
-        public static string DBパスワード = new SqlConnectionStringBuilder(ConfigurationManager.AppSettings["ConnectionString"]).Password;
+        private static readonly SqlConnectionStringBuilder DB接続 = new SqlConnectionStringBuilder(ConfigurationManager.AppSettings["ConnectionString"]);
+        public static string DBユーザー名 = DB接続.UserID;
+        public static string DBパスワード = DB接続.Password;
         #region 初期化クラス
         //初期化クラスの定義
         public static string クラス列名管理 = "FieldManage";
